@@ -1,0 +1,1749 @@
+partial class Module1
+{
+    internal static byte mlr(char ch)
+    {
+        byte c;
+
+        int h = (int)(ch);
+        h -= 0x30;
+        switch (h)
+        {
+            case 0:
+            case 1:
+            case 2:
+            case 3:
+            case 4:
+            case 5:
+            case 6:
+            case 7:
+            case 8:
+            case 9:
+                c = unchecked((byte)(ch - (char)'0'));
+                break;
+            case 17:
+            case 18:
+            case 19:
+            case 20:
+            case 21:
+            case 22:
+                c = unchecked((byte)(ch - (char)'A' + 10));
+                break;
+            case 49:
+            case 50:
+            case 51:
+            case 52:
+            case 53:
+            case 54:
+                c = unchecked((byte)(ch - (char)'a' + 10));
+                break;
+            default:
+                c = 0;
+                break;
+        }
+
+        return c;
+    }
+
+    internal static unsafe char* mlt(char* lpsz, char ch)
+    {
+        char* c;
+
+        char* h = null;
+        if (lpsz == null)
+        {
+            c = null;
+        }
+        else
+        {
+            while (*lpsz != 0)
+            {
+                if ((int)(*lpsz) == ch)
+                {
+                    h = lpsz;
+                    break;
+                }
+                lpsz = CharNextW(lpsz);
+            }
+
+            c = h;
+        }
+
+        return c;
+    }
+
+
+    internal static unsafe int mlv(ATL.CRegParser* c, char ch)
+    {
+        int h = (int)(ch);
+        int n;
+        if (h >= 9 && (h <= 10 || h == 13 || h == 32))
+        {
+            n = 1;
+        }
+        else
+        {
+            n = 0;
+        }
+
+        return n;
+    }
+
+    internal static unsafe IRegistrarBase* mmk(IRegistrarBase* c)
+    {
+        IRegistrarBase* h;
+        mml((IUnknown*)(c));
+
+
+        h = c;
+
+
+        return h;
+    }
+
+    internal static unsafe IUnknown* mml(IUnknown* c)
+    {
+        IUnknown* FunctionResult;
+
+
+        FunctionResult = c;
+
+
+        return FunctionResult;
+    }
+
+
+    internal static unsafe ATL.CComAutoDeleteCriticalSection* mmn(ATL.CComAutoDeleteCriticalSection* c)
+    {
+        ATL.CComAutoDeleteCriticalSection* h;
+        mjh((ATL.CComSafeDeleteCriticalSection*)(c));
+
+
+        h = c;
+
+
+        return h;
+    }
+
+    internal static unsafe ATL.CExpansionVector* mmo(ATL.CExpansionVector* c)
+    {
+        ATL.CExpansionVector* h;
+        moq((ATL.ek*)(c));
+
+
+        h = c;
+
+
+        return h;
+    }
+
+    internal static unsafe int mmp(bool* pbEnabled)
+    {
+        int c;
+        if (pbEnabled == null)
+        {
+            c = unchecked((int)(0x80004003));
+        }
+        else
+        {
+            *pbEnabled = apw;
+
+
+            c = 0;
+        }
+
+        return c;
+    }
+
+    internal static unsafe int mmw(WTL.CStaticDataInitCriticalSectionLock* c)
+    {
+        int h = miu((ATL.fb*)(c));
+
+
+        return h;
+    }
+
+    internal static unsafe void mmx(WTL.CStaticDataInitCriticalSectionLock* c)
+    {
+        miv((ATL.fb*)(c));
+
+    }
+
+    internal static unsafe void* mnc(ATL.dp* c, uint A_0)
+    {
+        void* h;
+        mnr(c);
+        if ((A_0 & 0x01) != 0)
+        {
+            delete((void*)(c), 24);
+        }
+
+
+        h = c;
+
+
+        return h;
+    }
+
+    internal static unsafe void mnd(WTL.CStaticDataInitCriticalSectionLock* c)
+    {
+        mit((ATL.fb*)(c));
+
+    }
+
+    internal static unsafe void* mne(ATL.dq* c, uint A_0)
+    {
+        void* h;
+        mpl(c);
+        if ((A_0 & 0x01) != 0)
+        {
+            delete((void*)(c), 16);
+        }
+
+
+        h = c;
+
+
+        return h;
+    }
+
+    internal static unsafe void mnk(WTL.CAppModule* c)
+    {
+        mkb((ATL.CComModule*)(c));
+
+    }
+
+    internal static unsafe void mnm(CWizard* c)
+    {
+        nqy((CWizardInfo*)(c));
+
+    }
+
+    internal static unsafe void mnr(ATL.dp* c)
+    {
+        mov(c);
+
+    }
+
+    internal static unsafe byte* mnt(ATL.dn* c, ulong nElements)
+    {
+        byte* h;
+
+        h = mox(c, mpm(nElements, 1));
+
+
+        return h;
+    }
+
+    internal static unsafe byte* mnu(ATL.dn* c)
+    {
+        byte* h;
+
+        h = *(byte**)(c);
+
+
+        return h;
+    }
+
+    internal static unsafe ATL.dn* mnw(ATL.dn* c)
+    {
+
+
+        *(byte**)(c) = null;
+
+
+        return c;
+    }
+
+    internal static unsafe char* mnx(ATL.dm* c, ulong nElements)
+    {
+        char* h;
+
+        h = moz(c, mpm(nElements, 2));
+
+
+        return h;
+    }
+
+    internal static unsafe char* mny(ATL.dm* c)
+    {
+        char* h;
+
+        h = *(char**)(c);
+
+
+        return h;
+    }
+
+    internal static unsafe ATL.dm* moa(ATL.dm* c)
+    {
+
+
+        *(char**)(c) = null;
+
+
+        return c;
+    }
+
+    internal static unsafe char* mob(ATL.dl* c, ulong nElements)
+    {
+        char* h;
+
+        h = mpb(c, mpm(nElements, 2));
+
+
+        return h;
+    }
+
+    internal static unsafe char* moc(ATL.dl* c)
+    {
+        char* h;
+
+        h = *(char**)(c);
+
+
+        return h;
+    }
+
+    internal static unsafe ATL.dl* moe(ATL.dl* c)
+    {
+
+
+        *(char**)(c) = null;
+
+
+        return c;
+    }
+
+    internal static unsafe char* mof(ATL.dk* c)
+    {
+        char* h;
+        char* n = *(char**)(c);
+
+
+        *(char**)(c) = null;
+
+
+        h = n;
+
+
+        return h;
+    }
+
+    internal static unsafe void mog(ATL.dk* c, char* p)
+    {
+
+        *(char**)(c) = p;
+
+    }
+
+    internal static unsafe void moh(ATL.dk* c)
+    {
+        mpc(c);
+
+    }
+
+    internal static unsafe ATL.dk* moi(ATL.dk* c)
+    {
+
+
+        *(char**)(c) = null;
+
+
+        return c;
+    }
+
+    internal static unsafe char* mol(ATL.ek* c, char** key)
+    {
+        char* h;
+        int n = mpe(c, key);
+
+
+        if (n == -1)
+        {
+            h = null;
+        }
+        else
+        {
+            h = *(char**)(moj(c, n));
+        }
+
+        return h;
+    }
+
+    internal static unsafe void mop(ATL.ek* c)
+    {
+        mom(c);
+
+    }
+
+    internal static unsafe ATL._ATL_SAFE_ALLOCA_IMPL.di* mou(ATL._ATL_SAFE_ALLOCA_IMPL.di* c)
+    {
+
+
+        *(ATL._ATL_SAFE_ALLOCA_IMPL.di**)(c) = null;
+
+
+        return c;
+    }
+
+    internal static unsafe void mow(ATL.dn* c)
+    {
+        mjb(*(byte**)(c));
+
+    }
+
+    internal static unsafe void moy(ATL.dm* c)
+    {
+        mjb(*(char**)(c));
+
+    }
+
+    internal static unsafe void mpa(ATL.dl* c)
+    {
+        mjb(*(char**)(c));
+
+    }
+
+    internal static unsafe void mpc(ATL.dk* c)
+    {
+        ohm(*(char**)(c));
+
+
+        *(char**)(c) = null;
+
+    }
+
+    internal static void mpg()
+    {
+    }
+
+    internal static unsafe ATL.ek.el* mph(ATL.ek.el* c, char** _t)
+    {
+
+
+        *(char**)(c) = *(char**)(_t);
+
+
+        return c;
+    }
+
+    internal static unsafe void mpi(ATL.dn* c, ulong nBytes)
+    {
+        byte* h = (byte*)(mja(nBytes));
+
+
+        if (h == null)
+        {
+            lxc(unchecked((int)(0x8007000E)));
+        }
+
+        *(byte**)(c) = h;
+
+    }
+
+    internal static unsafe void mpj(ATL.dm* c, ulong nBytes)
+    {
+        char* h = (char*)(mja(nBytes));
+
+
+        if (h == null)
+        {
+            lxc(unchecked((int)(0x8007000E)));
+        }
+
+        *(char**)(c) = h;
+
+    }
+
+    internal static unsafe void mpk(ATL.dl* c, ulong nBytes)
+    {
+        char* h = (char*)(mja(nBytes));
+
+
+        if (h == null)
+        {
+            lxc(unchecked((int)(0x8007000E)));
+        }
+
+        *(char**)(c) = h;
+
+    }
+
+    internal static unsafe void mpl(ATL.dq* c)
+    {
+        mpp(c);
+
+    }
+
+    internal static unsafe void* mpn(ulong __unnamed000, char** p)
+    {
+        void* c;
+
+        c = p;
+
+
+        return c;
+    }
+
+    internal static unsafe void mpo(void* A_0, char** A_1)
+    {
+    }
+
+
+    internal static unsafe int GetTextMetrics(
+    HDC__* hdc,
+    tagTEXTMETRICW* lptm)
+    {
+        int c = GetTextMetricsW(hdc, lptm);
+
+
+        return c;
+    }
+    internal static unsafe long SendMessage(
+    HWND__* hWnd,
+    uint Msg,
+    ulong wParam,
+    long lParam)
+    {
+        long c = SendMessageW(hWnd, Msg, wParam, lParam);
+
+
+        return c;
+    }
+    internal static unsafe int mpq(char* pszFormat, sbyte* args)
+    {
+        int c;
+
+        int h = __stdio_common_vswprintf((ulong)((*(ulong*)(__local_stdio_printf_options())) | 0x02 | 0x04), null, 0, pszFormat, null, args);
+
+
+        int n;
+        if (h < 0)
+        {
+            n = -1;
+        }
+        else
+        {
+            n = h;
+        }
+
+        int p = n;
+
+
+        c = p;
+
+
+        return c;
+    }
+
+    internal static unsafe int mpr(char* pszBuffer, ulong nLength, char* pszFormat, sbyte* args)
+    {
+        int c;
+
+        int h = __stdio_common_vswprintf_s((ulong)((*(ulong*)(__local_stdio_printf_options())) | 0x04), pszBuffer, nLength, pszFormat, null, args);
+
+
+        int n;
+        if (h < 0)
+        {
+            n = -1;
+        }
+        else
+        {
+            n = h;
+        }
+
+        int p = n;
+
+
+        c = p;
+
+
+        return c;
+    }
+
+    internal static unsafe ATL.CWindow* mpt(ATL.CWindow* c, HWND__* hWnd)
+    {
+
+
+        *(HWND__**)(c) = hWnd;
+
+
+        return c;
+    }
+
+    internal static unsafe HWND__* mpu(ATL.CWindow* c)
+    {
+        HWND__* h;
+
+        h = *(HWND__**)(c);
+
+
+        return h;
+    }
+
+    internal static unsafe void mpv(ATL.CWindow* c, HFONT__* hFont, int bRedraw)
+    {
+        SendMessage(*(HWND__**)(c), 48, (ulong)(hFont), (uint)((ushort)(bRedraw)));
+
+    }
+
+    internal static unsafe int mpw(ATL.CWindow* c)
+    {
+        int h = UpdateWindow(*(HWND__**)(c));
+
+        return h;
+    }
+
+    internal static unsafe void mpx(ATL.CWindow* c, int bRedraw)
+    {
+        SendMessage(*(HWND__**)(c), 11, (ulong)(bRedraw), (long)(0));
+
+    }
+
+    internal static unsafe int mpy(ATL.CWindow* c, int bErase)
+    {
+        int h = InvalidateRect(*(HWND__**)(c), null, bErase);
+
+        return h;
+    }
+
+    internal static unsafe int mpz(ATL.CWindow* c, int bEnable)
+    {
+        int h = EnableWindow(*(HWND__**)(c), bEnable);
+
+        return h;
+    }
+
+    internal static unsafe ATL.CWindow* mqa(ATL.CWindow* c, ATL.CWindow* h)
+    {
+
+        mpt(h, GetParent(*(HWND__**)(c)));
+
+
+        ATL.CWindow* n = h;
+
+
+        return n;
+    }
+
+    internal static unsafe ATL.CWindow* mqb(ATL.CWindow* c, ATL.CWindow* h, int nID)
+    {
+
+        mpt(h, GetDlgItem(*(HWND__**)(c), nID));
+
+
+        ATL.CWindow* n = h;
+
+
+        return n;
+    }
+
+    internal static unsafe HFONT__* mqe(WTL.CLogFont* c)
+    {
+        HFONT__* h = CreateFontIndirectW((tagLOGFONTW*)(c));
+
+
+        return h;
+    }
+
+    internal static unsafe void mqf(WTL.CLogFont* c, int nPointSize, HDC__* hDC)
+    {
+        HDC__* n;
+        if (hDC != null)
+        {
+            n = hDC;
+        }
+        else
+        {
+            n = GetDC(null);
+        }
+
+        HDC__* h = n;
+
+
+        *(int*)c = -MulDiv(nPointSize, GetDeviceCaps(h, 90), 72);
+        if (hDC == null)
+        {
+            ReleaseDC(null, h);
+        }
+    }
+
+    internal static unsafe WTL.CPropertySheetWindow* mqi(WTL.CPropertySheetWindow* c, HWND__* hWnd)
+    {
+
+        mpt((ATL.CWindow*)(c), hWnd);
+
+
+        return c;
+    }
+
+    internal static unsafe void mqj(WTL.CPropertySheetWindow* c, uint dwFlags)
+    {
+        PostMessageW(*(HWND__**)(c), 1136, (ulong)(0), dwFlags);
+
+    }
+
+    internal static unsafe WTL.CWizard97SheetWindow* mqm(WTL.CWizard97SheetWindow* c, HWND__* hWnd)
+    {
+
+        mqi((WTL.CPropertySheetWindow*)(c), hWnd);
+
+
+        return c;
+    }
+
+    internal static unsafe HFONT__* mqn(WTL.CWizard97SheetWindow* c)
+    {
+        HFONT__* h = (HFONT__*)SendMessage(*(HWND__**)(c), mqo(), (ulong)(0), (long)(0));
+
+        return h;
+    }
+
+    internal static unsafe long mqr(CWizardCompletionPage* c, uint uMsg, ulong wParam, long lParam, int* bHandled)
+    {
+
+        mqv(c);
+
+
+        mqw(c);
+
+
+        long h = 1;
+
+        return h;
+    }
+
+    internal static unsafe void mqw(CWizardCompletionPage* c)
+    {
+
+    }
+
+    internal static unsafe int mqz(CWizardCompletionPage* c)
+    {
+        int h = +0;
+
+        return h;
+    }
+
+    internal static unsafe int mrb(WTL.kp* c, int* cxEachStop)
+    {
+        int h = (int)SendMessage(*(HWND__**)(c), 203, (ulong)(1), (long)(cxEachStop));
+
+        return h;
+    }
+
+    internal static unsafe void mrc(WTL.kp* c)
+    {
+        SendMessage(*(HWND__**)(c), 771, (ulong)(0), (long)(0));
+
+    }
+
+    internal static unsafe WTL.kp* mrd(WTL.kp* c, HWND__* hWnd)
+    {
+
+
+        *(HWND__**)(c) = hWnd;
+
+
+        WTL.kp* h = c;
+
+
+        return h;
+    }
+
+    internal static unsafe WTL.ef* mre(WTL.ef* c, HWND__* hWnd)
+    {
+
+
+        *(HWND__**)(c) = hWnd;
+
+
+        WTL.ef* h = c;
+
+
+        return h;
+    }
+
+    internal static unsafe int mrf(WTL.dr* c, tagTEXTMETRICW* lpMetrics)
+    {
+        int h = GetTextMetrics(*(HDC__**)(c), lpMetrics);
+
+        return h;
+    }
+
+    internal static unsafe HFONT__* mrg(WTL.dr* c, HFONT__* hFont)
+    {
+        HFONT__* h = (HFONT__*)SelectObject(*(HDC__**)(c), hFont);
+
+        return h;
+    }
+
+    internal static unsafe HDC__* mrh(WTL.dr* c)
+    {
+        HDC__* h;
+
+        h = *(HDC__**)(c);
+
+
+        return h;
+    }
+
+    internal static unsafe HDC__* mri(WTL.dr* c)
+    {
+        HDC__* h;
+        HDC__* n = *(HDC__**)(c);
+
+
+        *(HDC__**)(c) = null;
+
+
+        h = n;
+
+
+        return h;
+    }
+
+    internal static unsafe void mrj(WTL.dr* c)
+    {
+        if (*(HDC__**)(c) != null)
+        {
+            DeleteDC(mri(c));
+        }
+
+    }
+
+    internal static unsafe WTL.dr* mrk(WTL.dr* c, HDC__* hDC)
+    {
+
+
+        *(HDC__**)(c) = hDC;
+
+
+        return c;
+    }
+
+    internal static unsafe HFONT__* mrl(WTL.du* c)
+    {
+        HFONT__* h;
+
+        h = *(HFONT__**)(c);
+
+
+        return h;
+    }
+
+    internal static unsafe HFONT__* mrn(WTL.en* c)
+    {
+        HFONT__* h;
+
+        h = *(HFONT__**)(c);
+
+
+        return h;
+    }
+
+    internal static unsafe void mro(WTL.en* c)
+    {
+    }
+
+    internal static unsafe WTL.en* mrp(WTL.en* c, HFONT__* hFont)
+    {
+
+
+        *(HFONT__**)(c) = hFont;
+
+
+        return c;
+    }
+
+    internal static unsafe int mrq(WTL.en* c)
+    {
+        int h = DeleteObject(*(HFONT__**)(c));
+
+
+        if (h != 0)
+        {
+
+
+            *(HFONT__**)(c) = null;
+
+
+        }
+
+        int n = h;
+
+
+        return n;
+    }
+
+    internal static unsafe void mrr(ATL.dt* c, char* pszFormat, sbyte* args)
+    {
+
+        if (pszFormat == null)
+        {
+            lxc(unchecked((int)(0x80070057)));
+        }
+
+        int h = mpq(pszFormat, args);
+
+
+        if (h < 0)
+        {
+            lxc(unchecked((int)(0x80004005)));
+        }
+
+        char* n = mhu((ATL.ej*)(c), h);
+
+
+        mpr(n, (ulong)(h + 1), pszFormat, args);
+
+
+        mil((ATL.ej*)(c), h);
+
+    }
+
+    internal static unsafe char* wcsrchr(char* _String, char _C)
+    {
+        char* c = osy(_String, _C);
+
+
+        return c;
+    }
+
+    internal static unsafe void mrs(std._Container_base0* c, std._Container_base0* A_0)
+    {
+    }
+
+    internal static unsafe void mrt(std._Iterator_base0* c, void* A_0)
+    {
+    }
+    internal static unsafe char* T2CW(char* lp)
+    {
+        char* c;
+
+        c = lp;
+
+
+        return c;
+    }
+
+
+    internal static bool IsWindowsVistaOrGreater()
+    {
+
+
+        bool c = IsWindowsVersionOrGreater(6, 0, 0);
+
+
+        return c;
+    }
+
+
+    internal static bool mrw()
+    {
+        bool c;
+
+
+        c = IsWindowsVistaOrGreater();
+
+
+        return c;
+    }
+
+    internal static int mrx()
+    {
+        int c;
+
+        c = 72;
+
+        if (!mrw())
+        {
+            c = 64;
+        }
+
+        int h = c;
+
+
+        return h;
+    }
+
+    internal static unsafe ATL._U_RECT* mrz(ATL._U_RECT* c, tagRECT* lpRect)
+    {
+
+
+        *(tagRECT**)(c) = lpRect;
+
+
+        return c;
+    }
+
+    internal static unsafe ATL._U_RECT* osz(ATL._U_RECT* c, tagRECT* rc)
+    {
+
+
+        *(tagRECT**)(c) = rc;
+
+
+        return c;
+    }
+
+    internal static unsafe ATL._U_MENUorID* msa(ATL._U_MENUorID* c, HMENU__* hMenu)
+    {
+
+
+        *(HMENU__**)(c) = hMenu;
+
+
+        return c;
+    }
+
+    internal static unsafe ATL._U_MENUorID* msa(ATL._U_MENUorID* c, uint nID)
+    {
+
+
+        *(ulong*)(c) = nID;
+
+
+        return c;
+    }
+
+    internal static unsafe int msc(ATL.CWindow* c)
+    {
+        int h;
+
+        if (DestroyWindow(*(HWND__**)(c)) == 0)
+        {
+            h = 0;
+        }
+        else
+        {
+
+
+            *(HWND__**)(c) = null;
+
+
+            h = 1;
+        }
+
+        return h;
+    }
+
+    internal static unsafe uint msd(ATL.CWindow* c)
+    {
+        uint h = (uint)(GetWindowLongW(*(HWND__**)(c), -16));
+
+        return h;
+    }
+
+    internal static unsafe int mse(ATL.CWindow* c, char* lpszStringBuf, int nMaxCount)
+    {
+        int h = GetWindowTextW(*(HWND__**)(c), lpszStringBuf, nMaxCount);
+
+        return h;
+    }
+
+    internal static unsafe int msf(ATL.CWindow* c, int nCmdShow)
+    {
+        int h = ShowWindow(*(HWND__**)(c), nCmdShow);
+
+        return h;
+    }
+
+    internal static unsafe int msg(ATL.CWindow* c, char* lpszText, char* lpszCaption, uint nType)
+    {
+        int h = MessageBox(*(HWND__**)(c), lpszText, lpszCaption, nType);
+
+        return h;
+    }
+
+    internal static unsafe int msh(ATL.CWindow* c)
+    {
+        int h = IsWindow(*(HWND__**)(c));
+
+        return h;
+    }
+
+    internal static unsafe WTL.CFolderDialog* msj(WTL.CFolderDialog* c, HWND__* hWndParent, char* lpstrTitle, uint uFlags)
+    {
+
+        mwn((WTL.ei*)(c), hWndParent, lpstrTitle, uFlags);
+
+
+        return c;
+    }
+
+    internal static unsafe WTL.CToolInfo* msk(WTL.CToolInfo* c, uint nFlags, HWND__* hWnd, uint nIDTool, tagRECT* lpRect, char* lpstrText, long lUserParam)
+    {
+
+        msl(c, nFlags, hWnd, nIDTool, lpRect, lpstrText, lUserParam);
+
+
+        return c;
+    }
+
+    internal static unsafe void msn(WTL.CWaitCursor* c)
+    {
+        msp(c);
+
+    }
+
+    internal static unsafe long mtb(CWizardFileBOPage* c, uint uMsg, ulong wParam, long lParam, int* bHandled)
+    {
+
+
+        *bHandled = 0;
+
+
+        mtv(c);
+
+
+        long h = 0;
+
+
+        return h;
+    }
+
+    internal static unsafe void mte(WTL.CFolderDialog* c)
+    {
+        mwm((WTL.ei*)(c));
+
+    }
+
+    internal static unsafe long mtl(CWizardFileBOPage* c, ushort A_0, ushort A_1, HWND__* A_2, int* A_3)
+    {
+
+        mtd(c);
+
+
+        long h = 0;
+
+
+        return h;
+    }
+
+    internal static unsafe long mtm(CWizardFileBOPage* c, ushort A_0, ushort A_1, HWND__* A_2, int* A_3)
+    {
+
+        mtg(c);
+
+
+        long h = 0;
+
+
+        return h;
+    }
+
+    internal static unsafe long mtn(CWizardFileBOPage* c, ushort A_0, ushort A_1, HWND__* A_2, int* A_3)
+    {
+
+        mtj(c);
+
+
+        long h = 0;
+
+
+        return h;
+    }
+
+    internal static unsafe void mtv(CWizardFileBOPage* c)
+    {
+
+    }
+
+    internal static unsafe FolderParams* mum(std.mv* c, ulong _Pos)
+    {
+        FolderParams* h = (FolderParams*)((byte*)(*(FolderParams**)(otf((std.mz*)(c)))) + ((long)(_Pos) * 64));
+
+
+        return h;
+    }
+
+    internal static unsafe ulong mun(std.mv* c)
+    {
+        ulong h = (ulong)((long)(*(FolderParams**)(mwt((std.mz*)(c)))) - (long)(*(FolderParams**)(mwu((std.mz*)(c)))) >> 6);
+
+
+        return h;
+    }
+
+    internal static unsafe std.mu* muo(std.mv* c, std.mu* h)
+    {
+
+        mws(h, *(FolderParams**)(otf((std.mz*)(c))), (std._Container_base0*)(mzz(mwv((std.mz*)(c)))));
+
+
+        std.mu* n = h;
+
+
+        return n;
+    }
+
+    internal static unsafe void muq(std.mv* c, FolderParams* _Val)
+    {
+
+        mur(c, _Val);
+
+    }
+
+    internal static unsafe void mur(std.mv* c, FolderParams* h)
+    {
+        if (mxa(c))
+        {
+
+            mus(c, nad(h));
+
+        }
+        else
+        {
+
+            FolderParams* n = naf(c, *(FolderParams**)(ote((std.mz*)(c))), nad(h));
+
+        }
+    }
+
+    internal static unsafe void mus(std.mv* c, FolderParams* h)
+    {
+
+        nae(mww((std.mz*)(c)), nab(*(FolderParams**)(ote((std.mz*)(c)))), nad(h));
+
+
+        mwy(c, *(FolderParams**)(ote((std.mz*)(c))), *(FolderParams**)(ote((std.mz*)(c))));
+
+
+        FolderParams* n = *(FolderParams**)(ote((std.mz*)(c)));
+        FolderParams** p = ote((std.mz*)(c));
+
+
+        *(FolderParams**)(p) = (FolderParams*)((byte*)(*(FolderParams**)(p)) + 64);
+
+    }
+
+    internal static unsafe void mut(std.mv* c)
+    {
+
+        mwz(c);
+
+    }
+
+    internal static unsafe std.mv* muu(std.mv* c)
+    {
+
+        mwx((std.mz*)(c));
+
+
+        return c;
+    }
+
+    internal static unsafe ExcludedFolder* muv(std.mw* c, ulong _Pos)
+    {
+        ExcludedFolder* h = (ExcludedFolder*)((byte*)(*(ExcludedFolder**)(otj((std.nc*)(c)))) + ((long)(_Pos) * 72));
+
+
+        return h;
+    }
+
+    internal static unsafe ulong muw(std.mw* c)
+    {
+        ulong h = (ulong)(((long)(*(ExcludedFolder**)(mxb((std.nc*)(c)))) - (long)(*(ExcludedFolder**)(mxc((std.nc*)(c))))) / 72);
+
+
+        return h;
+    }
+
+    internal static unsafe void mux(std.mw* c, ExcludedFolder* _Val)
+    {
+
+        muy(c, _Val);
+
+    }
+
+    internal static unsafe void muy(std.mw* c, ExcludedFolder* h)
+    {
+        if (mxh(c))
+        {
+
+            muz(c, nag(h));
+
+        }
+        else
+        {
+
+            ExcludedFolder* n = naj(c, *(ExcludedFolder**)(oti((std.nc*)(c))), nag(h));
+
+        }
+    }
+
+    internal static unsafe void muz(std.mw* c, ExcludedFolder* h)
+    {
+
+        nai(mxd((std.nc*)(c)), nah(*(ExcludedFolder**)(oti((std.nc*)(c)))), nag(h));
+
+
+        mxf(c, *(ExcludedFolder**)(oti((std.nc*)(c))), *(ExcludedFolder**)(oti((std.nc*)(c))));
+
+
+        ExcludedFolder* n = *(ExcludedFolder**)(oti((std.nc*)(c)));
+        ExcludedFolder** p = oti((std.nc*)(c));
+
+
+        *(ExcludedFolder**)(p) = (ExcludedFolder*)((byte*)(*(ExcludedFolder**)(p)) + 72);
+
+    }
+
+    internal static unsafe void mva(std.mw* c)
+    {
+
+        mxg(c);
+
+    }
+
+    internal static unsafe std.mw* mvb(std.mw* c)
+    {
+
+        mxe((std.nc*)(c));
+
+
+        return c;
+    }
+
+    internal static unsafe IncludedFolder* mvc(std.mx* c, ulong _Pos)
+    {
+        IncludedFolder* h = (IncludedFolder*)((byte*)(*(IncludedFolder**)(otm((std.ne*)(c)))) + ((long)(_Pos) * 80));
+
+
+        return h;
+    }
+
+    internal static unsafe ulong mvd(std.mx* c)
+    {
+        ulong h = (ulong)(((long)(*(IncludedFolder**)(mxi((std.ne*)(c)))) - (long)(*(IncludedFolder**)(mxj((std.ne*)(c))))) / 80);
+
+
+        return h;
+    }
+
+    internal static unsafe void mve(std.mx* c, IncludedFolder* _Val)
+    {
+
+        mvf(c, _Val);
+
+    }
+
+    internal static unsafe void mvf(std.mx* c, IncludedFolder* h)
+    {
+        if (mxo(c))
+        {
+
+            mvg(c, nak(h));
+
+        }
+        else
+        {
+
+            IncludedFolder* n = nan(c, *(IncludedFolder**)(otl((std.ne*)(c))), nak(h));
+
+        }
+    }
+
+    internal static unsafe void mvg(std.mx* c, IncludedFolder* h)
+    {
+
+        nam(mxk((std.ne*)(c)), nal(*(IncludedFolder**)(otl((std.ne*)(c)))), nak(h));
+
+
+        mxm(c, *(IncludedFolder**)(otl((std.ne*)(c))), *(IncludedFolder**)(otl((std.ne*)(c))));
+
+
+        IncludedFolder* n = *(IncludedFolder**)(otl((std.ne*)(c)));
+        IncludedFolder** p = otl((std.ne*)(c));
+
+
+        *(IncludedFolder**)(p) = (IncludedFolder*)((byte*)(*(IncludedFolder**)(p)) + 80);
+
+    }
+
+    internal static unsafe void mvh(std.mx* c)
+    {
+
+        mxn(c);
+
+    }
+
+    internal static unsafe std.mx* mvi(std.mx* c)
+    {
+
+        mxl((std.ne*)(c));
+
+
+        return c;
+    }
+
+    internal static unsafe std.dx* mvl(std.ea* c, ulong _Pos)
+    {
+        std.dx* h = (std.dx*)((byte*)(*(std.dx**)(otp((std.er*)(c)))) + ((long)(_Pos) * 32));
+
+
+        return h;
+    }
+
+    internal static unsafe ulong mvm(std.ea* c)
+    {
+        ulong h = (ulong)((long)(*(std.dx**)(mxs((std.er*)(c)))) - (long)(*(std.dx**)(mxt((std.er*)(c)))) >> 5);
+
+
+        return h;
+    }
+
+    internal static unsafe std.my* mvn(std.ea* c, std.my* h)
+    {
+
+        mxq(h, *(std.dx**)(otp((std.er*)(c))), (std._Container_base0*)(nao(mxu((std.er*)(c)))));
+
+
+        std.my* n = h;
+
+
+        return n;
+    }
+
+    internal static unsafe std.ea* mvp(std.ea* c, std.ea* _Right)
+    {
+        if (c != nas(_Right))
+        {
+
+            mxw((std.er*)(c), mxv((std.er*)(_Right)));
+
+
+            nat(c, *(std.dx**)(mxt((std.er*)(_Right))), *(std.dx**)(mxs((std.er*)(_Right))));
+
+
+        }
+        std.ea* h = c;
+
+
+        return h;
+    }
+
+    internal static unsafe void mvq(std.ea* c, std.dx* _Val)
+    {
+
+        mvr(c, mdd(_Val));
+
+    }
+
+    internal static unsafe void mvr(std.ea* c, std.dx* h)
+    {
+        if (myb(c))
+        {
+
+            mvs(c, nau(h));
+
+        }
+        else
+        {
+
+            std.dx* n = naw(c, *(std.dx**)(oto((std.er*)(c))), nau(h));
+
+        }
+    }
+
+    internal static unsafe void mvs(std.ea* c, std.dx* h)
+    {
+
+        nav(otr((std.er*)(c)), naq(*(std.dx**)(oto((std.er*)(c)))), nau(h));
+
+
+        mxy(c, *(std.dx**)(oto((std.er*)(c))), *(std.dx**)(oto((std.er*)(c))));
+
+
+        std.dx* n = *(std.dx**)(oto((std.er*)(c)));
+        std.dx** p = oto((std.er*)(c));
+
+
+        *(std.dx**)(p) = (std.dx*)((byte*)(*(std.dx**)(p)) + 32);
+
+    }
+
+    internal static unsafe void mvt(std.ea* c)
+    {
+
+        mxz(c);
+
+    }
+
+    internal static unsafe std.ea* mvu(std.ea* c)
+    {
+
+        mxx((std.er*)(c));
+
+
+        return c;
+    }
+
+    internal static unsafe void mvv(WTL.es* c, tagMSG* lpMsg)
+    {
+        SendMessage(*(HWND__**)(c), 1031, (ulong)(0), (long)(lpMsg));
+
+    }
+
+    internal static unsafe int mvw(WTL.es* c, tagTOOLINFOW* lpToolInfo)
+    {
+        int h = (int)SendMessage(*(HWND__**)(c), 1074, (ulong)(0), (long)(lpToolInfo));
+
+        return h;
+    }
+
+    internal static unsafe void mvx(WTL.es* c, int bActivate)
+    {
+        SendMessage(*(HWND__**)(c), 1025, (ulong)(bActivate), (long)(0));
+
+    }
+
+    internal static unsafe int mvy(WTL.es* c, int nWidth)
+    {
+        int h = (int)SendMessage(*(HWND__**)(c), 1048, (ulong)(0), nWidth);
+
+        return h;
+    }
+
+    internal static unsafe void mvz(WTL.es* c, uint dwType, int nTime)
+    {
+        SendMessage(*(HWND__**)(c), 1027, dwType, (uint)((ushort)(nTime)));
+
+    }
+
+    internal static unsafe WTL.kq* mwb(WTL.kq* c, HWND__* hWnd)
+    {
+
+
+        *(HWND__**)(c) = hWnd;
+
+
+        WTL.kq* h = c;
+
+
+        return h;
+    }
+
+    internal static unsafe int mwc(WTL.kr* c, uint nIndex)
+    {
+        int h = (int)SendMessage(*(HWND__**)(c), 386, (ulong)(nIndex), (long)(0));
+
+        return h;
+    }
+
+    internal static unsafe int mwd(WTL.kr* c, char* lpszItem)
+    {
+        int h = (int)SendMessage(*(HWND__**)(c), 384, (ulong)(0), (long)(lpszItem));
+
+        return h;
+    }
+
+    internal static unsafe int mwe(WTL.kr* c, int nIndex, char* lpszBuffer)
+    {
+        int h = (int)SendMessage(*(HWND__**)(c), 393, (ulong)(nIndex), (long)(lpszBuffer));
+
+        return h;
+    }
+
+    internal static unsafe int mwf(WTL.kr* c, int nIndex)
+    {
+        int h = (int)SendMessage(*(HWND__**)(c), 391, (ulong)(nIndex), (long)(0));
+
+        return h;
+    }
+
+    internal static unsafe int mwg(WTL.kr* c)
+    {
+        int h = (int)SendMessage(*(HWND__**)(c), 395, (ulong)(0), (long)(0));
+
+        return h;
+    }
+
+    internal static unsafe WTL.kr* mwh(WTL.kr* c, HWND__* hWnd)
+    {
+
+
+        *(HWND__**)(c) = hWnd;
+
+
+        WTL.kr* h = c;
+
+
+        return h;
+    }
+
+    internal static unsafe void mwi(WTL.ee* c, int nCheck)
+    {
+        SendMessage(*(HWND__**)(c), 241, (ulong)(nCheck), (long)(0));
+
+    }
+
+    internal static unsafe int mwj(WTL.ee* c)
+    {
+        int h = (int)SendMessage(*(HWND__**)(c), 240, (ulong)(0), (long)(0));
+
+        return h;
+    }
+
+    internal static unsafe WTL.ee* mwk(WTL.ee* c, HWND__* hWnd)
+    {
+
+
+        *(HWND__**)(c) = hWnd;
+
+
+        WTL.ee* h = c;
+
+
+        return h;
+    }
+
+    internal static unsafe std.mu* mwr(std.mu* c, long _Off)
+    {
+
+        myg((std.ld*)(c), _Off);
+
+
+        std.mu* h = c;
+
+
+        return h;
+    }
+
+    internal static unsafe std.mu* mws(std.mu* c, FolderParams* _Parg, std._Container_base0* _Pvector)
+    {
+
+        myh((std.ld*)(c), _Parg, _Pvector);
+
+
+        return c;
+    }
+
+    internal static unsafe FolderParams** mwu(std.mz* c)
+    {
+        FolderParams** h = (FolderParams**)(otg(c));
+
+
+        return h;
+    }
+
+    internal static unsafe FolderParams** otf(std.mz* c)
+    {
+        FolderParams** h = (FolderParams**)(mwv(c));
+
+
+        return h;
+    }
+
+    internal static unsafe std.na* mwv(std.mz* c)
+    {
+        std.na* h = mye((std.ng*)(c));
+
+
+        return h;
+    }
+
+    internal static unsafe std.nb* mww(std.mz* c)
+    {
+        std.nb* h = myf((std.ng*)(c));
+
+
+        return h;
+    }
+
+    internal static unsafe std.mz* mwx(std.mz* c)
+    {
+
+        naz((std.ng*)(c), default);
+
+
+        return c;
+    }
+
+    internal static unsafe void mwy(std.mv* c, FolderParams* A_0, FolderParams* A_1)
+    {
+    }
+
+    internal static unsafe void mwz(std.mv* c)
+    {
+
+        myj((std.mz*)(c));
+
+        if (*(FolderParams**)(otf((std.mz*)(c))) != null)
+        {
+
+            myk(c, *(FolderParams**)(otf((std.mz*)(c))), *(FolderParams**)(ote((std.mz*)(c))));
+
+
+            mym(mww((std.mz*)(c)), *(FolderParams**)(otf((std.mz*)(c))), myl(c));
+
+
+            *(FolderParams**)(otf((std.mz*)(c))) = null;
+
+
+            *(FolderParams**)(ote((std.mz*)(c))) = null;
+
+
+            *(FolderParams**)(otu((std.mz*)(c))) = null;
+
+
+        }
+    }
+
+    internal static unsafe bool mxa(std.mv* c)
+    {
+        int n;
+        if (*(FolderParams**)(myi((std.mz*)(c))) != *(FolderParams**)(mwt((std.mz*)(c))))
+        {
+            n = 1;
+        }
+        else
+        {
+            n = 0;
+        }
+
+        bool h = n != 0;
+
+
+        return h;
+    }
+
+    internal static unsafe ExcludedFolder** mxc(std.nc* c)
+    {
+        ExcludedFolder** h = (ExcludedFolder**)(myp(c));
+
+
+        return h;
+    }
+
+    internal static unsafe ExcludedFolder** otj(std.nc* c)
+    {
+        ExcludedFolder** h = (ExcludedFolder**)(otx(c));
+
+
+        return h;
+    }
+
+    internal static unsafe std.nd* mxd(std.nc* c)
+    {
+        std.nd* h = myn((std.nh*)(c));
+
+
+        return h;
+    }
+
+    internal static unsafe std.nc* mxe(std.nc* c)
+    {
+
+        nba((std.nh*)(c), default);
+
+
+        return c;
+    }
+
+    internal static unsafe void mxf(std.mw* c, ExcludedFolder* A_0, ExcludedFolder* A_1)
+    {
+    }
+}

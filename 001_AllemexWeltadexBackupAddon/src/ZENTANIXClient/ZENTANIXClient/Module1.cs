@@ -1,0 +1,950 @@
+using System;
+
+static partial class Module1
+{
+    internal static unsafe void Advance(std.dx** _Where, long _Off)
+    {
+        AdvanceRandomAccess(_Where, _Off, default(std.random_access_iterator_tag));
+    }
+    internal static unsafe void SeekWrapped(std.ev* _Left, std.ev* _Right, std.da _Tag)
+    {
+        UnwrapIterator(_Right);
+    }
+    internal static unsafe void AdvanceRandomAccess(std.dx** _Where, long _Off, std.random_access_iterator_tag _Tag)
+    {
+        *(long*)_Where = *(long*)_Where + _Off * 32;
+    }
+    internal static unsafe std.dx* ForwardString(std.dx* _Arg)
+    {
+        std.dx* _Ptr = _Arg;
+        return _Ptr;
+    }
+    internal static unsafe void ConstructString(std.ev* _Allocator, std.dx* _Ptr, std.dx* _Val)
+    {
+        mat((std.dx*)@new(32, _Ptr), ForwardString(_Val));
+    }
+    internal static unsafe FolderParams* ForwardFolderParams(FolderParams* _Arg)
+    {
+        FolderParams* _Ptr = _Arg;
+        return _Ptr;
+    }
+    internal static unsafe void ConstructFolderParams(std.nb* _Allocator, FolderParams* _Ptr, FolderParams* _Val)
+    {
+        oug((FolderParams*)@new(64, _Ptr), ForwardFolderParams(_Val));
+    }
+    internal static unsafe ExcludedFolder* ForwardExcludedFolder(ExcludedFolder* _Arg)
+    {
+        ExcludedFolder* _Ptr = _Arg;
+        return _Ptr;
+    }
+    internal static unsafe void ConstructExcludedFolder(std.nd* _Allocator, ExcludedFolder* _Ptr, ExcludedFolder* _Val)
+    {
+        otb((ExcludedFolder*)@new(72, _Ptr), ForwardExcludedFolder(_Val));
+    }
+    internal static unsafe IncludedFolder* ForwardIncludedFolder(IncludedFolder* _Arg)
+    {
+        IncludedFolder* _Ptr = _Arg;
+        return _Ptr;
+    }
+    internal static unsafe void ConstructIncludedFolder(std.nf* _Allocator, IncludedFolder* _Ptr, IncludedFolder* _Val)
+    {
+        ota((IncludedFolder*)@new(80, _Ptr), ForwardIncludedFolder(_Val));
+    }
+    internal static unsafe std.ev* UnwrapIterator(std.ev* _Arg)
+    {
+        std.ev* _Ptr = _Arg;
+        return _Ptr;
+    }
+    internal static unsafe long OnRestorePageMessage(CWizardFileRestorePage* pThis, uint uMsg, ulong wParam, long lParam, int* bHandled)
+    {
+        *bHandled = 0;
+        HandleRestorePageMessage(pThis);
+        long result = 0;
+        return result;
+    }
+    internal static unsafe void HandleRestorePageMessage(CWizardFileRestorePage* pThis)
+    {
+    }
+    internal static unsafe uint SetRange32(WTL.ec* _This, int nMin, int nMax)
+    {
+        uint result = (uint)SendMessage(*(long*)_This, 0x406u, (ulong)nMin, nMax);
+        return result;
+    }
+    internal static unsafe int SetPos(WTL.ec* _This, int nPos)
+    {
+        int result = (short)(uint)(SendMessage(*(long*)_This, 0x402u, (ulong)nPos, 0L) & 65535L);
+        return result;
+    }
+    internal static unsafe uint SetRange(WTL.ec* _This, int nLower, int nUpper)
+    {
+        uint result = (uint)SendMessage(*(long*)_This, 0x401u, 0ul, (uint)((ushort)(uint)(nLower & 65535L) | (ushort)(uint)(nUpper & 65535L) << 16));
+        return result;
+    }
+    internal static unsafe WTL.ec* AttachProgressBar(WTL.ec* _This, HWND__* hWnd)
+    {
+        *(long*)_This = (long)hWnd;
+        WTL.ec* result = _This;
+        return result;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool StringNotEqual(std.dx* _Left, char* _Right)
+    {
+        bool result;
+        if (StringEqual(_Left, _Right))
+            result = false;
+        else
+            result = true;
+        return result;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool StringNotEqual(std.dx* _Left, std.dx* _Right)
+    {
+        bool result;
+        if (mzy(_Left, _Right))
+            result = false;
+        else
+            result = true;
+        return result;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool StringEqual(std.dx* _Left, char* _Right)
+    {
+        bool _Result = ncs(_Left, _Right);
+        return _Result;
+    }
+    internal static int abs(int _X)
+    {
+        int _Result = System.Math.Abs(_X);
+        return _Result;
+    }
+    internal static unsafe int CheckedStringCopyN(char* _Dest, ulong _SizeInChars, char* _Source, ulong _Count)
+    {
+        int result = mje(wcsncpy_s(_Dest, _SizeInChars, _Source, _Count));
+        return result;
+    }
+    internal static unsafe int StringCchCopyN(char* lpstrDest, ulong cchDest, char* lpstrSrc, ulong cchCount)
+    {
+        int result = CheckedStringCopyN(lpstrDest, cchDest, lpstrSrc, cchCount);
+        return result;
+    }
+    internal static unsafe int SafeStringCopyN(char* lpstrDest, ulong cchDest, char* lpstrSrc, ulong cchCount)
+    {
+        int result = StringCchCopyN(lpstrDest, cchDest, lpstrSrc, cchCount);
+        return result;
+    }
+    internal static unsafe long OnROPageMessage(CWizardFileROPage* pThis, uint uMsg, ulong wParam, long lParam, int* bHandled)
+    {
+        *bHandled = 0;
+        HandleROPageMessage(pThis);
+        long result = 0;
+        return result;
+    }
+    internal static unsafe long OnROPageCommand(CWizardFileROPage* pThis, ushort wNotifyCode, ushort wID, HWND__* hWndCtl, int* bHandled)
+    {
+        nin(pThis);
+        long result = 0;
+        return result;
+    }
+    internal static unsafe void HandleROPageMessage(CWizardFileROPage* pThis)
+    {
+    }
+    internal static unsafe HFONT__* CreateFontFromLogFont(WTL.du* _This, tagLOGFONTW* lpLogFont)
+    {
+        *(long*)_This = (long)CreateFontIndirectW(lpLogFont);
+        HFONT__* result = (HFONT__*)*(long*)_This;
+        return result;
+    }
+    internal static unsafe WTL.du* AttachFont(WTL.du* _This, HFONT__* hFont)
+    {
+        *(long*)_This = (long)hFont;
+        return _This;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool CharsEqual(char* _Left, char* _Right)
+    {
+        bool result;
+        if (*_Left == *_Right)
+            result = true;
+        else
+            result = false;
+        return result;
+    }
+    internal static unsafe char* T2OLE(char* lp)
+    {
+        char* result = lp;
+        return result;
+    }
+    internal static unsafe void* GetThunkCodeAddress(ATL.CDynamicStdCallThunk2* _This)
+    {
+        void* result = (void*)AtlThunk_DataToCode(*(long*)_This);
+        return result;
+    }
+    internal static unsafe int GetWindowClientRect(ATL.CWindow* _This, tagRECT* lpRect)
+    {
+        int result = GetClientRect(*(long*)_This, lpRect);
+        return result;
+    }
+    internal static unsafe long OnListViewCreate(CFileRestoreListViewCtrl* pThis, uint uMsg, ulong wParam, long lParam, int* bHandled)
+    {
+        long result;
+        long retValue = nkt((ATL.ki*)pThis);
+        if (retValue == -1)
+            result = -1;
+        else {
+            njw(pThis);
+            result = retValue;
+        }
+        return result;
+    }
+    internal static unsafe long OnListViewDestroy(CFileRestoreListViewCtrl* pThis, uint uMsg, ulong wParam, long lParam, int* bHandled)
+    {
+        njy(pThis);
+        *bHandled = 0;
+        long result = 0;
+        return result;
+    }
+    internal static unsafe int SubclassListView(CFileRestoreListViewCtrl* pThis, HWND__* hWnd)
+    {
+        int _Length = nlb((ATL.ki*)pThis, hWnd);
+        if (_Length != 0)
+            njw(pThis);
+        int result = _Length;
+        return result;
+    }
+    internal static unsafe HWND__* UnsubclassListView(CFileRestoreListViewCtrl* pThis, int bForce)
+    {
+        njy(pThis);
+        HWND__* result = nlc((ATL.ki*)pThis, bForce);
+        return result;
+    }
+    internal static unsafe long OnROPage2Message(CWizardFileROPage2* pThis, uint uMsg, ulong wParam, long lParam, int* bHandled)
+    {
+        *bHandled = 0;
+        nkj(pThis);
+        long result = 0;
+        return result;
+    }
+    internal static unsafe int DeleteAllItems(WTL.ed* _This)
+    {
+        int result = (int)SendMessage(*(long*)_This, 0x1009u, 0ul, 0L);
+        return result;
+    }
+    internal static unsafe int InsertItem(WTL.ed* _This, int nItem, char* lpszItem)
+    {
+        int result = nkv(_This, 1u, nItem, lpszItem, 0u, 0u, 0, 0L);
+        return result;
+    }
+    internal static unsafe uint SetExtendedListViewStyle(WTL.ed* _This, uint dwExStyle, uint dwExMask)
+    {
+        uint result = (uint)SendMessage(*(long*)_This, 0x1036u, dwExMask, dwExStyle);
+        return result;
+    }
+    internal static unsafe int GetSelectedIndex(WTL.ed* _This)
+    {
+        int result = (int)SendMessage(*(long*)_This, 0x100Cu, ulong.MaxValue, 2L);
+        return result;
+    }
+    internal static unsafe int GetItemCount(WTL.ed* _This)
+    {
+        int result = (int)SendMessage(*(long*)_This, 0x1004u, 0ul, 0L);
+        return result;
+    }
+    internal static unsafe int InsertColumn(WTL.ed* _This, int nCol, tagLVCOLUMNW* pColumn)
+    {
+        int result = (int)SendMessage(*(long*)_This, 0x1061u, (ulong)nCol, (long)pColumn);
+        return result;
+    }
+    internal static unsafe int InsertItem(WTL.ed* _This, tagLVITEMW* pItem)
+    {
+        int result = (int)SendMessage(*(long*)_This, 0x104Du, 0ul, (long)pItem);
+        return result;
+    }
+    internal static unsafe long OnROPage3Message(CWizardFileROPage3* pThis, uint uMsg, ulong wParam, long lParam, int* bHandled)
+    {
+        *bHandled = 0;
+        HandleROPage3Message(pThis);
+        long result = 0;
+        return result;
+    }
+    internal static unsafe void HandleROPage3Message(CWizardFileROPage3* pThis)
+    {
+    }
+    internal static unsafe void DestroyFileInfoVector(std.ol* _This)
+    {
+        TidyFileInfoVector(_This);
+    }
+    internal static unsafe std.ol* InitFileInfoVector(std.ol* _This)
+    {
+        InitFileInfoVectorVal((std.op*)_This);
+        return _This;
+    }
+    internal static unsafe ulong* ULongVectorAt(std.om* _This, ulong _Pos)
+    {
+        ulong* result = *ULongFirst((std.oq*)_This) + _Pos;
+        return result;
+    }
+    internal static unsafe void ClearULongVector(std.om* _This)
+    {
+        OrphanULongIterators((std.oq*)_This);
+        DestroyULongRange(_This, *ULongFirst((std.oq*)_This), *nmn((std.oq*)_This));
+        *nmn((std.oq*)_This) = *ULongFirst((std.oq*)_This);
+    }
+    internal static unsafe void PushBackULong(std.om* _This, ulong* _Val)
+    {
+        EmplaceBackULong(_This, MoveULong(_Val));
+    }
+    internal static unsafe void EmplaceBackULong(std.om* _This, ulong* _Val)
+    {
+        if (ULongHasUnusedCapacity(_This))
+            EmplaceULongInCapacity(_This, ForwardULong(_Val));
+        else
+            nny(_This, *nmn((std.oq*)_This), ForwardULong(_Val));
+    }
+    internal static unsafe void EmplaceULongInCapacity(std.om* _This, ulong* _Val)
+    {
+        ConstructULong(ULongAllocator((std.oq*)_This), UnfancyULong(*nmn((std.oq*)_This)), ForwardULong(_Val));
+        OrphanULongRange(_This, *nmn((std.oq*)_This), *nmn((std.oq*)_This));
+        ulong** _Last = nmn((std.oq*)_This);
+        *_Last = *_Last + 1;
+    }
+    internal static unsafe uint* UIntVectorAt(std.oo* _This, ulong _Pos)
+    {
+        uint* result = *UIntFirst((std.ot*)_This) + _Pos;
+        return result;
+    }
+    internal static unsafe void ClearUIntVector(std.oo* _This)
+    {
+        OrphanUIntIterators((std.ot*)_This);
+        DestroyUIntRange(_This, *UIntFirst((std.ot*)_This), *nmu((std.ot*)_This));
+        *nmu((std.ot*)_This) = *UIntFirst((std.ot*)_This);
+    }
+    internal static unsafe void PushBackUInt(std.oo* _This, uint* _Val)
+    {
+        EmplaceBackUInt(_This, MoveUInt(_Val));
+    }
+    internal static unsafe void EmplaceBackUInt(std.oo* _This, uint* _Val)
+    {
+        if (UIntHasUnusedCapacity(_This))
+            EmplaceUIntInCapacity(_This, ForwardUInt(_Val));
+        else
+            nod(_This, *nmu((std.ot*)_This), ForwardUInt(_Val));
+    }
+    internal static unsafe void EmplaceUIntInCapacity(std.oo* _This, uint* _Val)
+    {
+        ConstructUInt(UIntAllocator((std.ot*)_This), UnfancyUInt(*nmu((std.ot*)_This)), ForwardUInt(_Val));
+        OrphanUIntRange(_This, *nmu((std.ot*)_This), *nmu((std.ot*)_This));
+        uint** _Last = nmu((std.ot*)_This);
+        *_Last = *_Last + 1;
+    }
+    internal static unsafe void ClearStringVector(std.ea* _This)
+    {
+        mzg((std.er*)_This);
+        mzi(_This, *otp((std.er*)_This), *oto((std.er*)_This));
+        *oto((std.er*)_This) = *otp((std.er*)_This);
+    }
+    internal static unsafe std.op* InitFileInfoVectorVal(std.op* _This)
+    {
+        InitFileInfoPair((std.pa*)_This, default(std._Zero_then_variadic_args_t));
+        return _This;
+    }
+    internal static unsafe void TidyFileInfoVector(std.ol* _This)
+    {
+        OrphanFileInfoIterators((std.op*)_This);
+        if (*FileInfoFirst((std.op*)_This) != null) {
+            DestroyFileInfoRange(_This, *FileInfoFirst((std.op*)_This), *nnc((std.op*)_This));
+            DeallocateFileInfos(FileInfoAllocator((std.op*)_This), *FileInfoFirst((std.op*)_This), FileInfoCapacity(_This));
+            *FileInfoFirst((std.op*)_This) = null;
+            *nnc((std.op*)_This) = null;
+            *nnb((std.op*)_This) = null;
+        }
+    }
+    internal static unsafe ulong** ULongFirst(std.oq* _This)
+    {
+        ulong** result = (ulong**)ULongVectorData(_This);
+        return result;
+    }
+    internal static unsafe std.os* ULongAllocator(std.oq* _This)
+    {
+        std.os* result = ULongPairAllocator((std.ow*)_This);
+        return result;
+    }
+    internal static unsafe void OrphanULongIterators(std.oq* _This)
+    {
+        lwu((std._Container_base0*)ULongVectorData(_This));
+    }
+    internal static unsafe void OrphanULongRange(std.om* _This, ulong* _First, ulong* _Last)
+    {
+    }
+    internal static unsafe void DestroyULongRange(std.om* _This, ulong* _First, ulong* _Last)
+    {
+        nof(_First, _Last, ULongAllocator((std.oq*)_This));
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool ULongHasUnusedCapacity(std.om* _This)
+    {
+        bool result;
+        if (*(long*)nnk((std.oq*)_This) != *(long*)ouh((std.oq*)_This))
+            result = true;
+        else
+            result = false;
+        return result;
+    }
+    internal static unsafe uint** UIntFirst(std.ot* _This)
+    {
+        uint** result = (uint**)UIntVectorData(_This);
+        return result;
+    }
+    internal static unsafe std.ou* UIntAllocator(std.ot* _This)
+    {
+        std.ou* result = UIntPairAllocator((std.oy*)_This);
+        return result;
+    }
+    internal static unsafe void OrphanUIntIterators(std.ot* _This)
+    {
+        lwu((std._Container_base0*)UIntVectorData(_This));
+    }
+    internal static unsafe void OrphanUIntRange(std.oo* _This, uint* _First, uint* _Last)
+    {
+    }
+    internal static unsafe void DestroyUIntRange(std.oo* _This, uint* _First, uint* _Last)
+    {
+        nog(_First, _Last, UIntAllocator((std.ot*)_This));
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool UIntHasUnusedCapacity(std.oo* _This)
+    {
+        bool result;
+        if (*(long*)nnn((std.ot*)_This) != *(long*)ouk((std.ot*)_This))
+            result = true;
+        else
+            result = false;
+        return result;
+    }
+    internal static unsafe FileInfoForRestore2** FileInfoFirst(std.op* _This)
+    {
+        FileInfoForRestore2** result = (FileInfoForRestore2**)FileInfoVectorData(_This);
+        return result;
+    }
+    internal static unsafe std.ov* FileInfoAllocator(std.op* _This)
+    {
+        std.ov* result = FileInfoPairAllocator((std.pa*)_This);
+        return result;
+    }
+    internal static unsafe void OrphanFileInfoIterators(std.op* _This)
+    {
+        lwu((std._Container_base0*)FileInfoVectorData(_This));
+    }
+    internal static unsafe void DestroyFileInfoRange(std.ol* _This, FileInfoForRestore2* _First, FileInfoForRestore2* _Last)
+    {
+        noh(_First, _Last, FileInfoAllocator((std.op*)_This));
+    }
+    internal static unsafe ulong FileInfoCapacity(std.ol* _This)
+    {
+        ulong result = (ulong)((*(long*)oun((std.op*)_This) - (long)*FileInfoFirstConst((std.op*)_This)) / 40);
+        return result;
+    }
+    internal static unsafe void DeallocateFileInfos(std.ov* _This, FileInfoForRestore2* _Ptr, ulong _Count)
+    {
+        mdp((void*)_Ptr, _Count * 40);
+    }
+    internal static unsafe std.os* ULongPairAllocator(std.ow* _This)
+    {
+        std.os* result = (std.os*)_This;
+        return result;
+    }
+    internal static unsafe std.ox* ULongVectorData(std.oq* _This)
+    {
+        std.ox* result = ULongPairSecond((std.ow*)_This);
+        return result;
+    }
+    internal static unsafe std.ou* UIntPairAllocator(std.oy* _This)
+    {
+        std.ou* result = (std.ou*)_This;
+        return result;
+    }
+    internal static unsafe std.oz* UIntVectorData(std.ot* _This)
+    {
+        std.oz* result = UIntPairSecond((std.oy*)_This);
+        return result;
+    }
+    internal static unsafe std.ov* FileInfoPairAllocator(std.pa* _This)
+    {
+        std.ov* result = (std.ov*)_This;
+        return result;
+    }
+    internal static unsafe FileInfoForRestore2** FileInfoFirstConst(std.op* _This)
+    {
+        FileInfoForRestore2** result = (FileInfoForRestore2**)FileInfoVectorDataConst(_This);
+        return result;
+    }
+    internal static unsafe std.pb* FileInfoVectorData(std.op* _This)
+    {
+        std.pb* result = FileInfoPairSecond((std.pa*)_This);
+        return result;
+    }
+    internal static unsafe std.ox* ULongPairSecond(std.ow* _This)
+    {
+        std.ox* result = (std.ox*)_This;
+        return result;
+    }
+    internal static unsafe std.ox* ULongVectorDataConst(std.oq* _This)
+    {
+        std.ox* result = ULongPairSecondConst((std.ow*)_This);
+        return result;
+    }
+    internal static unsafe std.oz* UIntPairSecond(std.oy* _This)
+    {
+        std.oz* result = (std.oz*)_This;
+        return result;
+    }
+    internal static unsafe std.oz* UIntVectorDataConst(std.ot* _This)
+    {
+        std.oz* result = UIntPairSecondConst((std.oy*)_This);
+        return result;
+    }
+    internal static unsafe std.pb* FileInfoPairSecond(std.pa* _This)
+    {
+        std.pb* result = (std.pb*)_This;
+        return result;
+    }
+    internal static unsafe std.pb* FileInfoVectorDataConst(std.op* _This)
+    {
+        std.pb* result = FileInfoPairSecondConst((std.pa*)_This);
+        return result;
+    }
+    internal static unsafe std.ox* ULongPairSecondConst(std.ow* _This)
+    {
+        std.ox* result = (std.ox*)_This;
+        return result;
+    }
+    internal static unsafe std.oz* UIntPairSecondConst(std.oy* _This)
+    {
+        std.oz* result = (std.oz*)_This;
+        return result;
+    }
+    internal static unsafe std.pb* FileInfoPairSecondConst(std.pa* _This)
+    {
+        std.pb* result = (std.pb*)_This;
+        return result;
+    }
+    internal static unsafe ulong* MoveULong(ulong* _Arg)
+    {
+        ulong* _Ptr = _Arg;
+        return _Ptr;
+    }
+    internal static unsafe ulong* ForwardULong(ulong* _Arg)
+    {
+        ulong* _Ptr = _Arg;
+        return _Ptr;
+    }
+    internal static unsafe ulong* UnfancyULong(ulong* _Ptr)
+    {
+        ulong* _Val = _Ptr;
+        return _Val;
+    }
+    internal static unsafe void ConstructULong(std.os* _Allocator, ulong* _Ptr, ulong* _Val)
+    {
+        *(ulong*)@new(8, _Ptr) = *ForwardULong(_Val);
+    }
+    internal static unsafe uint* MoveUInt(uint* _Arg)
+    {
+        uint* _Ptr = _Arg;
+        return _Ptr;
+    }
+    internal static unsafe uint* ForwardUInt(uint* _Arg)
+    {
+        uint* _Ptr = _Arg;
+        return _Ptr;
+    }
+    internal static unsafe uint* UnfancyUInt(uint* _Ptr)
+    {
+        uint* _Val = _Ptr;
+        return _Val;
+    }
+    internal static unsafe void ConstructUInt(std.ou* _Allocator, uint* _Ptr, uint* _Val)
+    {
+        *(uint*)@new(4, _Ptr) = *ForwardUInt(_Val);
+    }
+    internal static unsafe std.pa* InitFileInfoPair(std.pa* _This, std._Zero_then_variadic_args_t _Tag)
+    {
+        InitFileInfoAllocator((std.ov*)_This);
+        noi((std.pb*)_This);
+        return _This;
+    }
+    internal static unsafe std.ov* InitFileInfoAllocator(std.ov* _This)
+    {
+        return _This;
+    }
+    internal static unsafe ulong CalculateULongGrowth(std.om* _This, ulong _Newsize)
+    {
+        ulong _Oldcapacity = ULongCapacity(_This);
+        ulong result;
+
+        if (_Oldcapacity > nop(_This) - _Oldcapacity / 2)
+            result = _Newsize;
+        else {
+            ulong _Grown = _Oldcapacity + _Oldcapacity / 2;
+            if (_Grown < _Newsize)
+                result = _Newsize;
+            else
+                result = _Grown;
+        }
+        return result;
+    }
+    internal static unsafe ulong* UMoveULongs(std.om* _This, ulong* _First, ulong* _Last, ulong* _Dest)
+    {
+        ulong* result = npm(_First, _Last, _Dest, ULongAllocator((std.oq*)_This));
+        return result;
+    }
+    internal static unsafe ulong ULongSize(std.om* _This)
+    {
+        ulong result = (ulong)(*(long*)ouh((std.oq*)_This) - (long)*ULongFirstConst((std.oq*)_This) >> 3);
+        return result;
+    }
+    internal static unsafe ulong* AllocateULongs(std.os* _This, ulong _Count)
+    {
+        ulong* result = (ulong*)mdo(ULongBytes(_Count));
+        return result;
+    }
+    internal static unsafe void DeallocateULongs(std.os* _This, ulong* _Ptr, ulong _Count)
+    {
+        mdp((void*)_Ptr, _Count * 8);
+    }
+    internal static unsafe ulong CalculateUIntGrowth(std.oo* _This, ulong _Newsize)
+    {
+        ulong _Oldcapacity = UIntCapacity(_This);
+        ulong result;
+
+        if (_Oldcapacity > noz(_This) - _Oldcapacity / 2)
+            result = _Newsize;
+        else {
+            ulong _Grown = _Oldcapacity + _Oldcapacity / 2;
+            if (_Grown < _Newsize)
+                result = _Newsize;
+            else
+                result = _Grown;
+        }
+        return result;
+    }
+    internal static unsafe uint* UMoveUInts(std.oo* _This, uint* _First, uint* _Last, uint* _Dest)
+    {
+        uint* result = npp(_First, _Last, _Dest, UIntAllocator((std.ot*)_This));
+        return result;
+    }
+    internal static unsafe ulong UIntSize(std.oo* _This)
+    {
+        ulong result = (ulong)(*(long*)ouk((std.ot*)_This) - (long)*UIntFirstConst((std.ot*)_This) >> 2);
+        return result;
+    }
+    internal static unsafe uint* AllocateUInts(std.ou* _This, ulong _Count)
+    {
+        uint* result = (uint*)mdo(UIntBytes(_Count));
+        return result;
+    }
+    internal static unsafe void DeallocateUInts(std.ou* _This, uint* _Ptr, ulong _Count)
+    {
+        mdp((void*)_Ptr, _Count * 4);
+    }
+    internal static unsafe ulong ULongAllocatorMaxSize(std.os* _Allocator)
+    {
+        ulong result = 2305843009213693951;
+        return result;
+    }
+    internal static unsafe ulong** ULongFirstConst(std.oq* _This)
+    {
+        ulong** result = (ulong**)ULongVectorDataConst(_This);
+        return result;
+    }
+    internal static unsafe std.os* ULongAllocatorConst(std.oq* _This)
+    {
+        std.os* result = ULongPairAllocatorConst((std.ow*)_This);
+        return result;
+    }
+    internal static unsafe void UMoveULongsIfNoexcept(std.om* _This, ulong* _First, ulong* _Last, ulong* _Dest, std.da _Tag)
+    {
+        npm(_First, _Last, _Dest, ULongAllocator((std.oq*)_This));
+    }
+    internal static unsafe ulong ULongCapacity(std.om* _This)
+    {
+        ulong result = (ulong)(*(long*)nnk((std.oq*)_This) - (long)*ULongFirstConst((std.oq*)_This) >> 3);
+        return result;
+    }
+    internal static unsafe ulong UIntAllocatorMaxSize(std.ou* _Allocator)
+    {
+        ulong result = 4611686018427387903;
+        return result;
+    }
+    internal static unsafe uint** UIntFirstConst(std.ot* _This)
+    {
+        uint** result = (uint**)UIntVectorDataConst(_This);
+        return result;
+    }
+    internal static unsafe std.ou* UIntAllocatorConst(std.ot* _This)
+    {
+        std.ou* result = UIntPairAllocatorConst((std.oy*)_This);
+        return result;
+    }
+    internal static unsafe void UMoveUIntsIfNoexcept(std.oo* _This, uint* _First, uint* _Last, uint* _Dest, std.da _Tag)
+    {
+        npp(_First, _Last, _Dest, UIntAllocator((std.ot*)_This));
+    }
+    internal static unsafe ulong UIntCapacity(std.oo* _This)
+    {
+        ulong result = (ulong)(*(long*)nnn((std.ot*)_This) - (long)*UIntFirstConst((std.ot*)_This) >> 2);
+        return result;
+    }
+    internal static unsafe std.os* ULongPairAllocatorConst(std.ow* _This)
+    {
+        std.os* result = (std.os*)_This;
+        return result;
+    }
+    internal static unsafe std.ou* UIntPairAllocatorConst(std.oy* _This)
+    {
+        std.ou* result = (std.ou*)_This;
+        return result;
+    }
+    internal static unsafe void DestroyULongsTrivial(ulong* _First, ulong* _Last, std.os* _Allocator, std.da _Tag)
+    {
+    }
+    internal static unsafe void DestroyUIntsTrivial(uint* _First, uint* _Last, std.ou* _Allocator, std.da _Tag)
+    {
+    }
+    internal static unsafe long ULongPointerDistance(ulong** _First, ulong** _Last)
+    {
+        long result = ULongPointerDistanceRandom(_First, _Last, default(std.random_access_iterator_tag));
+        return result;
+    }
+    internal static ulong ULongBytes(ulong _Count)
+    {
+        ulong _Result = _Count * 8;
+        if (2305843009213693951 < _Count) {
+            _Result = ulong.MaxValue;
+        }
+        return _Result;
+    }
+    internal static unsafe long UIntPointerDistance(uint** _First, uint** _Last)
+    {
+        long result = UIntPointerDistanceRandom(_First, _Last, default(std.random_access_iterator_tag));
+        return result;
+    }
+    internal static ulong UIntBytes(ulong _Count)
+    {
+        ulong _Result = _Count * 4;
+        if (4611686018427387903 < _Count) {
+            _Result = ulong.MaxValue;
+        }
+        return _Result;
+    }
+    internal static unsafe FileInfoForRestore2* UnfancyFileInfo(FileInfoForRestore2* _Ptr)
+    {
+        FileInfoForRestore2* _Result = _Ptr;
+        return _Result;
+    }
+    internal static unsafe void DestroyFileInfo(std.ov* _Allocator, FileInfoForRestore2* _Ptr)
+    {
+        DeleteFileInfo(_Ptr, 0u);
+    }
+    internal static unsafe ulong* UnwrapULongPointer(ulong* _Ptr)
+    {
+        ulong* _Result = _Ptr;
+        return _Result;
+    }
+    internal static unsafe long ULongPointerDistanceRandom(ulong** _First, ulong** _Last, std.random_access_iterator_tag _Tag)
+    {
+        long _Diff = (long)*_Last - (long)*_First >> 3;
+        return _Diff;
+    }
+    internal static unsafe ulong* UncheckedULong(ulong* _Src, long _Count)
+    {
+        ulong* _Result = _Src;
+        return _Result;
+    }
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* ULongMoveCategory(std._Really_trivial_ptr_iterator_tag* _This, ulong** _First, ulong** _Dest)
+    {
+        std._Really_trivial_ptr_iterator_tag* _Result = _This;
+        return _Result;
+    }
+    internal static unsafe ulong* UninitializedMoveULongs(ulong* _First, ulong* _Last, ulong* _Dest, std.os* _Allocator, std._Really_trivial_ptr_iterator_tag _Category, std.da _Tag)
+    {
+        ulong* _Result = nqi(_First, _Last, _Dest);
+        return _Result;
+    }
+    internal static unsafe void SeekULongIterator(ulong** _It, ulong* _UIt)
+    {
+        *_It = _UIt;
+    }
+    internal static unsafe uint* UnwrapUIntPointer(uint* _Ptr)
+    {
+        uint* _Result = _Ptr;
+        return _Result;
+    }
+    internal static unsafe long UIntPointerDistanceRandom(uint** _First, uint** _Last, std.random_access_iterator_tag _Tag)
+    {
+        long _Diff = (long)*_Last - (long)*_First >> 2;
+        return _Diff;
+    }
+    internal static unsafe uint* UncheckedUInt(uint* _Src, long _Count)
+    {
+        uint* _Result = _Src;
+        return _Result;
+    }
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* UIntMoveCategory(std._Really_trivial_ptr_iterator_tag* _This, uint** _First, uint** _Dest)
+    {
+        std._Really_trivial_ptr_iterator_tag* _Result = _This;
+        return _Result;
+    }
+    internal static unsafe uint* UninitializedMoveUInts(uint* _First, uint* _Last, uint* _Dest, std.ou* _Allocator, std._Really_trivial_ptr_iterator_tag _Category, std.da _Tag)
+    {
+        uint* _Result = nqj(_First, _Last, _Dest);
+        return _Result;
+    }
+    internal static unsafe void SeekUIntIterator(uint** _It, uint* _UIt)
+    {
+        *_It = _UIt;
+    }
+    internal static unsafe void* DeleteFileInfo(FileInfoForRestore2* _This, uint _Flags)
+    {
+        nqh(_This);
+        if ((_Flags & 1u) != 0u) {
+            delete((void*)_This, 40);
+        }
+        void* result = (void*)_This;
+        return result;
+    }
+    internal static unsafe void CopyChars(char* _S1, ulong _N1, char* _S2, ulong _N)
+    {
+        mje(wmemcpy_s(_S1, _N1, _S2, _N));
+    }
+    internal static unsafe int IsValidString(char* psz, ulong nMaxLength)
+    {
+        int result;
+        if (psz != null)
+            result = 1;
+        else
+            result = 0;
+        return result;
+    }
+    internal static unsafe ATL.ATLSTRINGRESOURCEIMAGE* GetStringResourceImage(HINSTANCE__* hInstance, uint id)
+    {
+        ATL.ATLSTRINGRESOURCEIMAGE* result;
+        HRSRC__* hResource = FindResourceW(hInstance, (ulong)(uint)(ushort)((id >> 4) + 1u & 65535u), 6L);
+        if (hResource == null)
+            result = null;
+        else
+            result = nqn(hInstance, hResource, id);
+        return result;
+    }
+    internal static unsafe ATL.ATLSTRINGRESOURCEIMAGE* GetStringResourceImage(HINSTANCE__* hInstance, uint id, ushort wLanguage)
+    {
+        ATL.ATLSTRINGRESOURCEIMAGE* result;
+        HRSRC__* hResource = FindResourceExW(hInstance, 6L, (ulong)(uint)(ushort)((id >> 4) + 1u & 65535u), wLanguage);
+        if (hResource == null)
+            result = null;
+        else
+            result = nqn(hInstance, hResource, id);
+        return result;
+    }
+    internal static unsafe int StringLength(char* pszSrc)
+    {
+        int result = nql(pszSrc);
+        return result;
+    }
+    internal static unsafe int StringLength(char* pszSrc, int nLength)
+    {
+        int result = nLength;
+        return result;
+    }
+    internal static unsafe void CopyString(char* pszDest, int nDestLength, char* pszSrc, int nSrcLength)
+    {
+        if (nSrcLength == -1)
+            nSrcLength = StringLength(pszSrc) + 1;
+        CopyChars(pszDest, (ulong)nDestLength, pszSrc, (ulong)nSrcLength);
+    }
+    internal static unsafe CWizardInfoRef* InitWizardInfoRef(CWizardInfoRef* _This, CWizardInfo* pWizardInfo)
+    {
+        *(long*)_This = (long)pWizardInfo;
+        return _This;
+    }
+    internal static unsafe void SetWizardInfo(CWizardInfoRef* _This, CWizardInfo* pWizardInfo)
+    {
+        *(long*)_This = (long)pWizardInfo;
+    }
+    internal static unsafe void CloseProxy(CWizardInfo* _This, System.ServiceModel.ICommunicationObject proxy)
+    {
+        if (proxy != null) {
+            if (proxy.State == System.ServiceModel.CommunicationState.Faulted)
+                proxy.Abort();
+            else
+                proxy.Close();
+        }
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static bool IsValidOutputType(uint outputType)
+    {
+        bool result;
+        if (outputType >= 0u && outputType <= 2u)
+            result = true;
+        else
+            result = false;
+        return result;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static bool IsValidOutputFileEncoding(uint outputFileEncoding)
+    {
+        bool result;
+        if (outputFileEncoding >= 0u && outputFileEncoding <= 2u)
+            result = true;
+        else
+            result = false;
+        return result;
+    }
+    internal static unsafe void DestroyULongVector(std.om* _This)
+    {
+        TidyULongVector(_This);
+    }
+    internal static unsafe std.om* InitULongVector(std.om* _This)
+    {
+        InitULongVectorVal((std.oq*)_This);
+        return _This;
+    }
+    internal static unsafe void DestroyUIntVector(std.oo* _This)
+    {
+        nsg(_This);
+    }
+    internal static unsafe std.oo* InitUIntVector(std.oo* _This)
+    {
+        InitUIntVectorVal((std.ot*)_This);
+        return _This;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool CStringEquals(ATL.dt* str1, char* psz2)
+    {
+        bool result;
+        if (nsi(str1, psz2) == 0)
+            result = true;
+        else
+            result = false;
+        return result;
+    }
+    internal static unsafe std.oq* InitULongVectorVal(std.oq* _This)
+    {
+        nsl((std.ow*)_This, default(std._Zero_then_variadic_args_t));
+        return _This;
+    }
+    internal static unsafe void TidyULongVector(std.om* _This)
+    {
+        OrphanULongIterators((std.oq*)_This);
+        if (*ULongFirst((std.oq*)_This) != null) {
+            DestroyULongRange(_This, *ULongFirst((std.oq*)_This), *nmn((std.oq*)_This));
+            DeallocateULongs(ULongAllocator((std.oq*)_This), *ULongFirst((std.oq*)_This), ULongCapacity(_This));
+            *ULongFirst((std.oq*)_This) = null;
+            *nmn((std.oq*)_This) = null;
+            *ouq((std.oq*)_This) = null;
+        }
+    }
+    internal static unsafe std.ot* InitUIntVectorVal(std.ot* _This)
+    {
+        nsm((std.oy*)_This, default(std._Zero_then_variadic_args_t));
+        return _This;
+    }
+}
