@@ -7,8 +7,8 @@ internal partial class Module1
         myq((std.nc*)c);
         if (*(long*)otj((std.nc*)c) != 0L)
         {
-            myr(c, *(long*)otj((std.nc*)c), *(long*)oti((std.nc*)c));
-            myt(mxd((std.nc*)c), *(long*)otj((std.nc*)c), mys(c));
+            myr(c, *(ExcludedFolder**)otj((std.nc*)c), *(ExcludedFolder**)oti((std.nc*)c));
+            myt(mxd((std.nc*)c), *(ExcludedFolder**)otj((std.nc*)c), mys(c));
             *(long*)otj((std.nc*)c) = 0L;
             *(long*)oti((std.nc*)c) = 0L;
             *(long*)otw((std.nc*)c) = 0L;
@@ -65,8 +65,8 @@ internal partial class Module1
         myx((std.ne*)c);
         if (*(long*)otm((std.ne*)c) != 0L)
         {
-            myy(c, *(long*)otm((std.ne*)c), *(long*)otl((std.ne*)c));
-            mza(mxk((std.ne*)c), *(long*)otm((std.ne*)c), myz(c));
+            myy(c, *(IncludedFolder**)otm((std.ne*)c), *(IncludedFolder**)otl((std.ne*)c));
+            mza(mxk((std.ne*)c), *(IncludedFolder**)otm((std.ne*)c), myz(c));
             *(long*)otm((std.ne*)c) = 0L;
             *(long*)otl((std.ne*)c) = 0L;
             *(long*)otz((std.ne*)c) = 0L;
@@ -159,8 +159,8 @@ internal partial class Module1
         mzg((std.er*)c);
         if (*(long*)otp((std.er*)c) != 0L)
         {
-            mzi(c, *(long*)otp((std.er*)c), *(long*)oto((std.er*)c));
-            mzm(otr((std.er*)c), *(long*)otp((std.er*)c), mzj(c));
+            mzi(c, *(std.dx**)otp((std.er*)c), *(std.dx**)oto((std.er*)c));
+            mzm(otr((std.er*)c), *(std.dx**)otp((std.er*)c), mzj(c));
             *(long*)otp((std.er*)c) = 0L;
             *(long*)oto((std.er*)c) = 0L;
             *(long*)oud((std.er*)c) = 0L;
@@ -184,7 +184,7 @@ internal partial class Module1
             {
                 mzh();
             }
-            *(long*)otp((std.er*)c) = mzl(otr((std.er*)c), _Newcapacity);
+            *(std.dx**)otp((std.er*)c) = mzl(otr((std.er*)c), _Newcapacity);
             *(long*)oto((std.er*)c) = *(long*)otp((std.er*)c);
             *(long*)oud((std.er*)c) = *(long*)otp((std.er*)c) + (long)_Newcapacity * 32L;
             result = true;
@@ -230,7 +230,7 @@ internal partial class Module1
 
     internal unsafe static std.ld* myh(std.ld* c, FolderParams* _Parg, std._Container_base0* _Pvector)
     {
-        *(long*)c = _Parg;
+        *(long*)c = (long)_Parg;
         mrt((std._Iterator_base0*)c, (void*)_Pvector);
         return c;
     }
@@ -368,7 +368,7 @@ internal partial class Module1
 
     internal unsafe static std.le* mze(std.le* c, std.dx* _Parg, std._Container_base0* _Pvector)
     {
-        *(long*)c = _Parg;
+        *(long*)c = (long)_Parg;
         mrt((std._Iterator_base0*)c, (void*)_Pvector);
         return c;
     }
@@ -909,25 +909,25 @@ internal partial class Module1
             ulong result = nco(c, num);
             if (*(long*)otp((std.er*)c) != 0L)
             {
-                mzi(c, *(long*)otp((std.er*)c), *(long*)oto((std.er*)c));
-                mzm(otr((std.er*)c), *(long*)otp((std.er*)c), num3);
+                mzi(c, *(std.dx**)otp((std.er*)c), *(std.dx**)oto((std.er*)c));
+                mzm(otr((std.er*)c), *(std.dx**)otp((std.er*)c), num3);
             }
             mya(c, result);
-            *(long*)oto((std.er*)c) = nay(c, _First, _Last, *(long*)otp((std.er*)c));
+            *(std.dx**)oto((std.er*)c) = nay(c, _First, _Last, *(std.dx**)otp((std.er*)c));
         }
         else if (num > num2)
         {
             std.dx* cursor;
             cursor = nej(_First, (long)num2);
-            nek(_First, cursor, *(long*)otp((std.er*)c));
-            *(long*)oto((std.er*)c) = nay(c, cursor, _Last, *(long*)oto((std.er*)c));
+            nek(_First, cursor, *(std.dx**)otp((std.er*)c));
+            *(std.dx**)oto((std.er*)c) = nay(c, cursor, _Last, *(std.dx**)oto((std.er*)c));
         }
         else
         {
-            ptr = *(long*)otp((std.er*)c) + (long)(num * 32uL);
-            nek(_First, _Last, *(long*)otp((std.er*)c));
-            mzi(c, ptr, *(long*)oto((std.er*)c));
-            *(long*)oto((std.er*)c) = ptr;
+            ptr = (std.dx*)(*(long*)otp((std.er*)c) + (long)(num * 32uL));
+            nek(_First, _Last, *(std.dx**)otp((std.er*)c));
+            mzi(c, ptr, *(std.dx**)oto((std.er*)c));
+            *(std.dx**)oto((std.er*)c) = ptr;
         }
     }
 
@@ -1099,7 +1099,7 @@ internal partial class Module1
 
     internal unsafe static void neq(std.dx** _It, std.dx* _UIt)
     {
-        *(long*)_It = _UIt;
+        *(long*)_It = (long)_UIt;
     }
 
     internal unsafe static void ner(std.nd* __unnamed000, ExcludedFolder* _Ptr)
@@ -1132,7 +1132,7 @@ internal partial class Module1
 
     internal unsafe static void ney(FolderParams** _It, FolderParams* _UIt)
     {
-        *(long*)_It = _UIt;
+        *(long*)_It = (long)_UIt;
     }
 
     internal unsafe static ExcludedFolder* nez(ExcludedFolder* _Ptr)
@@ -1155,7 +1155,7 @@ internal partial class Module1
 
     internal unsafe static void nfe(ExcludedFolder** _It, ExcludedFolder* _UIt)
     {
-        *(long*)_It = _UIt;
+        *(long*)_It = (long)_UIt;
     }
 
     internal unsafe static IncludedFolder* nff(IncludedFolder* _Ptr)
@@ -1178,7 +1178,7 @@ internal partial class Module1
 
     internal unsafe static void nfk(IncludedFolder** _It, IncludedFolder* _UIt)
     {
-        *(long*)_It = _UIt;
+        *(long*)_It = (long)_UIt;
     }
 
     internal unsafe static std.ea* nfm(std.ea* _Val)
@@ -1196,7 +1196,7 @@ internal partial class Module1
     internal unsafe static void nfo(std.ev* _Left, std.ev* _Right)
     {
         std.da __unnamed002 = default(std.da);
-        nfo(_Left, _Right, __unnamed002);
+        SeekWrapped(_Left, _Right, __unnamed002);
     }
 
     internal unsafe static void* nfq(ExcludedFolder* c, uint A_1)

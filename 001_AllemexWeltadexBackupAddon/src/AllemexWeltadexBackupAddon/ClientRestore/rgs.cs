@@ -1428,7 +1428,7 @@ partial class Module1
     internal static unsafe void mvq(std.ea* c, std.dx* _Val)
     {
 
-        mvr(c, mdd(_Val));
+        mvr(c, nau(_Val));
 
     }
 

@@ -21,7 +21,7 @@ static partial class Module1
     }
     internal static unsafe void ConstructString(std.ev* _Allocator, std.dx* _Ptr, std.dx* _Val)
     {
-        mat((std.dx*)@new(32, _Ptr), ForwardString(_Val));
+        osq((std.dx*)@new(32, _Ptr), ForwardString(_Val));
     }
     internal static unsafe FolderParams* ForwardFolderParams(FolderParams* _Arg)
     {
@@ -30,7 +30,7 @@ static partial class Module1
     }
     internal static unsafe void ConstructFolderParams(std.nb* _Allocator, FolderParams* _Ptr, FolderParams* _Val)
     {
-        oug((FolderParams*)@new(64, _Ptr), ForwardFolderParams(_Val));
+        mth((FolderParams*)@new(64, _Ptr), ForwardFolderParams(_Val));
     }
     internal static unsafe ExcludedFolder* ForwardExcludedFolder(ExcludedFolder* _Arg)
     {
@@ -39,7 +39,7 @@ static partial class Module1
     }
     internal static unsafe void ConstructExcludedFolder(std.nd* _Allocator, ExcludedFolder* _Ptr, ExcludedFolder* _Val)
     {
-        otb((ExcludedFolder*)@new(72, _Ptr), ForwardExcludedFolder(_Val));
+        mtz((ExcludedFolder*)@new(72, _Ptr), ForwardExcludedFolder(_Val));
     }
     internal static unsafe IncludedFolder* ForwardIncludedFolder(IncludedFolder* _Arg)
     {
@@ -48,7 +48,7 @@ static partial class Module1
     }
     internal static unsafe void ConstructIncludedFolder(std.nf* _Allocator, IncludedFolder* _Ptr, IncludedFolder* _Val)
     {
-        ota((IncludedFolder*)@new(80, _Ptr), ForwardIncludedFolder(_Val));
+        msq((IncludedFolder*)@new(80, _Ptr), ForwardIncludedFolder(_Val));
     }
     internal static unsafe std.ev* UnwrapIterator(std.ev* _Arg)
     {
@@ -67,17 +67,17 @@ static partial class Module1
     }
     internal static unsafe uint SetRange32(WTL.ec* _This, int nMin, int nMax)
     {
-        uint result = (uint)SendMessage(*(long*)_This, 0x406u, (ulong)nMin, nMax);
+        uint result = (uint)SendMessage((HWND__*)*(long*)_This, 0x406u, (ulong)nMin, nMax);
         return result;
     }
     internal static unsafe int SetPos(WTL.ec* _This, int nPos)
     {
-        int result = (short)(uint)(SendMessage(*(long*)_This, 0x402u, (ulong)nPos, 0L) & 65535L);
+        int result = (short)(uint)(SendMessage((HWND__*)*(long*)_This, 0x402u, (ulong)nPos, 0L) & 65535L);
         return result;
     }
     internal static unsafe uint SetRange(WTL.ec* _This, int nLower, int nUpper)
     {
-        uint result = (uint)SendMessage(*(long*)_This, 0x401u, 0ul, (uint)((ushort)(uint)(nLower & 65535L) | (ushort)(uint)(nUpper & 65535L) << 16));
+        uint result = (uint)SendMessage((HWND__*)*(long*)_This, 0x401u, 0ul, (uint)((ushort)(uint)(nLower & 65535L) | (ushort)(uint)(nUpper & 65535L) << 16));
         return result;
     }
     internal static unsafe WTL.ec* AttachProgressBar(WTL.ec* _This, HWND__* hWnd)
@@ -181,7 +181,7 @@ static partial class Module1
     }
     internal static unsafe int GetWindowClientRect(ATL.CWindow* _This, tagRECT* lpRect)
     {
-        int result = GetClientRect(*(long*)_This, lpRect);
+        int result = GetClientRect((HWND__*)*(long*)_This, lpRect);
         return result;
     }
     internal static unsafe long OnListViewCreate(CFileRestoreListViewCtrl* pThis, uint uMsg, ulong wParam, long lParam, int* bHandled)
@@ -226,7 +226,7 @@ static partial class Module1
     }
     internal static unsafe int DeleteAllItems(WTL.ed* _This)
     {
-        int result = (int)SendMessage(*(long*)_This, 0x1009u, 0ul, 0L);
+        int result = (int)SendMessage((HWND__*)*(long*)_This, 0x1009u, 0ul, 0L);
         return result;
     }
     internal static unsafe int InsertItem(WTL.ed* _This, int nItem, char* lpszItem)
@@ -236,27 +236,27 @@ static partial class Module1
     }
     internal static unsafe uint SetExtendedListViewStyle(WTL.ed* _This, uint dwExStyle, uint dwExMask)
     {
-        uint result = (uint)SendMessage(*(long*)_This, 0x1036u, dwExMask, dwExStyle);
+        uint result = (uint)SendMessage((HWND__*)*(long*)_This, 0x1036u, dwExMask, dwExStyle);
         return result;
     }
     internal static unsafe int GetSelectedIndex(WTL.ed* _This)
     {
-        int result = (int)SendMessage(*(long*)_This, 0x100Cu, ulong.MaxValue, 2L);
+        int result = (int)SendMessage((HWND__*)*(long*)_This, 0x100Cu, ulong.MaxValue, 2L);
         return result;
     }
     internal static unsafe int GetItemCount(WTL.ed* _This)
     {
-        int result = (int)SendMessage(*(long*)_This, 0x1004u, 0ul, 0L);
+        int result = (int)SendMessage((HWND__*)*(long*)_This, 0x1004u, 0ul, 0L);
         return result;
     }
     internal static unsafe int InsertColumn(WTL.ed* _This, int nCol, tagLVCOLUMNW* pColumn)
     {
-        int result = (int)SendMessage(*(long*)_This, 0x1061u, (ulong)nCol, (long)pColumn);
+        int result = (int)SendMessage((HWND__*)*(long*)_This, 0x1061u, (ulong)nCol, (long)pColumn);
         return result;
     }
     internal static unsafe int InsertItem(WTL.ed* _This, tagLVITEMW* pItem)
     {
-        int result = (int)SendMessage(*(long*)_This, 0x104Du, 0ul, (long)pItem);
+        int result = (int)SendMessage((HWND__*)*(long*)_This, 0x104Du, 0ul, (long)pItem);
         return result;
     }
     internal static unsafe long OnROPage3Message(CWizardFileROPage3* pThis, uint uMsg, ulong wParam, long lParam, int* bHandled)

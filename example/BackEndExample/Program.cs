@@ -1,0 +1,66 @@
+using System;
+using System.ServiceModel;
+
+// The host's part for the add-on: it makes the stand-in windows, hands in the folders and dispatches the messages.
+static unsafe class Program
+{
+    const uint WS_CHILD = 0x40000000, WS_VISIBLE = 0x10000000;
+
+    static HWND__* Create(string cls, HWND__* parent, int id)
+    {
+        fixed (char* name = cls)
+            return Module1.CreateWindowExW(0, name, null, parent == null ? WS_VISIBLE : WS_CHILD | WS_VISIBLE, 0, 0, 400, 300, parent, (HMENU__*)id, null, null);
+    }
+
+    static int Main(string[] args)
+    {
+        string[] folders = args.Length > 0 ? args : new[] { @"C:\Users\Public\Documents", @"D:\Projects" };
+        HWND__* sheet = Create("PropertySheet", null, 0);
+        HWND__* page = Create("Page", sheet, 1);
+        WTL.ec progress; WTL.ed listView; WTL.kr listBox;
+        Module1.AttachProgressBar(&progress, Create("msctls_progress32", page, 100));
+        *(HWND__**)&listView = Create("SysListView32", page, 101);
+        *(HWND__**)&listBox = Create("ListBox", page, 102);
+
+        std.ea list;
+        Module1.mvu(&list);
+        Module1.SetRange32(&progress, 0, folders.Length);
+        for (int i = 0; i < folders.Length; i++)
+            fixed (char* text = folders[i])
+            {
+                std.dx folder;
+                Module1.ConstructStringFromChars(&folder, text, (ulong)folders[i].Length);
+                Module1.mvq(&list, &folder);
+                Module1.mwd(&listBox, text);
+                Module1.InsertItem(&listView, i, text);
+                Module1.SetPos(&progress, i + 1);
+            }
+        char* buffer = stackalloc char[261];
+        for (ulong i = 0; i < Module1.mvm(&list); i++)
+        {
+            std.dx* folder = Module1.mvl(&list, i);
+            Module1.mwe(&listBox, (int)i, buffer);
+            Console.WriteLine($"folder {i}: {new string(*(char**)folder, 0, (int)*(ulong*)((byte*)folder + 16))} (list box: {new string(buffer)})");
+        }
+        int position = Module1.SetPos(&progress, folders.Length);
+        Console.WriteLine($"strings {Module1.mvm(&list)}, list box {Module1.mwg(&listBox)}, list view {Module1.GetItemCount(&listView)}, progress {position} of {folders.Length}");
+        Module1.mvt(&list);
+
+        int handled = 1;
+        byte pageData = 0;
+        CFileRestoreListViewCtrl restoreList;
+        *(HWND__**)&restoreList = null;
+        Console.WriteLine($"OnRestorePageMessage {Module1.OnRestorePageMessage((CWizardFileRestorePage*)&pageData, 0x110, 0, 0, &handled)} handled {handled}");
+        Console.WriteLine($"OnROPageMessage {Module1.OnROPageMessage((CWizardFileROPage*)&pageData, 0x110, 0, 0, &handled)} handled {handled}");
+        Console.WriteLine($"mqr {Module1.mqr((CWizardCompletionPage*)&pageData, 0x110, 0, 0, &handled)}");
+        Console.WriteLine($"mtb {Module1.mtb((CWizardFileBOPage*)&pageData, 0x110, 0, 0, &handled)} handled {handled}");
+        Console.WriteLine($"SubclassListView {Module1.SubclassListView(&restoreList, *(HWND__**)&listView)}, OnListViewCreate {Module1.OnListViewCreate(&restoreList, 1, 0, 0, &handled)}");
+
+        var factory = new ChannelFactory<MBServerContracts.IClientTasks>(new BasicHttpBinding(), new EndpointAddress("http://127.0.0.1:8733/MBServer/ClientTasks"));
+        var proxy = (ICommunicationObject)factory.CreateChannel();
+        Console.Write($"proxy {proxy.State}");
+        Module1.CloseProxy(null, proxy);
+        Console.WriteLine($" -> {proxy.State}");
+        return 0;
+    }
+}

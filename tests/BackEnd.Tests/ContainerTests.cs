@@ -1,0 +1,133 @@
+using System;
+using System.Runtime.InteropServices;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    public unsafe class ContainerTests
+    {
+        static byte* Items(int size)
+        {
+            byte* p = (byte*)NativeMemory.Alloc((nuint)(5 * size));
+            for (int i = 0; i < 5 * size; i++) p[i] = (byte)(i * 7 + i / size);
+            return p;
+        }
+
+        static bool Same(void* a, byte* b, int size) => new ReadOnlySpan<byte>(a, size).SequenceEqual(new ReadOnlySpan<byte>(b, size));
+
+        [Fact]
+        public void FolderListsGrowAndKeepTheirItems()
+        {
+            byte* fp = Items(64), inc = Items(80), exc = Items(72);
+            std.mv f; std.mx iv; std.mw ev; std.mu it;
+            Module1.muu(&f); Module1.mvi(&iv); Module1.mvb(&ev);
+            for (int i = 0; i < 5; i++)
+            {
+                Module1.muq(&f, (FolderParams*)(fp + i * 64));
+                Module1.mve(&iv, (IncludedFolder*)(inc + i * 80));
+                Module1.mux(&ev, (ExcludedFolder*)(exc + i * 72));
+            }
+            Assert.Equal(5ul, Module1.mun(&f));
+            Assert.Equal(5ul, Module1.mvd(&iv));
+            Assert.Equal(5ul, Module1.muw(&ev));
+            for (int i = 0; i < 5; i++)
+            {
+                Assert.True(Same(Module1.mum(&f, (ulong)i), fp + i * 64, 64));
+                Assert.True(Same(Module1.mvc(&iv, (ulong)i), inc + i * 80, 80));
+                Assert.True(Same(Module1.muv(&ev, (ulong)i), exc + i * 72, 72));
+            }
+            Assert.True(*(FolderParams**)Module1.muo(&f, &it) == Module1.mum(&f, 0));
+            Module1.mut(&f); Module1.mvh(&iv); Module1.mva(&ev);
+            Assert.Equal(0ul, Module1.mun(&f) + Module1.mvd(&iv) + Module1.muw(&ev));
+            NativeMemory.Free(fp); NativeMemory.Free(inc); NativeMemory.Free(exc);
+        }
+
+        static void Push(std.ea* v, string s)
+        {
+            std.dx tmp;
+            fixed (char* p = s) Module1.ConstructStringFromChars(&tmp, p, (ulong)s.Length);
+            Module1.mvq(v, &tmp);
+        }
+
+        static bool Eq(std.dx* s, string t)
+        {
+            fixed (char* p = t) return Module1.StringEqual(s, p);
+        }
+
+        [Fact]
+        public void StringListsAssignAndCompare()
+        {
+            string[] words = { "alpha", "beta", "gamma", "alphabet" };
+            std.ea a, b; std.my it;
+            Module1.mvu(&a); Module1.mvu(&b);
+            foreach (string w in words) Push(&a, w);
+            Push(&b, "x");
+            Assert.Equal(4ul, Module1.mvm(&a));
+            Assert.True(*(std.dx**)Module1.mvn(&a, &it) == Module1.mvl(&a, 0));
+            Module1.mvp(&b, &a);
+            for (int i = 0; i < 4; i++) Assert.True(Eq(Module1.mvl(&b, (ulong)i), words[i]));
+            Module1.ClearStringVector(&b);
+            Assert.Equal(0ul, Module1.mvm(&b));
+            Push(&b, "y");
+            Module1.mvp(&b, &a);
+            Assert.Equal(4ul, Module1.mvm(&b));
+            for (int i = 0; i < 4; i++)
+            {
+                Assert.True(Eq(Module1.mvl(&a, (ulong)i), words[i]));
+                Assert.True(Module1.mzy(Module1.mvl(&a, (ulong)i), Module1.mvl(&b, (ulong)i)));
+                Assert.False(Module1.StringNotEqual(Module1.mvl(&a, (ulong)i), Module1.mvl(&b, (ulong)i)));
+            }
+            Assert.False(Module1.mzy(Module1.mvl(&a, 0), Module1.mvl(&a, 3)));
+            Assert.True(Module1.StringNotEqual(Module1.mvl(&a, 0), Module1.mvl(&b, 3)));
+            fixed (char* p = "alph", q = "beta")
+            {
+                Assert.True(Module1.StringNotEqual(Module1.mvl(&a, 0), p));
+                Assert.False(Module1.StringNotEqual(Module1.mvl(&b, 1), q));
+            }
+            Module1.mvt(&a); Module1.mvt(&b);
+            Assert.Equal(0ul, Module1.mvm(&a) + Module1.mvm(&b));
+        }
+
+        [Fact]
+        public void StringListTooLongThrows()
+        {
+            std.ea* a = (std.ea*)NativeMemory.AllocZeroed(24);
+            Module1.mvu(a);
+            Assert.Throws<InvalidOperationException>(() => Module1.mya(a, ulong.MaxValue));
+            NativeMemory.Free(a);
+        }
+
+        [Fact]
+        public void RestoreListsGrowClearAndDestroy()
+        {
+            std.om l; std.oo u;
+            Module1.InitULongVector(&l); Module1.InitUIntVector(&u);
+            for (ulong i = 0; i < 10; i++)
+            {
+                ulong x = i * i + 1000000000000; uint y = (uint)i * 3 + 7;
+                Module1.PushBackULong(&l, &x); Module1.PushBackUInt(&u, &y);
+            }
+            Assert.Equal(10ul, Module1.ULongSize(&l)); Assert.Equal(10ul, Module1.UIntSize(&u));
+            Assert.Equal(13ul, Module1.ULongCapacity(&l)); Assert.Equal(13ul, Module1.UIntCapacity(&u));
+            for (ulong i = 0; i < 10; i++)
+            {
+                Assert.Equal(i * i + 1000000000000, *Module1.ULongVectorAt(&l, i));
+                Assert.Equal((uint)i * 3 + 7, *Module1.UIntVectorAt(&u, i));
+            }
+            Module1.ClearULongVector(&l); Module1.ClearUIntVector(&u);
+            Assert.Equal(0ul, Module1.ULongSize(&l) + Module1.UIntSize(&u));
+            Assert.Equal(26ul, Module1.ULongCapacity(&l) + Module1.UIntCapacity(&u));
+            Module1.DestroyULongVector(&l); Module1.DestroyUIntVector(&u);
+            Assert.Equal(0ul, Module1.ULongCapacity(&l) + Module1.UIntCapacity(&u));
+
+            std.ol f;
+            new Span<byte>(&f, 24).Fill(0xFF);
+            Module1.InitFileInfoVector(&f);
+            Module1.DestroyFileInfoVector(&f);
+            byte* items = (byte*)NativeMemory.Alloc(80);
+            ((byte**)&f)[0] = items; ((byte**)&f)[1] = items + 80; ((byte**)&f)[2] = items + 80;
+            Module1.DestroyFileInfoVector(&f);
+            Assert.True(new Span<byte>(&f, 24).IndexOfAnyExcept((byte)0) < 0);
+        }
+    }
+}
