@@ -32,7 +32,8 @@ partial class Module1
     internal unsafe static std.na* nbl(std.na* c)
     {
         NativeMemory.Clear(c, 24);
-        return c;
+        std.na* result = c;
+        return result;
     }
 
     internal unsafe static ulong nbr(std.mv* c)
@@ -86,7 +87,8 @@ partial class Module1
     internal unsafe static FolderParams* mth(FolderParams* c, FolderParams* _Right)
     {
         Buffer.MemoryCopy(_Right, c, 64, 64);
-        return c;
+        FolderParams* result = c;
+        return result;
     }
 
     internal unsafe static void mti(FolderParams* c)
@@ -120,7 +122,8 @@ partial class Module1
     internal unsafe static std.ni* nbu(std.ni* c)
     {
         NativeMemory.Clear(c, 24);
-        return c;
+        std.ni* result = c;
+        return result;
     }
 
     internal unsafe static ulong nca(std.mw* c)
@@ -174,7 +177,8 @@ partial class Module1
     internal unsafe static ExcludedFolder* mtz(ExcludedFolder* c, ExcludedFolder* _Right)
     {
         Buffer.MemoryCopy(_Right, c, 72, 72);
-        return c;
+        ExcludedFolder* result = c;
+        return result;
     }
 
     internal unsafe static void mua(ExcludedFolder* c)
@@ -208,7 +212,8 @@ partial class Module1
     internal unsafe static std.nk* ncd(std.nk* c)
     {
         NativeMemory.Clear(c, 24);
-        return c;
+        std.nk* result = c;
+        return result;
     }
 
     internal unsafe static ulong ncj(std.mx* c)
@@ -262,7 +267,8 @@ partial class Module1
     internal unsafe static IncludedFolder* msq(IncludedFolder* c, IncludedFolder* _Right)
     {
         Buffer.MemoryCopy(_Right, c, 80, 80);
-        return c;
+        IncludedFolder* result = c;
+        return result;
     }
 
     internal unsafe static void mty(IncludedFolder* c)
@@ -296,7 +302,8 @@ partial class Module1
     internal unsafe static std.ey* ncm(std.ey* c)
     {
         NativeMemory.Clear(c, 24);
-        return c;
+        std.ey* result = c;
+        return result;
     }
 
     internal unsafe static ulong mzk(std.ea* c)
@@ -351,7 +358,8 @@ partial class Module1
     {
         Buffer.MemoryCopy(_Right, c, 32, 32);
         NativeMemory.Clear(_Right, 32);
-        return c;
+        std.dx* result = c;
+        return result;
     }
 
     internal unsafe static void mas(std.dx* c)
@@ -372,7 +380,8 @@ partial class Module1
         *(ulong*)((byte*)c + 8) = 0;
         *(ulong*)((byte*)c + 16) = _Count;
         *(ulong*)((byte*)c + 24) = _Count;
-        return c;
+        std.dx* result = c;
+        return result;
     }
 
     internal unsafe static bool ncs(std.dx* _Left, std.dx* _Right)
@@ -464,7 +473,8 @@ partial class Module1
     internal unsafe static std.ow* nsl(std.ow* c, std._Zero_then_variadic_args_t a)
     {
         NativeMemory.Clear(c, 24);
-        return c;
+        std.ow* result = c;
+        return result;
     }
 
     internal unsafe static ulong nop(std.om* c)
@@ -542,7 +552,8 @@ partial class Module1
     internal unsafe static std.oy* nsm(std.oy* c, std._Zero_then_variadic_args_t a)
     {
         NativeMemory.Clear(c, 24);
-        return c;
+        std.oy* result = c;
+        return result;
     }
 
     internal unsafe static ulong noz(std.oo* c)
@@ -633,7 +644,8 @@ partial class Module1
     internal unsafe static std.pb* noi(std.pb* c)
     {
         NativeMemory.Clear(c, 24);
-        return c;
+        std.pb* result = c;
+        return result;
     }
 
     internal unsafe static void noh(FileInfoForRestore2* _First, FileInfoForRestore2* _Last, std.ov* _Al)
