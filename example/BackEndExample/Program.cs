@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.ServiceModel;
 
 // The host's part for the add-on: it makes the stand-in windows, hands in the folders and dispatches the messages.
@@ -35,7 +36,7 @@ static unsafe class Program
                 Module1.InsertItem(&listView, i, text);
                 Module1.SetPos(&progress, i + 1);
             }
-        char* buffer = stackalloc char[261];
+        char* buffer = stackalloc char[folders.Max(folder => folder.Length) + 1];
         for (ulong i = 0; i < Module1.mvm(&list); i++)
         {
             std.dx* folder = Module1.mvl(&list, i);
@@ -61,6 +62,7 @@ static unsafe class Program
         Console.Write($"proxy {proxy.State}");
         Module1.CloseProxy(null, proxy);
         Console.WriteLine($" -> {proxy.State}");
+        factory.Close();
         return 0;
     }
 }

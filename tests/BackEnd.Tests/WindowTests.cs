@@ -77,6 +77,20 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void HostCopiesLongFolderBackFromListBox()
+        {
+            string folder = "/srv/" + new string('x', 300);
+            var start = new System.Diagnostics.ProcessStartInfo("dotnet") { RedirectStandardOutput = true };
+            start.ArgumentList.Add(System.IO.Path.Combine(AppContext.BaseDirectory, "BackEndExample.dll"));
+            start.ArgumentList.Add(folder);
+            using var host = System.Diagnostics.Process.Start(start);
+            string output = host.StandardOutput.ReadToEnd();
+            host.WaitForExit();
+            Assert.Equal(0, host.ExitCode);
+            Assert.Contains($"folder 0: {folder} (list box: {folder})", output);
+        }
+
+        [Fact]
         public void WindowMembers()
         {
             ATL.CWindow page, edit, found;
