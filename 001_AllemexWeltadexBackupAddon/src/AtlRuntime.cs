@@ -37,21 +37,21 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static byte* mox(ATL.dn* c, ulong nBytes)
+    internal unsafe static byte* mox(ATL.CTempBufferByte* c, ulong nBytes)
     {
         mpi(c, nBytes);
         byte* result = *(byte**)c;
         return result;
     }
 
-    internal unsafe static char* moz(ATL.dm* c, ulong nBytes)
+    internal unsafe static char* moz(ATL.CTempBufferChar* c, ulong nBytes)
     {
         mpj(c, nBytes);
         char* result = *(char**)c;
         return result;
     }
 
-    internal unsafe static char* mpb(ATL.dl* c, ulong nBytes)
+    internal unsafe static char* mpb(ATL.CTempBufferChar2* c, ulong nBytes)
     {
         mpk(c, nBytes);
         char* result = *(char**)c;
@@ -70,21 +70,21 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static ATL.ek* moq(ATL.ek* c)
+    internal unsafe static ATL.CSimpleMap* moq(ATL.CSimpleMap* c)
     {
         NativeMemory.Clear(c, 24);
-        ATL.ek* result = c;
+        ATL.CSimpleMap* result = c;
         return result;
     }
 
-    internal unsafe static void mom(ATL.ek* c)
+    internal unsafe static void mom(ATL.CSimpleMap* c)
     {
         mjb(*(char***)c);
         mjb(*(char***)((byte*)c + 8));
         moq(c);
     }
 
-    internal unsafe static int mpe(ATL.ek* c, char** key)
+    internal unsafe static int mpe(ATL.CSimpleMap* c, char** key)
     {
         int result = -1;
         for (int i = 0; result == -1 && i < *(int*)((byte*)c + 16); i++)
@@ -93,7 +93,7 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static char** moj(ATL.ek* c, int n)
+    internal unsafe static char** moj(ATL.CSimpleMap* c, int n)
     {
         char** result = *(char***)((byte*)c + 8) + n;
         return result;
@@ -106,7 +106,7 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static int miu(ATL.fb* c)
+    internal unsafe static int miu(ATL.CComCritSecLock* c)
     {
         EnterCriticalSection(*(void**)c);
         *((byte*)c + 8) = 1;
@@ -114,13 +114,13 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static void miv(ATL.fb* c)
+    internal unsafe static void miv(ATL.CComCritSecLock* c)
     {
         LeaveCriticalSection(*(void**)c);
         *((byte*)c + 8) = 0;
     }
 
-    internal unsafe static void mit(ATL.fb* c)
+    internal unsafe static void mit(ATL.CComCritSecLock* c)
     {
         if (*((byte*)c + 8) != 0)
             miv(c);
@@ -145,7 +145,7 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static char* mhu(ATL.ej* c, int nMinBufferLength)
+    internal unsafe static char* mhu(ATL.CSimpleString* c, int nMinBufferLength)
     {
         if (nMinBufferLength < 0)
             lxc(unchecked((int)0x80070057));
@@ -171,7 +171,7 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static void mil(ATL.ej* c, int nNewLength)
+    internal unsafe static void mil(ATL.CSimpleString* c, int nNewLength)
     {
         char* data = *(char**)c;
         int capacity = data == null ? 0 : *(int*)((byte*)data - 4);
@@ -186,7 +186,7 @@ partial class Module1
         }
     }
 
-    internal unsafe static int nsi(ATL.dt* c, char* psz)
+    internal unsafe static int nsi(ATL.CString* c, char* psz)
     {
         int result = string.CompareOrdinal(new string(*(char**)c), new string(psz));
         return result;

@@ -5,50 +5,50 @@ using System.Runtime.InteropServices;
 
 partial class Module1
 {
-    internal unsafe static FolderParams** ote(std.mz* c)
+    internal unsafe static FolderParams** ote(std.FolderParamsVectorAlloc* c)
     {
         FolderParams** result = (FolderParams**)((byte*)mwv(c) + 8);
         return result;
     }
 
-    internal unsafe static FolderParams** otu(std.mz* c)
+    internal unsafe static FolderParams** otu(std.FolderParamsVectorAlloc* c)
     {
         FolderParams** result = (FolderParams**)((byte*)mwv(c) + 16);
         return result;
     }
 
-    internal unsafe static FolderParams** mwt(std.mz* c)
+    internal unsafe static FolderParams** mwt(std.FolderParamsVectorAlloc* c)
     {
         FolderParams** result = (FolderParams**)((byte*)otg(c) + 8);
         return result;
     }
 
-    internal unsafe static FolderParams** myi(std.mz* c)
+    internal unsafe static FolderParams** myi(std.FolderParamsVectorAlloc* c)
     {
         FolderParams** result = (FolderParams**)((byte*)otg(c) + 16);
         return result;
     }
 
-    internal unsafe static std.na* nbl(std.na* c)
+    internal unsafe static std.FolderParamsVectorData* nbl(std.FolderParamsVectorData* c)
     {
         NativeMemory.Clear(c, 24);
-        std.na* result = c;
+        std.FolderParamsVectorData* result = c;
         return result;
     }
 
-    internal unsafe static ulong nbr(std.mv* c)
+    internal unsafe static ulong nbr(std.FolderParamsVector* c)
     {
-        ulong result = Math.Min((ulong)long.MaxValue, nct(oth((std.mz*)c)));
+        ulong result = Math.Min((ulong)long.MaxValue, nct(oth((std.FolderParamsVectorAlloc*)c)));
         return result;
     }
 
-    internal unsafe static void nbe(FolderParams* _First, FolderParams* _Last, std.nb* _Al)
+    internal unsafe static void nbe(FolderParams* _First, FolderParams* _Last, std.FolderParamsAllocator* _Al)
     {
         for (; _First != _Last; _First = (FolderParams*)((byte*)_First + 64))
             nac(_Al, nab(_First));
     }
 
-    internal unsafe static FolderParams* ndp(FolderParams* _First, FolderParams* _Last, FolderParams* _Dest, std.nb* _Al)
+    internal unsafe static FolderParams* ndp(FolderParams* _First, FolderParams* _Last, FolderParams* _Dest, std.FolderParamsAllocator* _Al)
     {
         FolderParams* first = net(_First);
         FolderParams* last = net(_Last);
@@ -60,10 +60,10 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static FolderParams* naf(std.mv* c, FolderParams* _Whereptr, FolderParams* _Val)
+    internal unsafe static FolderParams* naf(std.FolderParamsVector* c, FolderParams* _Whereptr, FolderParams* _Val)
     {
-        long off = ((long)_Whereptr - (long)*otf((std.mz*)c)) / 64;
-        std.nb* al = mww((std.mz*)c);
+        long off = ((long)_Whereptr - (long)*otf((std.FolderParamsVectorAlloc*)c)) / 64;
+        std.FolderParamsAllocator* al = mww((std.FolderParamsVectorAlloc*)c);
         ulong size = mun(c);
         if (size == nbr(c))
             mzh();
@@ -71,16 +71,16 @@ partial class Module1
         FolderParams* newvec = nbs(al, newcap);
         FolderParams* result = (FolderParams*)((byte*)newvec + off * 64);
         nae(al, nab(result), nad(_Val));
-        ncu(c, *otf((std.mz*)c), *ote((std.mz*)c), newvec, default(std.da));
-        myj((std.mz*)c);
-        if (*otf((std.mz*)c) != null)
+        ncu(c, *otf((std.FolderParamsVectorAlloc*)c), *ote((std.FolderParamsVectorAlloc*)c), newvec, default(std.true_type));
+        myj((std.FolderParamsVectorAlloc*)c);
+        if (*otf((std.FolderParamsVectorAlloc*)c) != null)
         {
-            myk(c, *otf((std.mz*)c), *ote((std.mz*)c));
-            mym(al, *otf((std.mz*)c), myl(c));
+            myk(c, *otf((std.FolderParamsVectorAlloc*)c), *ote((std.FolderParamsVectorAlloc*)c));
+            mym(al, *otf((std.FolderParamsVectorAlloc*)c), myl(c));
         }
-        *otf((std.mz*)c) = newvec;
-        *ote((std.mz*)c) = (FolderParams*)((byte*)newvec + (long)(size + 1) * 64);
-        *otu((std.mz*)c) = (FolderParams*)((byte*)newvec + (long)newcap * 64);
+        *otf((std.FolderParamsVectorAlloc*)c) = newvec;
+        *ote((std.FolderParamsVectorAlloc*)c) = (FolderParams*)((byte*)newvec + (long)(size + 1) * 64);
+        *otu((std.FolderParamsVectorAlloc*)c) = (FolderParams*)((byte*)newvec + (long)newcap * 64);
         return result;
     }
 
@@ -95,50 +95,50 @@ partial class Module1
     {
     }
 
-    internal unsafe static ExcludedFolder** oti(std.nc* c)
+    internal unsafe static ExcludedFolder** oti(std.ExcludedFolderVectorAlloc* c)
     {
         ExcludedFolder** result = (ExcludedFolder**)((byte*)otx(c) + 8);
         return result;
     }
 
-    internal unsafe static ExcludedFolder** otw(std.nc* c)
+    internal unsafe static ExcludedFolder** otw(std.ExcludedFolderVectorAlloc* c)
     {
         ExcludedFolder** result = (ExcludedFolder**)((byte*)otx(c) + 16);
         return result;
     }
 
-    internal unsafe static ExcludedFolder** mxb(std.nc* c)
+    internal unsafe static ExcludedFolder** mxb(std.ExcludedFolderVectorAlloc* c)
     {
         ExcludedFolder** result = (ExcludedFolder**)((byte*)myp(c) + 8);
         return result;
     }
 
-    internal unsafe static ExcludedFolder** myo(std.nc* c)
+    internal unsafe static ExcludedFolder** myo(std.ExcludedFolderVectorAlloc* c)
     {
         ExcludedFolder** result = (ExcludedFolder**)((byte*)myp(c) + 16);
         return result;
     }
 
-    internal unsafe static std.ni* nbu(std.ni* c)
+    internal unsafe static std.ExcludedFolderVectorData* nbu(std.ExcludedFolderVectorData* c)
     {
         NativeMemory.Clear(c, 24);
-        std.ni* result = c;
+        std.ExcludedFolderVectorData* result = c;
         return result;
     }
 
-    internal unsafe static ulong nca(std.mw* c)
+    internal unsafe static ulong nca(std.ExcludedFolderVector* c)
     {
-        ulong result = Math.Min((ulong)long.MaxValue, ncv(otk((std.nc*)c)));
+        ulong result = Math.Min((ulong)long.MaxValue, ncv(otk((std.ExcludedFolderVectorAlloc*)c)));
         return result;
     }
 
-    internal unsafe static void nbf(ExcludedFolder* _First, ExcludedFolder* _Last, std.nd* _Al)
+    internal unsafe static void nbf(ExcludedFolder* _First, ExcludedFolder* _Last, std.ExcludedFolderAllocator* _Al)
     {
         for (; _First != _Last; _First = (ExcludedFolder*)((byte*)_First + 72))
             ner(_Al, nah(_First));
     }
 
-    internal unsafe static ExcludedFolder* nds(ExcludedFolder* _First, ExcludedFolder* _Last, ExcludedFolder* _Dest, std.nd* _Al)
+    internal unsafe static ExcludedFolder* nds(ExcludedFolder* _First, ExcludedFolder* _Last, ExcludedFolder* _Dest, std.ExcludedFolderAllocator* _Al)
     {
         ExcludedFolder* first = nez(_First);
         ExcludedFolder* last = nez(_Last);
@@ -150,10 +150,10 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static ExcludedFolder* naj(std.mw* c, ExcludedFolder* _Whereptr, ExcludedFolder* _Val)
+    internal unsafe static ExcludedFolder* naj(std.ExcludedFolderVector* c, ExcludedFolder* _Whereptr, ExcludedFolder* _Val)
     {
-        long off = ((long)_Whereptr - (long)*otj((std.nc*)c)) / 72;
-        std.nd* al = mxd((std.nc*)c);
+        long off = ((long)_Whereptr - (long)*otj((std.ExcludedFolderVectorAlloc*)c)) / 72;
+        std.ExcludedFolderAllocator* al = mxd((std.ExcludedFolderVectorAlloc*)c);
         ulong size = muw(c);
         if (size == nca(c))
             mzh();
@@ -161,16 +161,16 @@ partial class Module1
         ExcludedFolder* newvec = ncb(al, newcap);
         ExcludedFolder* result = (ExcludedFolder*)((byte*)newvec + off * 72);
         nai(al, nah(result), nag(_Val));
-        ncw(c, *otj((std.nc*)c), *oti((std.nc*)c), newvec, default(std.da));
-        myq((std.nc*)c);
-        if (*otj((std.nc*)c) != null)
+        ncw(c, *otj((std.ExcludedFolderVectorAlloc*)c), *oti((std.ExcludedFolderVectorAlloc*)c), newvec, default(std.true_type));
+        myq((std.ExcludedFolderVectorAlloc*)c);
+        if (*otj((std.ExcludedFolderVectorAlloc*)c) != null)
         {
-            myr(c, *otj((std.nc*)c), *oti((std.nc*)c));
-            myt(al, *otj((std.nc*)c), mys(c));
+            myr(c, *otj((std.ExcludedFolderVectorAlloc*)c), *oti((std.ExcludedFolderVectorAlloc*)c));
+            myt(al, *otj((std.ExcludedFolderVectorAlloc*)c), mys(c));
         }
-        *otj((std.nc*)c) = newvec;
-        *oti((std.nc*)c) = (ExcludedFolder*)((byte*)newvec + (long)(size + 1) * 72);
-        *otw((std.nc*)c) = (ExcludedFolder*)((byte*)newvec + (long)newcap * 72);
+        *otj((std.ExcludedFolderVectorAlloc*)c) = newvec;
+        *oti((std.ExcludedFolderVectorAlloc*)c) = (ExcludedFolder*)((byte*)newvec + (long)(size + 1) * 72);
+        *otw((std.ExcludedFolderVectorAlloc*)c) = (ExcludedFolder*)((byte*)newvec + (long)newcap * 72);
         return result;
     }
 
@@ -185,50 +185,50 @@ partial class Module1
     {
     }
 
-    internal unsafe static IncludedFolder** otl(std.ne* c)
+    internal unsafe static IncludedFolder** otl(std.IncludedFolderVectorAlloc* c)
     {
         IncludedFolder** result = (IncludedFolder**)((byte*)oua(c) + 8);
         return result;
     }
 
-    internal unsafe static IncludedFolder** otz(std.ne* c)
+    internal unsafe static IncludedFolder** otz(std.IncludedFolderVectorAlloc* c)
     {
         IncludedFolder** result = (IncludedFolder**)((byte*)oua(c) + 16);
         return result;
     }
 
-    internal unsafe static IncludedFolder** mxi(std.ne* c)
+    internal unsafe static IncludedFolder** mxi(std.IncludedFolderVectorAlloc* c)
     {
         IncludedFolder** result = (IncludedFolder**)((byte*)myw(c) + 8);
         return result;
     }
 
-    internal unsafe static IncludedFolder** myv(std.ne* c)
+    internal unsafe static IncludedFolder** myv(std.IncludedFolderVectorAlloc* c)
     {
         IncludedFolder** result = (IncludedFolder**)((byte*)myw(c) + 16);
         return result;
     }
 
-    internal unsafe static std.nk* ncd(std.nk* c)
+    internal unsafe static std.IncludedFolderVectorData* ncd(std.IncludedFolderVectorData* c)
     {
         NativeMemory.Clear(c, 24);
-        std.nk* result = c;
+        std.IncludedFolderVectorData* result = c;
         return result;
     }
 
-    internal unsafe static ulong ncj(std.mx* c)
+    internal unsafe static ulong ncj(std.IncludedFolderVector* c)
     {
-        ulong result = Math.Min((ulong)long.MaxValue, ncx(otn((std.ne*)c)));
+        ulong result = Math.Min((ulong)long.MaxValue, ncx(otn((std.IncludedFolderVectorAlloc*)c)));
         return result;
     }
 
-    internal unsafe static void nbg(IncludedFolder* _First, IncludedFolder* _Last, std.nf* _Al)
+    internal unsafe static void nbg(IncludedFolder* _First, IncludedFolder* _Last, std.IncludedFolderAllocator* _Al)
     {
         for (; _First != _Last; _First = (IncludedFolder*)((byte*)_First + 80))
             nes(_Al, nal(_First));
     }
 
-    internal unsafe static IncludedFolder* ndv(IncludedFolder* _First, IncludedFolder* _Last, IncludedFolder* _Dest, std.nf* _Al)
+    internal unsafe static IncludedFolder* ndv(IncludedFolder* _First, IncludedFolder* _Last, IncludedFolder* _Dest, std.IncludedFolderAllocator* _Al)
     {
         IncludedFolder* first = nff(_First);
         IncludedFolder* last = nff(_Last);
@@ -240,10 +240,10 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static IncludedFolder* nan(std.mx* c, IncludedFolder* _Whereptr, IncludedFolder* _Val)
+    internal unsafe static IncludedFolder* nan(std.IncludedFolderVector* c, IncludedFolder* _Whereptr, IncludedFolder* _Val)
     {
-        long off = ((long)_Whereptr - (long)*otm((std.ne*)c)) / 80;
-        std.nf* al = mxk((std.ne*)c);
+        long off = ((long)_Whereptr - (long)*otm((std.IncludedFolderVectorAlloc*)c)) / 80;
+        std.IncludedFolderAllocator* al = mxk((std.IncludedFolderVectorAlloc*)c);
         ulong size = mvd(c);
         if (size == ncj(c))
             mzh();
@@ -251,16 +251,16 @@ partial class Module1
         IncludedFolder* newvec = nck(al, newcap);
         IncludedFolder* result = (IncludedFolder*)((byte*)newvec + off * 80);
         nam(al, nal(result), nak(_Val));
-        ncy(c, *otm((std.ne*)c), *otl((std.ne*)c), newvec, default(std.da));
-        myx((std.ne*)c);
-        if (*otm((std.ne*)c) != null)
+        ncy(c, *otm((std.IncludedFolderVectorAlloc*)c), *otl((std.IncludedFolderVectorAlloc*)c), newvec, default(std.true_type));
+        myx((std.IncludedFolderVectorAlloc*)c);
+        if (*otm((std.IncludedFolderVectorAlloc*)c) != null)
         {
-            myy(c, *otm((std.ne*)c), *otl((std.ne*)c));
-            mza(al, *otm((std.ne*)c), myz(c));
+            myy(c, *otm((std.IncludedFolderVectorAlloc*)c), *otl((std.IncludedFolderVectorAlloc*)c));
+            mza(al, *otm((std.IncludedFolderVectorAlloc*)c), myz(c));
         }
-        *otm((std.ne*)c) = newvec;
-        *otl((std.ne*)c) = (IncludedFolder*)((byte*)newvec + (long)(size + 1) * 80);
-        *otz((std.ne*)c) = (IncludedFolder*)((byte*)newvec + (long)newcap * 80);
+        *otm((std.IncludedFolderVectorAlloc*)c) = newvec;
+        *otl((std.IncludedFolderVectorAlloc*)c) = (IncludedFolder*)((byte*)newvec + (long)(size + 1) * 80);
+        *otz((std.IncludedFolderVectorAlloc*)c) = (IncludedFolder*)((byte*)newvec + (long)newcap * 80);
         return result;
     }
 
@@ -275,94 +275,94 @@ partial class Module1
     {
     }
 
-    internal unsafe static std.dx** oto(std.er* c)
+    internal unsafe static std.wstring** oto(std.StringVectorAlloc* c)
     {
-        std.dx** result = (std.dx**)((byte*)mxu(c) + 8);
+        std.wstring** result = (std.wstring**)((byte*)mxu(c) + 8);
         return result;
     }
 
-    internal unsafe static std.dx** oud(std.er* c)
+    internal unsafe static std.wstring** oud(std.StringVectorAlloc* c)
     {
-        std.dx** result = (std.dx**)((byte*)mxu(c) + 16);
+        std.wstring** result = (std.wstring**)((byte*)mxu(c) + 16);
         return result;
     }
 
-    internal unsafe static std.dx** mxs(std.er* c)
+    internal unsafe static std.wstring** mxs(std.StringVectorAlloc* c)
     {
-        std.dx** result = (std.dx**)((byte*)otq(c) + 8);
+        std.wstring** result = (std.wstring**)((byte*)otq(c) + 8);
         return result;
     }
 
-    internal unsafe static std.dx** mzf(std.er* c)
+    internal unsafe static std.wstring** mzf(std.StringVectorAlloc* c)
     {
-        std.dx** result = (std.dx**)((byte*)otq(c) + 16);
+        std.wstring** result = (std.wstring**)((byte*)otq(c) + 16);
         return result;
     }
 
-    internal unsafe static std.ey* ncm(std.ey* c)
+    internal unsafe static std.StringVectorData* ncm(std.StringVectorData* c)
     {
         NativeMemory.Clear(c, 24);
-        std.ey* result = c;
+        std.StringVectorData* result = c;
         return result;
     }
 
-    internal unsafe static ulong mzk(std.ea* c)
+    internal unsafe static ulong mzk(std.StringVector* c)
     {
-        ulong result = Math.Min((ulong)long.MaxValue, mzx(mxv((std.er*)c)));
+        ulong result = Math.Min((ulong)long.MaxValue, mzx(mxv((std.StringVectorAlloc*)c)));
         return result;
     }
 
-    internal unsafe static void nbh(std.dx* _First, std.dx* _Last, std.ev* _Al)
+    internal unsafe static void nbh(std.wstring* _First, std.wstring* _Last, std.StringAllocator* _Al)
     {
-        for (; _First != _Last; _First = (std.dx*)((byte*)_First + 32))
+        for (; _First != _Last; _First = (std.wstring*)((byte*)_First + 32))
             nar(_Al, naq(_First));
     }
 
-    internal unsafe static std.dx* ndy(std.dx* _First, std.dx* _Last, std.dx* _Dest, std.ev* _Al)
+    internal unsafe static std.wstring* ndy(std.wstring* _First, std.wstring* _Last, std.wstring* _Dest, std.StringAllocator* _Al)
     {
-        std.dx* first = ndf(_First);
-        std.dx* last = ndf(_Last);
-        std.dx* dest = nem(_Dest, ndk(&first, &last));
-        for (; first != last; first = (std.dx*)((byte*)first + 32), dest = (std.dx*)((byte*)dest + 32))
+        std.wstring* first = ndf(_First);
+        std.wstring* last = ndf(_Last);
+        std.wstring* dest = nem(_Dest, ndk(&first, &last));
+        for (; first != last; first = (std.wstring*)((byte*)first + 32), dest = (std.wstring*)((byte*)dest + 32))
             nav(_Al, naq(dest), nau(first));
         neq(&_Dest, dest);
-        std.dx* result = _Dest;
+        std.wstring* result = _Dest;
         return result;
     }
 
-    internal unsafe static std.dx* naw(std.ea* c, std.dx* _Whereptr, std.dx* _Val)
+    internal unsafe static std.wstring* naw(std.StringVector* c, std.wstring* _Whereptr, std.wstring* _Val)
     {
-        long off = ((long)_Whereptr - (long)*otp((std.er*)c)) / 32;
-        std.ev* al = otr((std.er*)c);
+        long off = ((long)_Whereptr - (long)*otp((std.StringVectorAlloc*)c)) / 32;
+        std.StringAllocator* al = otr((std.StringVectorAlloc*)c);
         ulong size = mvm(c);
         if (size == mzk(c))
             mzh();
         ulong newcap = nco(c, size + 1);
-        std.dx* newvec = mzl(al, newcap);
-        std.dx* result = (std.dx*)((byte*)newvec + off * 32);
+        std.wstring* newvec = mzl(al, newcap);
+        std.wstring* result = (std.wstring*)((byte*)newvec + off * 32);
         nav(al, naq(result), nau(_Val));
-        ncz(c, *otp((std.er*)c), *oto((std.er*)c), newvec, default(std.da));
-        mzg((std.er*)c);
-        if (*otp((std.er*)c) != null)
+        ncz(c, *otp((std.StringVectorAlloc*)c), *oto((std.StringVectorAlloc*)c), newvec, default(std.true_type));
+        mzg((std.StringVectorAlloc*)c);
+        if (*otp((std.StringVectorAlloc*)c) != null)
         {
-            mzi(c, *otp((std.er*)c), *oto((std.er*)c));
-            mzm(al, *otp((std.er*)c), mzj(c));
+            mzi(c, *otp((std.StringVectorAlloc*)c), *oto((std.StringVectorAlloc*)c));
+            mzm(al, *otp((std.StringVectorAlloc*)c), mzj(c));
         }
-        *otp((std.er*)c) = newvec;
-        *oto((std.er*)c) = (std.dx*)((byte*)newvec + (long)(size + 1) * 32);
-        *oud((std.er*)c) = (std.dx*)((byte*)newvec + (long)newcap * 32);
+        *otp((std.StringVectorAlloc*)c) = newvec;
+        *oto((std.StringVectorAlloc*)c) = (std.wstring*)((byte*)newvec + (long)(size + 1) * 32);
+        *oud((std.StringVectorAlloc*)c) = (std.wstring*)((byte*)newvec + (long)newcap * 32);
         return result;
     }
 
-    internal unsafe static std.dx* osq(std.dx* c, std.dx* _Right)
+    internal unsafe static std.wstring* osq(std.wstring* c, std.wstring* _Right)
     {
         Buffer.MemoryCopy(_Right, c, 32, 32);
         NativeMemory.Clear(_Right, 32);
-        std.dx* result = c;
+        std.wstring* result = c;
         return result;
     }
 
-    internal unsafe static void mas(std.dx* c)
+    internal unsafe static void mas(std.wstring* c)
     {
         if (*(char**)c != null)
             mdp(*(char**)c, (*(ulong*)((byte*)c + 24) + 1) * 2);
@@ -371,7 +371,7 @@ partial class Module1
         *(ulong*)((byte*)c + 24) = 0;
     }
 
-    internal unsafe static std.dx* ConstructStringFromChars(std.dx* c, char* _Ptr, ulong _Count)
+    internal unsafe static std.wstring* ConstructStringFromChars(std.wstring* c, char* _Ptr, ulong _Count)
     {
         char* p = (char*)mdo((_Count + 1) * 2);
         Buffer.MemoryCopy(_Ptr, p, _Count * 2, _Count * 2);
@@ -380,17 +380,17 @@ partial class Module1
         *(ulong*)((byte*)c + 8) = 0;
         *(ulong*)((byte*)c + 16) = _Count;
         *(ulong*)((byte*)c + 24) = _Count;
-        std.dx* result = c;
+        std.wstring* result = c;
         return result;
     }
 
-    internal unsafe static bool ncs(std.dx* _Left, std.dx* _Right)
+    internal unsafe static bool ncs(std.wstring* _Left, std.wstring* _Right)
     {
         bool result = ndz(*(char**)_Left, *(ulong*)((byte*)_Left + 16), *(char**)_Right, *(ulong*)((byte*)_Right + 16));
         return result;
     }
 
-    internal unsafe static bool ncs(std.dx* _Left, char* _Right)
+    internal unsafe static bool ncs(std.wstring* _Left, char* _Right)
     {
         bool result = ndz(*(char**)_Left, *(ulong*)((byte*)_Left + 16), _Right, (ulong)nql(_Right));
         return result;
@@ -402,22 +402,22 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static long ngj(std.dx* _First, std.dx* _Last, std.random_access_iterator_tag t)
+    internal unsafe static long ngj(std.wstring* _First, std.wstring* _Last, std.random_access_iterator_tag t)
     {
         long result = (long)_Last - (long)_First >> 5;
         return result;
     }
 
-    internal unsafe static std.dx* nej(std.dx* _First, long _Off)
+    internal unsafe static std.wstring* nej(std.wstring* _First, long _Off)
     {
         Advance(&_First, _Off);
-        std.dx* result = _First;
+        std.wstring* result = _First;
         return result;
     }
 
-    internal unsafe static std.dx* nek(std.dx* _First, std.dx* _Last, std.dx* _Dest)
+    internal unsafe static std.wstring* nek(std.wstring* _First, std.wstring* _Last, std.wstring* _Dest)
     {
-        for (; _First != _Last; _First = (std.dx*)((byte*)_First + 32), _Dest = (std.dx*)((byte*)_Dest + 32))
+        for (; _First != _Last; _First = (std.wstring*)((byte*)_First + 32), _Dest = (std.wstring*)((byte*)_Dest + 32))
         {
             if (_Dest != _First)
             {
@@ -425,67 +425,67 @@ partial class Module1
                 ConstructStringFromChars(_Dest, *(char**)_First, *(ulong*)((byte*)_First + 16));
             }
         }
-        std.dx* result = _Dest;
+        std.wstring* result = _Dest;
         return result;
     }
 
-    internal unsafe static std.dx* ndj(std.dx* _First, std.dx* _Last, std.dx* _Dest, std.ev* _Al)
+    internal unsafe static std.wstring* ndj(std.wstring* _First, std.wstring* _Last, std.wstring* _Dest, std.StringAllocator* _Al)
     {
-        std.dx* first = ndf(_First);
-        std.dx* last = ndf(_Last);
-        std.dx* dest = nem(_Dest, ndk(&first, &last));
-        for (; first != last; first = (std.dx*)((byte*)first + 32), dest = (std.dx*)((byte*)dest + 32))
+        std.wstring* first = ndf(_First);
+        std.wstring* last = ndf(_Last);
+        std.wstring* dest = nem(_Dest, ndk(&first, &last));
+        for (; first != last; first = (std.wstring*)((byte*)first + 32), dest = (std.wstring*)((byte*)dest + 32))
             ConstructStringFromChars(dest, *(char**)first, *(ulong*)((byte*)first + 16));
         neq(&_Dest, dest);
-        std.dx* result = _Dest;
+        std.wstring* result = _Dest;
         return result;
     }
 
-    internal unsafe static void nat(std.ea* c, std.dx* _First, std.dx* _Last)
+    internal unsafe static void nat(std.StringVector* c, std.wstring* _First, std.wstring* _Last)
     {
         ndg(c, _First, _Last, default(std.forward_iterator_tag));
     }
 
-    internal unsafe static ulong** nmn(std.oq* c)
+    internal unsafe static ulong** nmn(std.ULongVectorAlloc* c)
     {
         ulong** result = (ulong**)((byte*)ULongVectorData(c) + 8);
         return result;
     }
 
-    internal unsafe static ulong** ouq(std.oq* c)
+    internal unsafe static ulong** ouq(std.ULongVectorAlloc* c)
     {
         ulong** result = (ulong**)((byte*)ULongVectorData(c) + 16);
         return result;
     }
 
-    internal unsafe static ulong** ouh(std.oq* c)
+    internal unsafe static ulong** ouh(std.ULongVectorAlloc* c)
     {
         ulong** result = (ulong**)((byte*)ULongVectorDataConst(c) + 8);
         return result;
     }
 
-    internal unsafe static ulong** nnk(std.oq* c)
+    internal unsafe static ulong** nnk(std.ULongVectorAlloc* c)
     {
         ulong** result = (ulong**)((byte*)ULongVectorDataConst(c) + 16);
         return result;
     }
 
-    internal unsafe static std.ow* nsl(std.ow* c, std._Zero_then_variadic_args_t a)
+    internal unsafe static std.ULongVectorPair* nsl(std.ULongVectorPair* c, std._Zero_then_variadic_args_t a)
     {
         NativeMemory.Clear(c, 24);
-        std.ow* result = c;
+        std.ULongVectorPair* result = c;
         return result;
     }
 
-    internal unsafe static ulong nop(std.om* c)
+    internal unsafe static ulong nop(std.ULongVector* c)
     {
-        ulong result = Math.Min((ulong)long.MaxValue, ULongAllocatorMaxSize(ULongAllocatorConst((std.oq*)c)));
+        ulong result = Math.Min((ulong)long.MaxValue, ULongAllocatorMaxSize(ULongAllocatorConst((std.ULongVectorAlloc*)c)));
         return result;
     }
 
-    internal unsafe static void nof(ulong* _First, ulong* _Last, std.os* _Al)
+    internal unsafe static void nof(ulong* _First, ulong* _Last, std.ULongAllocator* _Al)
     {
-        DestroyULongsTrivial(_First, _Last, _Al, default(std.da));
+        DestroyULongsTrivial(_First, _Last, _Al, default(std.true_type));
     }
 
     internal unsafe static ulong* nqi(ulong* _First, ulong* _Last, ulong* _Dest)
@@ -496,21 +496,21 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static ulong* npm(ulong* _First, ulong* _Last, ulong* _Dest, std.os* _Al)
+    internal unsafe static ulong* npm(ulong* _First, ulong* _Last, ulong* _Dest, std.ULongAllocator* _Al)
     {
         ulong* first = UnwrapULongPointer(_First);
         ulong* last = UnwrapULongPointer(_Last);
         ulong* dest = UncheckedULong(_Dest, ULongPointerDistance(&first, &last));
         std._Really_trivial_ptr_iterator_tag cat;
-        SeekULongIterator(&_Dest, UninitializedMoveULongs(first, last, dest, _Al, *ULongMoveCategory(&cat, &first, &dest), default(std.da)));
+        SeekULongIterator(&_Dest, UninitializedMoveULongs(first, last, dest, _Al, *ULongMoveCategory(&cat, &first, &dest), default(std.true_type)));
         ulong* result = _Dest;
         return result;
     }
 
-    internal unsafe static ulong* nny(std.om* c, ulong* _Whereptr, ulong* _Val)
+    internal unsafe static ulong* nny(std.ULongVector* c, ulong* _Whereptr, ulong* _Val)
     {
-        long off = _Whereptr - *ULongFirst((std.oq*)c);
-        std.os* al = ULongAllocator((std.oq*)c);
+        long off = _Whereptr - *ULongFirst((std.ULongVectorAlloc*)c);
+        std.ULongAllocator* al = ULongAllocator((std.ULongVectorAlloc*)c);
         ulong size = ULongSize(c);
         if (size == nop(c))
             mzh();
@@ -518,53 +518,53 @@ partial class Module1
         ulong* newvec = AllocateULongs(al, newcap);
         ulong* result = newvec + off;
         ConstructULong(al, UnfancyULong(result), ForwardULong(_Val));
-        UMoveULongsIfNoexcept(c, *ULongFirst((std.oq*)c), *nmn((std.oq*)c), newvec, default(std.da));
-        OrphanULongIterators((std.oq*)c);
-        if (*ULongFirst((std.oq*)c) != null)
+        UMoveULongsIfNoexcept(c, *ULongFirst((std.ULongVectorAlloc*)c), *nmn((std.ULongVectorAlloc*)c), newvec, default(std.true_type));
+        OrphanULongIterators((std.ULongVectorAlloc*)c);
+        if (*ULongFirst((std.ULongVectorAlloc*)c) != null)
         {
-            DestroyULongRange(c, *ULongFirst((std.oq*)c), *nmn((std.oq*)c));
-            DeallocateULongs(al, *ULongFirst((std.oq*)c), ULongCapacity(c));
+            DestroyULongRange(c, *ULongFirst((std.ULongVectorAlloc*)c), *nmn((std.ULongVectorAlloc*)c));
+            DeallocateULongs(al, *ULongFirst((std.ULongVectorAlloc*)c), ULongCapacity(c));
         }
-        *ULongFirst((std.oq*)c) = newvec;
-        *nmn((std.oq*)c) = newvec + size + 1;
-        *ouq((std.oq*)c) = newvec + newcap;
+        *ULongFirst((std.ULongVectorAlloc*)c) = newvec;
+        *nmn((std.ULongVectorAlloc*)c) = newvec + size + 1;
+        *ouq((std.ULongVectorAlloc*)c) = newvec + newcap;
         return result;
     }
 
-    internal unsafe static uint** nmu(std.ot* c)
+    internal unsafe static uint** nmu(std.UIntVectorAlloc* c)
     {
         uint** result = (uint**)((byte*)UIntVectorData(c) + 8);
         return result;
     }
 
-    internal unsafe static uint** ouk(std.ot* c)
+    internal unsafe static uint** ouk(std.UIntVectorAlloc* c)
     {
         uint** result = (uint**)((byte*)UIntVectorDataConst(c) + 8);
         return result;
     }
 
-    internal unsafe static uint** nnn(std.ot* c)
+    internal unsafe static uint** nnn(std.UIntVectorAlloc* c)
     {
         uint** result = (uint**)((byte*)UIntVectorDataConst(c) + 16);
         return result;
     }
 
-    internal unsafe static std.oy* nsm(std.oy* c, std._Zero_then_variadic_args_t a)
+    internal unsafe static std.UIntVectorPair* nsm(std.UIntVectorPair* c, std._Zero_then_variadic_args_t a)
     {
         NativeMemory.Clear(c, 24);
-        std.oy* result = c;
+        std.UIntVectorPair* result = c;
         return result;
     }
 
-    internal unsafe static ulong noz(std.oo* c)
+    internal unsafe static ulong noz(std.UIntVector* c)
     {
-        ulong result = Math.Min((ulong)long.MaxValue, UIntAllocatorMaxSize(UIntAllocatorConst((std.ot*)c)));
+        ulong result = Math.Min((ulong)long.MaxValue, UIntAllocatorMaxSize(UIntAllocatorConst((std.UIntVectorAlloc*)c)));
         return result;
     }
 
-    internal unsafe static void nog(uint* _First, uint* _Last, std.ou* _Al)
+    internal unsafe static void nog(uint* _First, uint* _Last, std.UIntAllocator* _Al)
     {
-        DestroyUIntsTrivial(_First, _Last, _Al, default(std.da));
+        DestroyUIntsTrivial(_First, _Last, _Al, default(std.true_type));
     }
 
     internal unsafe static uint* nqj(uint* _First, uint* _Last, uint* _Dest)
@@ -575,21 +575,21 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static uint* npp(uint* _First, uint* _Last, uint* _Dest, std.ou* _Al)
+    internal unsafe static uint* npp(uint* _First, uint* _Last, uint* _Dest, std.UIntAllocator* _Al)
     {
         uint* first = UnwrapUIntPointer(_First);
         uint* last = UnwrapUIntPointer(_Last);
         uint* dest = UncheckedUInt(_Dest, UIntPointerDistance(&first, &last));
         std._Really_trivial_ptr_iterator_tag cat;
-        SeekUIntIterator(&_Dest, UninitializedMoveUInts(first, last, dest, _Al, *UIntMoveCategory(&cat, &first, &dest), default(std.da)));
+        SeekUIntIterator(&_Dest, UninitializedMoveUInts(first, last, dest, _Al, *UIntMoveCategory(&cat, &first, &dest), default(std.true_type)));
         uint* result = _Dest;
         return result;
     }
 
-    internal unsafe static uint* nod(std.oo* c, uint* _Whereptr, uint* _Val)
+    internal unsafe static uint* nod(std.UIntVector* c, uint* _Whereptr, uint* _Val)
     {
-        long off = _Whereptr - *UIntFirst((std.ot*)c);
-        std.ou* al = UIntAllocator((std.ot*)c);
+        long off = _Whereptr - *UIntFirst((std.UIntVectorAlloc*)c);
+        std.UIntAllocator* al = UIntAllocator((std.UIntVectorAlloc*)c);
         ulong size = UIntSize(c);
         if (size == noz(c))
             mzh();
@@ -597,58 +597,58 @@ partial class Module1
         uint* newvec = AllocateUInts(al, newcap);
         uint* result = newvec + off;
         ConstructUInt(al, UnfancyUInt(result), ForwardUInt(_Val));
-        UMoveUIntsIfNoexcept(c, *UIntFirst((std.ot*)c), *nmu((std.ot*)c), newvec, default(std.da));
-        OrphanUIntIterators((std.ot*)c);
-        if (*UIntFirst((std.ot*)c) != null)
+        UMoveUIntsIfNoexcept(c, *UIntFirst((std.UIntVectorAlloc*)c), *nmu((std.UIntVectorAlloc*)c), newvec, default(std.true_type));
+        OrphanUIntIterators((std.UIntVectorAlloc*)c);
+        if (*UIntFirst((std.UIntVectorAlloc*)c) != null)
         {
-            DestroyUIntRange(c, *UIntFirst((std.ot*)c), *nmu((std.ot*)c));
-            DeallocateUInts(al, *UIntFirst((std.ot*)c), UIntCapacity(c));
+            DestroyUIntRange(c, *UIntFirst((std.UIntVectorAlloc*)c), *nmu((std.UIntVectorAlloc*)c));
+            DeallocateUInts(al, *UIntFirst((std.UIntVectorAlloc*)c), UIntCapacity(c));
         }
-        *UIntFirst((std.ot*)c) = newvec;
-        *nmu((std.ot*)c) = newvec + size + 1;
-        *nnn((std.ot*)c) = newvec + newcap;
+        *UIntFirst((std.UIntVectorAlloc*)c) = newvec;
+        *nmu((std.UIntVectorAlloc*)c) = newvec + size + 1;
+        *nnn((std.UIntVectorAlloc*)c) = newvec + newcap;
         return result;
     }
 
-    internal unsafe static void nsg(std.oo* c)
+    internal unsafe static void nsg(std.UIntVector* c)
     {
-        OrphanUIntIterators((std.ot*)c);
-        if (*UIntFirst((std.ot*)c) != null)
+        OrphanUIntIterators((std.UIntVectorAlloc*)c);
+        if (*UIntFirst((std.UIntVectorAlloc*)c) != null)
         {
-            DestroyUIntRange(c, *UIntFirst((std.ot*)c), *nmu((std.ot*)c));
-            DeallocateUInts(UIntAllocator((std.ot*)c), *UIntFirst((std.ot*)c), UIntCapacity(c));
-            *UIntFirst((std.ot*)c) = null;
-            *nmu((std.ot*)c) = null;
-            *nnn((std.ot*)c) = null;
+            DestroyUIntRange(c, *UIntFirst((std.UIntVectorAlloc*)c), *nmu((std.UIntVectorAlloc*)c));
+            DeallocateUInts(UIntAllocator((std.UIntVectorAlloc*)c), *UIntFirst((std.UIntVectorAlloc*)c), UIntCapacity(c));
+            *UIntFirst((std.UIntVectorAlloc*)c) = null;
+            *nmu((std.UIntVectorAlloc*)c) = null;
+            *nnn((std.UIntVectorAlloc*)c) = null;
         }
     }
 
-    internal unsafe static FileInfoForRestore2** nnc(std.op* c)
+    internal unsafe static FileInfoForRestore2** nnc(std.FileInfoVectorAlloc* c)
     {
         FileInfoForRestore2** result = (FileInfoForRestore2**)((byte*)FileInfoVectorData(c) + 8);
         return result;
     }
 
-    internal unsafe static FileInfoForRestore2** nnb(std.op* c)
+    internal unsafe static FileInfoForRestore2** nnb(std.FileInfoVectorAlloc* c)
     {
         FileInfoForRestore2** result = (FileInfoForRestore2**)((byte*)FileInfoVectorData(c) + 16);
         return result;
     }
 
-    internal unsafe static FileInfoForRestore2** oun(std.op* c)
+    internal unsafe static FileInfoForRestore2** oun(std.FileInfoVectorAlloc* c)
     {
         FileInfoForRestore2** result = (FileInfoForRestore2**)((byte*)FileInfoVectorDataConst(c) + 16);
         return result;
     }
 
-    internal unsafe static std.pb* noi(std.pb* c)
+    internal unsafe static std.FileInfoVectorData* noi(std.FileInfoVectorData* c)
     {
         NativeMemory.Clear(c, 24);
-        std.pb* result = c;
+        std.FileInfoVectorData* result = c;
         return result;
     }
 
-    internal unsafe static void noh(FileInfoForRestore2* _First, FileInfoForRestore2* _Last, std.ov* _Al)
+    internal unsafe static void noh(FileInfoForRestore2* _First, FileInfoForRestore2* _Last, std.FileInfoAllocator* _Al)
     {
         for (; _First != _Last; _First = (FileInfoForRestore2*)((byte*)_First + 40))
             DestroyFileInfo(_Al, UnfancyFileInfo(_First));

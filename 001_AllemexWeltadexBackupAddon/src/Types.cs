@@ -4,23 +4,23 @@ using System.Runtime.InteropServices;
 
 namespace std
 {
-    [StructLayout(LayoutKind.Sequential, Size = 24)] struct mv { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] struct mw { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] struct mx { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] struct ea { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] struct om { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] struct oo { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] struct ol { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] struct mu { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] struct my { }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] struct dx { }
-    struct mz { } struct nc { } struct ne { } struct er { } struct oq { } struct ot { } struct op { }
-    struct ng { } struct nh { } struct nj { } struct ex { } struct ow { } struct oy { } struct pa { }
-    struct na { } struct ni { } struct nk { } struct ey { } struct ox { } struct oz { } struct pb { }
-    struct nb { } struct nd { } struct nf { } struct ev { } struct os { } struct ou { } struct ov { }
-    struct ld { } struct le { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] struct FolderParamsVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] struct ExcludedFolderVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] struct IncludedFolderVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] struct StringVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] struct ULongVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] struct UIntVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] struct FileInfoVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] struct FolderParamsIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] struct StringIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] struct wstring { }
+    struct FolderParamsVectorAlloc { } struct ExcludedFolderVectorAlloc { } struct IncludedFolderVectorAlloc { } struct StringVectorAlloc { } struct ULongVectorAlloc { } struct UIntVectorAlloc { } struct FileInfoVectorAlloc { }
+    struct FolderParamsVectorPair { } struct ExcludedFolderVectorPair { } struct IncludedFolderVectorPair { } struct StringVectorPair { } struct ULongVectorPair { } struct UIntVectorPair { } struct FileInfoVectorPair { }
+    struct FolderParamsVectorData { } struct ExcludedFolderVectorData { } struct IncludedFolderVectorData { } struct StringVectorData { } struct ULongVectorData { } struct UIntVectorData { } struct FileInfoVectorData { }
+    struct FolderParamsAllocator { } struct ExcludedFolderAllocator { } struct IncludedFolderAllocator { } struct StringAllocator { } struct ULongAllocator { } struct UIntAllocator { } struct FileInfoAllocator { }
+    struct FolderParamsConstIterator { } struct StringConstIterator { }
     struct _Container_base0 { } struct _Iterator_base0 { }
-    struct da { } struct df { }
+    struct true_type { } struct false_type { }
     struct _One_then_variadic_args_t { } struct _Zero_then_variadic_args_t { }
     struct _Really_trivial_ptr_iterator_tag { } struct _Unused_parameter { }
     struct forward_iterator_tag { } struct random_access_iterator_tag { }
@@ -28,54 +28,54 @@ namespace std
 
 namespace ATL
 {
-    [StructLayout(LayoutKind.Sequential, Size = 8)] struct dn { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] struct dm { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] struct dl { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] struct dk { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] struct CTempBufferByte { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] struct CTempBufferChar { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] struct CTempBufferChar2 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] struct CHeapPtrChar { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    struct ek
+    struct CSimpleMap
     {
-        [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct el { }
+        [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Wrapper { }
     }
     struct CExpansionVector { }
     [StructLayout(LayoutKind.Sequential, Size = 48)] struct CComSafeDeleteCriticalSection { }
     struct CComAutoDeleteCriticalSection { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] struct fb { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] struct ej { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] struct dt { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] struct CComCritSecLock { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] struct CSimpleString { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] struct CString { }
     struct ATLSTRINGRESOURCEIMAGE { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] struct CWindow { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] struct CDynamicStdCallThunk2 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] struct _U_RECT { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] struct _U_MENUorID { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] struct ki { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] struct CWindowImplBase { }
     struct dp { } struct dq { }
     struct CComModule { } struct CRegParser { }
     namespace _ATL_SAFE_ALLOCA_IMPL
     {
-        [StructLayout(LayoutKind.Sequential, Size = 8)] struct di { }
+        [StructLayout(LayoutKind.Sequential, Size = 8)] struct CAtlSafeAllocBufferManager { }
     }
 }
 
 namespace WTL
 {
-    [StructLayout(LayoutKind.Sequential, Size = 8)] struct ec { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] struct ed { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] struct ee { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] struct CProgressBarCtrl { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] struct CListViewCtrl { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] struct CButton { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] struct ef { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] struct es { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] struct kp { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] struct CToolTipCtrl { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] struct CEdit { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] struct kq { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] struct kr { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] struct CListBox { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] struct CPropertySheetWindow { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] struct CWizard97SheetWindow { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] struct dr { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] struct du { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] struct en { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] struct CDC { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] struct CFont { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] struct CFontHandle { }
     [StructLayout(LayoutKind.Sequential, Size = 92)] struct CLogFont { }
     [StructLayout(LayoutKind.Sequential, Size = 72)] struct CToolInfo { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] struct CWaitCursor { }
-    [StructLayout(LayoutKind.Sequential, Size = 1144)] struct ei { }
+    [StructLayout(LayoutKind.Sequential, Size = 1144)] struct CFolderDialogImpl { }
     [StructLayout(LayoutKind.Sequential, Size = 1144)] struct CFolderDialog { }
     [StructLayout(LayoutKind.Sequential, Size = 16)] struct CStaticDataInitCriticalSectionLock { }
     struct CAppModule { }

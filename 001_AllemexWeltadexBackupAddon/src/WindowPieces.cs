@@ -49,19 +49,19 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static WTL.ei* mwn(WTL.ei* c, HWND__* hWndParent, char* lpstrTitle, uint uFlags)
+    internal unsafe static WTL.CFolderDialogImpl* mwn(WTL.CFolderDialogImpl* c, HWND__* hWndParent, char* lpstrTitle, uint uFlags)
     {
         *c = default;
         *(HWND__**)c = hWndParent;
         *(char**)((byte*)c + 16) = (char*)((byte*)c + 82);
         *(char**)((byte*)c + 24) = lpstrTitle;
         *(uint*)((byte*)c + 32) = uFlags;
-        *(WTL.ei**)((byte*)c + 48) = c;
-        WTL.ei* result = c;
+        *(WTL.CFolderDialogImpl**)((byte*)c + 48) = c;
+        WTL.CFolderDialogImpl* result = c;
         return result;
     }
 
-    internal unsafe static void mwm(WTL.ei* c)
+    internal unsafe static void mwm(WTL.CFolderDialogImpl* c)
     {
         void** pidl = (void**)((byte*)c + 1128);
         if (*pidl != null)
@@ -80,20 +80,20 @@ partial class Module1
         }
     }
 
-    internal unsafe static int nkv(WTL.ed* c, uint nMask, int nItem, char* lpszItem, uint nState, uint nStateMask, int nImage, long lParam)
+    internal unsafe static int nkv(WTL.CListViewCtrl* c, uint nMask, int nItem, char* lpszItem, uint nState, uint nStateMask, int nImage, long lParam)
     {
         tagLVITEMW item = new tagLVITEMW { mask = nMask, iItem = nItem, state = nState, stateMask = nStateMask, pszText = lpszItem, iImage = nImage, lParam = lParam };
         int result = InsertItem(c, &item);
         return result;
     }
 
-    internal unsafe static long nkt(ATL.ki* c)
+    internal unsafe static long nkt(ATL.CWindowImplBase* c)
     {
         long result = DefWindowProcW(*(HWND__**)c, 1, 0, 0);
         return result;
     }
 
-    internal unsafe static int nlb(ATL.ki* c, HWND__* hWnd)
+    internal unsafe static int nlb(ATL.CWindowImplBase* c, HWND__* hWnd)
     {
         int result = 0;
         if (*(HWND__**)c == null && IsWindow(hWnd) != 0)
@@ -104,7 +104,7 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static HWND__* nlc(ATL.ki* c, int bForce)
+    internal unsafe static HWND__* nlc(ATL.CWindowImplBase* c, int bForce)
     {
         HWND__* result = *(HWND__**)c;
         *(HWND__**)c = null;

@@ -2,24 +2,24 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    internal unsafe static void mxg(std.mw* c)
+    internal unsafe static void mxg(std.ExcludedFolderVector* c)
     {
-        myq((std.nc*)c);
-        if (*(long*)otj((std.nc*)c) != 0L)
+        myq((std.ExcludedFolderVectorAlloc*)c);
+        if (*(long*)otj((std.ExcludedFolderVectorAlloc*)c) != 0L)
         {
-            myr(c, *(ExcludedFolder**)otj((std.nc*)c), *(ExcludedFolder**)oti((std.nc*)c));
-            myt(mxd((std.nc*)c), *(ExcludedFolder**)otj((std.nc*)c), mys(c));
-            *(long*)otj((std.nc*)c) = 0L;
-            *(long*)oti((std.nc*)c) = 0L;
-            *(long*)otw((std.nc*)c) = 0L;
+            myr(c, *(ExcludedFolder**)otj((std.ExcludedFolderVectorAlloc*)c), *(ExcludedFolder**)oti((std.ExcludedFolderVectorAlloc*)c));
+            myt(mxd((std.ExcludedFolderVectorAlloc*)c), *(ExcludedFolder**)otj((std.ExcludedFolderVectorAlloc*)c), mys(c));
+            *(long*)otj((std.ExcludedFolderVectorAlloc*)c) = 0L;
+            *(long*)oti((std.ExcludedFolderVectorAlloc*)c) = 0L;
+            *(long*)otw((std.ExcludedFolderVectorAlloc*)c) = 0L;
         }
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool mxh(std.mw* c)
+    internal unsafe static bool mxh(std.ExcludedFolderVector* c)
     {
         int num;
-        if (*(long*)myo((std.nc*)c) != *(long*)mxb((std.nc*)c))
+        if (*(long*)myo((std.ExcludedFolderVectorAlloc*)c) != *(long*)mxb((std.ExcludedFolderVectorAlloc*)c))
         {
             num = 1;
         }
@@ -31,53 +31,53 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static IncludedFolder** mxj(std.ne* c)
+    internal unsafe static IncludedFolder** mxj(std.IncludedFolderVectorAlloc* c)
     {
         IncludedFolder** result = (IncludedFolder**)myw(c);
         return result;
     }
 
-    internal unsafe static IncludedFolder** otm(std.ne* c)
+    internal unsafe static IncludedFolder** otm(std.IncludedFolderVectorAlloc* c)
     {
         IncludedFolder** result = (IncludedFolder**)oua(c);
         return result;
     }
 
-    internal unsafe static std.nf* mxk(std.ne* c)
+    internal unsafe static std.IncludedFolderAllocator* mxk(std.IncludedFolderVectorAlloc* c)
     {
-        std.nf* result = myu((std.nj*)c);
+        std.IncludedFolderAllocator* result = myu((std.IncludedFolderVectorPair*)c);
         return result;
     }
 
-    internal unsafe static std.ne* mxl(std.ne* c)
+    internal unsafe static std.IncludedFolderVectorAlloc* mxl(std.IncludedFolderVectorAlloc* c)
     {
         std._Zero_then_variadic_args_t __unnamed000 = default(std._Zero_then_variadic_args_t);
-        nbb((std.nj*)c, __unnamed000);
+        nbb((std.IncludedFolderVectorPair*)c, __unnamed000);
         return c;
     }
 
-    internal unsafe static void mxm(std.mx* c, IncludedFolder* A_0, IncludedFolder* A_1)
+    internal unsafe static void mxm(std.IncludedFolderVector* c, IncludedFolder* A_0, IncludedFolder* A_1)
     {
     }
 
-    internal unsafe static void mxn(std.mx* c)
+    internal unsafe static void mxn(std.IncludedFolderVector* c)
     {
-        myx((std.ne*)c);
-        if (*(long*)otm((std.ne*)c) != 0L)
+        myx((std.IncludedFolderVectorAlloc*)c);
+        if (*(long*)otm((std.IncludedFolderVectorAlloc*)c) != 0L)
         {
-            myy(c, *(IncludedFolder**)otm((std.ne*)c), *(IncludedFolder**)otl((std.ne*)c));
-            mza(mxk((std.ne*)c), *(IncludedFolder**)otm((std.ne*)c), myz(c));
-            *(long*)otm((std.ne*)c) = 0L;
-            *(long*)otl((std.ne*)c) = 0L;
-            *(long*)otz((std.ne*)c) = 0L;
+            myy(c, *(IncludedFolder**)otm((std.IncludedFolderVectorAlloc*)c), *(IncludedFolder**)otl((std.IncludedFolderVectorAlloc*)c));
+            mza(mxk((std.IncludedFolderVectorAlloc*)c), *(IncludedFolder**)otm((std.IncludedFolderVectorAlloc*)c), myz(c));
+            *(long*)otm((std.IncludedFolderVectorAlloc*)c) = 0L;
+            *(long*)otl((std.IncludedFolderVectorAlloc*)c) = 0L;
+            *(long*)otz((std.IncludedFolderVectorAlloc*)c) = 0L;
         }
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool mxo(std.mx* c)
+    internal unsafe static bool mxo(std.IncludedFolderVector* c)
     {
         int num;
-        if (*(long*)myv((std.ne*)c) != *(long*)mxi((std.ne*)c))
+        if (*(long*)myv((std.IncludedFolderVectorAlloc*)c) != *(long*)mxi((std.IncludedFolderVectorAlloc*)c))
         {
             num = 1;
         }
@@ -89,90 +89,90 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static std.my* mxp(std.my* c, long _Off)
+    internal unsafe static std.StringIterator* mxp(std.StringIterator* c, long _Off)
     {
-        mzd((std.le*)c, _Off);
-        std.my* result = c;
+        mzd((std.StringConstIterator*)c, _Off);
+        std.StringIterator* result = c;
         return result;
     }
 
-    internal unsafe static std.my* mxq(std.my* c, std.dx* _Parg, std._Container_base0* _Pvector)
+    internal unsafe static std.StringIterator* mxq(std.StringIterator* c, std.wstring* _Parg, std._Container_base0* _Pvector)
     {
-        mze((std.le*)c, _Parg, _Pvector);
+        mze((std.StringConstIterator*)c, _Parg, _Pvector);
         return c;
     }
 
-    internal unsafe static std.ev* mxr(std.ev* c, std.ev* _Al)
+    internal unsafe static std.StringAllocator* mxr(std.StringAllocator* c, std.StringAllocator* _Al)
     {
-        std.ev* result = c;
+        std.StringAllocator* result = c;
         return result;
     }
 
-    internal unsafe static std.dx** mxt(std.er* c)
+    internal unsafe static std.wstring** mxt(std.StringVectorAlloc* c)
     {
-        std.dx** result = (std.dx**)otq(c);
+        std.wstring** result = (std.wstring**)otq(c);
         return result;
     }
 
-    internal unsafe static std.dx** otp(std.er* c)
+    internal unsafe static std.wstring** otp(std.StringVectorAlloc* c)
     {
-        std.dx** result = (std.dx**)mxu(c);
+        std.wstring** result = (std.wstring**)mxu(c);
         return result;
     }
 
-    internal unsafe static std.ey* mxu(std.er* c)
+    internal unsafe static std.StringVectorData* mxu(std.StringVectorAlloc* c)
     {
-        std.ey* result = mzb((std.ex*)c);
+        std.StringVectorData* result = mzb((std.StringVectorPair*)c);
         return result;
     }
 
-    internal unsafe static std.ev* mxv(std.er* c)
+    internal unsafe static std.StringAllocator* mxv(std.StringVectorAlloc* c)
     {
-        std.ev* result = mzc((std.ex*)c);
+        std.StringAllocator* result = mzc((std.StringVectorPair*)c);
         return result;
     }
 
-    internal unsafe static std.ev* otr(std.er* c)
+    internal unsafe static std.StringAllocator* otr(std.StringVectorAlloc* c)
     {
-        std.ev* result = ouc((std.ex*)c);
+        std.StringAllocator* result = ouc((std.StringVectorPair*)c);
         return result;
     }
 
-    internal unsafe static void mxw(std.er* c, std.ev* _Al)
+    internal unsafe static void mxw(std.StringVectorAlloc* c, std.StringAllocator* _Al)
     {
         nbc(otr(c), _Al);
     }
 
-    internal unsafe static std.er* mxx(std.er* c)
+    internal unsafe static std.StringVectorAlloc* mxx(std.StringVectorAlloc* c)
     {
         std._Zero_then_variadic_args_t __unnamed000 = default(std._Zero_then_variadic_args_t);
-        nbd((std.ex*)c, __unnamed000);
+        nbd((std.StringVectorPair*)c, __unnamed000);
         return c;
     }
 
-    internal unsafe static void mxy(std.ea* c, std.dx* A_0, std.dx* A_1)
+    internal unsafe static void mxy(std.StringVector* c, std.wstring* A_0, std.wstring* A_1)
     {
     }
 
-    internal unsafe static void mxz(std.ea* c)
+    internal unsafe static void mxz(std.StringVector* c)
     {
-        mzg((std.er*)c);
-        if (*(long*)otp((std.er*)c) != 0L)
+        mzg((std.StringVectorAlloc*)c);
+        if (*(long*)otp((std.StringVectorAlloc*)c) != 0L)
         {
-            mzi(c, *(std.dx**)otp((std.er*)c), *(std.dx**)oto((std.er*)c));
-            mzm(otr((std.er*)c), *(std.dx**)otp((std.er*)c), mzj(c));
-            *(long*)otp((std.er*)c) = 0L;
-            *(long*)oto((std.er*)c) = 0L;
-            *(long*)oud((std.er*)c) = 0L;
+            mzi(c, *(std.wstring**)otp((std.StringVectorAlloc*)c), *(std.wstring**)oto((std.StringVectorAlloc*)c));
+            mzm(otr((std.StringVectorAlloc*)c), *(std.wstring**)otp((std.StringVectorAlloc*)c), mzj(c));
+            *(long*)otp((std.StringVectorAlloc*)c) = 0L;
+            *(long*)oto((std.StringVectorAlloc*)c) = 0L;
+            *(long*)oud((std.StringVectorAlloc*)c) = 0L;
         }
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool mya(std.ea* c, ulong _Newcapacity)
+    internal unsafe static bool mya(std.StringVector* c, ulong _Newcapacity)
     {
-        *(long*)otp((std.er*)c) = 0L;
-        *(long*)oto((std.er*)c) = 0L;
-        *(long*)oud((std.er*)c) = 0L;
+        *(long*)otp((std.StringVectorAlloc*)c) = 0L;
+        *(long*)oto((std.StringVectorAlloc*)c) = 0L;
+        *(long*)oud((std.StringVectorAlloc*)c) = 0L;
         bool result;
         if (_Newcapacity == 0uL)
         {
@@ -184,19 +184,19 @@ internal partial class Module1
             {
                 mzh();
             }
-            *(std.dx**)otp((std.er*)c) = mzl(otr((std.er*)c), _Newcapacity);
-            *(long*)oto((std.er*)c) = *(long*)otp((std.er*)c);
-            *(long*)oud((std.er*)c) = *(long*)otp((std.er*)c) + (long)_Newcapacity * 32L;
+            *(std.wstring**)otp((std.StringVectorAlloc*)c) = mzl(otr((std.StringVectorAlloc*)c), _Newcapacity);
+            *(long*)oto((std.StringVectorAlloc*)c) = *(long*)otp((std.StringVectorAlloc*)c);
+            *(long*)oud((std.StringVectorAlloc*)c) = *(long*)otp((std.StringVectorAlloc*)c) + (long)_Newcapacity * 32L;
             result = true;
         }
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool myb(std.ea* c)
+    internal unsafe static bool myb(std.StringVector* c)
     {
         int num;
-        if (*(long*)mzf((std.er*)c) != *(long*)mxs((std.er*)c))
+        if (*(long*)mzf((std.StringVectorAlloc*)c) != *(long*)mxs((std.StringVectorAlloc*)c))
         {
             num = 1;
         }
@@ -208,282 +208,282 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static std.na* mye(std.ng* c)
+    internal unsafe static std.FolderParamsVectorData* mye(std.FolderParamsVectorPair* c)
     {
-        std.na* result = (std.na*)c;
+        std.FolderParamsVectorData* result = (std.FolderParamsVectorData*)c;
         return result;
     }
 
-    internal unsafe static std.nb* myf(std.ng* c)
+    internal unsafe static std.FolderParamsAllocator* myf(std.FolderParamsVectorPair* c)
     {
-        std.nb* result = (std.nb*)c;
+        std.FolderParamsAllocator* result = (std.FolderParamsAllocator*)c;
         return result;
     }
 
-    internal unsafe static std.ld* myg(std.ld* c, long _Off)
+    internal unsafe static std.FolderParamsConstIterator* myg(std.FolderParamsConstIterator* c, long _Off)
     {
         mzt(c, _Off);
         *(long*)c = *(long*)c + _Off * 64L;
-        std.ld* result = c;
+        std.FolderParamsConstIterator* result = c;
         return result;
     }
 
-    internal unsafe static std.ld* myh(std.ld* c, FolderParams* _Parg, std._Container_base0* _Pvector)
+    internal unsafe static std.FolderParamsConstIterator* myh(std.FolderParamsConstIterator* c, FolderParams* _Parg, std._Container_base0* _Pvector)
     {
         *(long*)c = (long)_Parg;
         mrt((std._Iterator_base0*)c, (void*)_Pvector);
         return c;
     }
 
-    internal unsafe static std.na* otg(std.mz* c)
+    internal unsafe static std.FolderParamsVectorData* otg(std.FolderParamsVectorAlloc* c)
     {
-        std.na* result = ots((std.ng*)c);
+        std.FolderParamsVectorData* result = ots((std.FolderParamsVectorPair*)c);
         return result;
     }
 
-    internal unsafe static void myj(std.mz* c)
+    internal unsafe static void myj(std.FolderParamsVectorAlloc* c)
     {
         lwu((std._Container_base0*)mwv(c));
     }
 
-    internal unsafe static void myk(std.mv* c, FolderParams* _First, FolderParams* _Last)
+    internal unsafe static void myk(std.FolderParamsVector* c, FolderParams* _First, FolderParams* _Last)
     {
-        nbe(_First, _Last, mww((std.mz*)c));
+        nbe(_First, _Last, mww((std.FolderParamsVectorAlloc*)c));
     }
 
-    internal unsafe static ulong myl(std.mv* c)
+    internal unsafe static ulong myl(std.FolderParamsVector* c)
     {
-        ulong result = (ulong)(*(long*)myi((std.mz*)c) - *(long*)mwu((std.mz*)c) >> 6);
+        ulong result = (ulong)(*(long*)myi((std.FolderParamsVectorAlloc*)c) - *(long*)mwu((std.FolderParamsVectorAlloc*)c) >> 6);
         return result;
     }
 
-    internal unsafe static void mym(std.nb* c, FolderParams* _Ptr, ulong _Count)
+    internal unsafe static void mym(std.FolderParamsAllocator* c, FolderParams* _Ptr, ulong _Count)
     {
         mdp((void*)_Ptr, _Count * 64uL);
     }
 
-    internal unsafe static std.nd* myn(std.nh* c)
+    internal unsafe static std.ExcludedFolderAllocator* myn(std.ExcludedFolderVectorPair* c)
     {
-        std.nd* result = (std.nd*)c;
+        std.ExcludedFolderAllocator* result = (std.ExcludedFolderAllocator*)c;
         return result;
     }
 
-    internal unsafe static std.ni* myp(std.nc* c)
+    internal unsafe static std.ExcludedFolderVectorData* myp(std.ExcludedFolderVectorAlloc* c)
     {
-        std.ni* result = mzu((std.nh*)c);
+        std.ExcludedFolderVectorData* result = mzu((std.ExcludedFolderVectorPair*)c);
         return result;
     }
 
-    internal unsafe static std.ni* otx(std.nc* c)
+    internal unsafe static std.ExcludedFolderVectorData* otx(std.ExcludedFolderVectorAlloc* c)
     {
-        std.ni* result = oue((std.nh*)c);
+        std.ExcludedFolderVectorData* result = oue((std.ExcludedFolderVectorPair*)c);
         return result;
     }
 
-    internal unsafe static void myq(std.nc* c)
+    internal unsafe static void myq(std.ExcludedFolderVectorAlloc* c)
     {
         lwu((std._Container_base0*)otx(c));
     }
 
-    internal unsafe static void myr(std.mw* c, ExcludedFolder* _First, ExcludedFolder* _Last)
+    internal unsafe static void myr(std.ExcludedFolderVector* c, ExcludedFolder* _First, ExcludedFolder* _Last)
     {
-        nbf(_First, _Last, mxd((std.nc*)c));
+        nbf(_First, _Last, mxd((std.ExcludedFolderVectorAlloc*)c));
     }
 
-    internal unsafe static ulong mys(std.mw* c)
+    internal unsafe static ulong mys(std.ExcludedFolderVector* c)
     {
-        ulong result = (ulong)((*(long*)myo((std.nc*)c) - *(long*)mxc((std.nc*)c)) / 72L);
+        ulong result = (ulong)((*(long*)myo((std.ExcludedFolderVectorAlloc*)c) - *(long*)mxc((std.ExcludedFolderVectorAlloc*)c)) / 72L);
         return result;
     }
 
-    internal unsafe static void myt(std.nd* c, ExcludedFolder* _Ptr, ulong _Count)
+    internal unsafe static void myt(std.ExcludedFolderAllocator* c, ExcludedFolder* _Ptr, ulong _Count)
     {
         mdp((void*)_Ptr, _Count * 72uL);
     }
 
-    internal unsafe static std.nf* myu(std.nj* c)
+    internal unsafe static std.IncludedFolderAllocator* myu(std.IncludedFolderVectorPair* c)
     {
-        std.nf* result = (std.nf*)c;
+        std.IncludedFolderAllocator* result = (std.IncludedFolderAllocator*)c;
         return result;
     }
 
-    internal unsafe static std.nk* myw(std.ne* c)
+    internal unsafe static std.IncludedFolderVectorData* myw(std.IncludedFolderVectorAlloc* c)
     {
-        std.nk* result = mzv((std.nj*)c);
+        std.IncludedFolderVectorData* result = mzv((std.IncludedFolderVectorPair*)c);
         return result;
     }
 
-    internal unsafe static std.nk* oua(std.ne* c)
+    internal unsafe static std.IncludedFolderVectorData* oua(std.IncludedFolderVectorAlloc* c)
     {
-        std.nk* result = ouf((std.nj*)c);
+        std.IncludedFolderVectorData* result = ouf((std.IncludedFolderVectorPair*)c);
         return result;
     }
 
-    internal unsafe static void myx(std.ne* c)
+    internal unsafe static void myx(std.IncludedFolderVectorAlloc* c)
     {
         lwu((std._Container_base0*)oua(c));
     }
 
-    internal unsafe static void myy(std.mx* c, IncludedFolder* _First, IncludedFolder* _Last)
+    internal unsafe static void myy(std.IncludedFolderVector* c, IncludedFolder* _First, IncludedFolder* _Last)
     {
-        nbg(_First, _Last, mxk((std.ne*)c));
+        nbg(_First, _Last, mxk((std.IncludedFolderVectorAlloc*)c));
     }
 
-    internal unsafe static ulong myz(std.mx* c)
+    internal unsafe static ulong myz(std.IncludedFolderVector* c)
     {
-        ulong result = (ulong)((*(long*)myv((std.ne*)c) - *(long*)mxj((std.ne*)c)) / 80L);
+        ulong result = (ulong)((*(long*)myv((std.IncludedFolderVectorAlloc*)c) - *(long*)mxj((std.IncludedFolderVectorAlloc*)c)) / 80L);
         return result;
     }
 
-    internal unsafe static void mza(std.nf* c, IncludedFolder* _Ptr, ulong _Count)
+    internal unsafe static void mza(std.IncludedFolderAllocator* c, IncludedFolder* _Ptr, ulong _Count)
     {
         mdp((void*)_Ptr, _Count * 80uL);
     }
 
-    internal unsafe static std.ey* mzb(std.ex* c)
+    internal unsafe static std.StringVectorData* mzb(std.StringVectorPair* c)
     {
-        std.ey* result = (std.ey*)c;
+        std.StringVectorData* result = (std.StringVectorData*)c;
         return result;
     }
 
-    internal unsafe static std.ev* mzc(std.ex* c)
+    internal unsafe static std.StringAllocator* mzc(std.StringVectorPair* c)
     {
-        std.ev* result = (std.ev*)c;
+        std.StringAllocator* result = (std.StringAllocator*)c;
         return result;
     }
 
-    internal unsafe static std.ev* ouc(std.ex* c)
+    internal unsafe static std.StringAllocator* ouc(std.StringVectorPair* c)
     {
-        std.ev* result = (std.ev*)c;
+        std.StringAllocator* result = (std.StringAllocator*)c;
         return result;
     }
 
-    internal unsafe static std.le* mzd(std.le* c, long _Off)
+    internal unsafe static std.StringConstIterator* mzd(std.StringConstIterator* c, long _Off)
     {
         mzw(c, _Off);
         *(long*)c = *(long*)c + _Off * 32L;
-        std.le* result = c;
+        std.StringConstIterator* result = c;
         return result;
     }
 
-    internal unsafe static std.le* mze(std.le* c, std.dx* _Parg, std._Container_base0* _Pvector)
+    internal unsafe static std.StringConstIterator* mze(std.StringConstIterator* c, std.wstring* _Parg, std._Container_base0* _Pvector)
     {
         *(long*)c = (long)_Parg;
         mrt((std._Iterator_base0*)c, (void*)_Pvector);
         return c;
     }
 
-    internal unsafe static std.ey* otq(std.er* c)
+    internal unsafe static std.StringVectorData* otq(std.StringVectorAlloc* c)
     {
-        std.ey* result = oub((std.ex*)c);
+        std.StringVectorData* result = oub((std.StringVectorPair*)c);
         return result;
     }
 
-    internal unsafe static void mzg(std.er* c)
+    internal unsafe static void mzg(std.StringVectorAlloc* c)
     {
         lwu((std._Container_base0*)mxu(c));
     }
 
-    internal unsafe static void mzi(std.ea* c, std.dx* _First, std.dx* _Last)
+    internal unsafe static void mzi(std.StringVector* c, std.wstring* _First, std.wstring* _Last)
     {
-        nbh(_First, _Last, otr((std.er*)c));
+        nbh(_First, _Last, otr((std.StringVectorAlloc*)c));
     }
 
-    internal unsafe static ulong mzj(std.ea* c)
+    internal unsafe static ulong mzj(std.StringVector* c)
     {
-        ulong result = (ulong)(*(long*)mzf((std.er*)c) - *(long*)mxt((std.er*)c) >> 5);
+        ulong result = (ulong)(*(long*)mzf((std.StringVectorAlloc*)c) - *(long*)mxt((std.StringVectorAlloc*)c) >> 5);
         return result;
     }
 
-    internal unsafe static std.dx* mzl(std.ev* c, ulong _Count)
+    internal unsafe static std.wstring* mzl(std.StringAllocator* c, ulong _Count)
     {
-        std.dx* result = (std.dx*)mdo(nbi(_Count));
+        std.wstring* result = (std.wstring*)mdo(nbi(_Count));
         return result;
     }
 
-    internal unsafe static void mzm(std.ev* c, std.dx* _Ptr, ulong _Count)
+    internal unsafe static void mzm(std.StringAllocator* c, std.wstring* _Ptr, ulong _Count)
     {
         mdp((void*)_Ptr, _Count * 32uL);
     }
 
-    internal unsafe static void mzp(WTL.ei* c, IUnknown* A_0)
+    internal unsafe static void mzp(WTL.CFolderDialogImpl* c, IUnknown* A_0)
     {
     }
 
-    internal unsafe static int mzq(WTL.ei* c, char* A_0)
+    internal unsafe static int mzq(WTL.CFolderDialogImpl* c, char* A_0)
     {
         int result = 1;
         return result;
     }
 
-    internal unsafe static void mzr(WTL.ei* c, _ITEMIDLIST* A_0)
+    internal unsafe static void mzr(WTL.CFolderDialogImpl* c, _ITEMIDLIST* A_0)
     {
     }
 
-    internal unsafe static void mzs(WTL.ei* c)
+    internal unsafe static void mzs(WTL.CFolderDialogImpl* c)
     {
     }
 
-    internal unsafe static std.na* ots(std.ng* c)
+    internal unsafe static std.FolderParamsVectorData* ots(std.FolderParamsVectorPair* c)
     {
-        std.na* result = (std.na*)c;
+        std.FolderParamsVectorData* result = (std.FolderParamsVectorData*)c;
         return result;
     }
 
-    internal unsafe static void mzt(std.ld* c, long _Off)
+    internal unsafe static void mzt(std.FolderParamsConstIterator* c, long _Off)
     {
     }
 
-    internal unsafe static std.ni* mzu(std.nh* c)
+    internal unsafe static std.ExcludedFolderVectorData* mzu(std.ExcludedFolderVectorPair* c)
     {
-        std.ni* result = (std.ni*)c;
+        std.ExcludedFolderVectorData* result = (std.ExcludedFolderVectorData*)c;
         return result;
     }
 
-    internal unsafe static std.ni* oue(std.nh* c)
+    internal unsafe static std.ExcludedFolderVectorData* oue(std.ExcludedFolderVectorPair* c)
     {
-        std.ni* result = (std.ni*)c;
+        std.ExcludedFolderVectorData* result = (std.ExcludedFolderVectorData*)c;
         return result;
     }
 
-    internal unsafe static std.nk* mzv(std.nj* c)
+    internal unsafe static std.IncludedFolderVectorData* mzv(std.IncludedFolderVectorPair* c)
     {
-        std.nk* result = (std.nk*)c;
+        std.IncludedFolderVectorData* result = (std.IncludedFolderVectorData*)c;
         return result;
     }
 
-    internal unsafe static std.nk* ouf(std.nj* c)
+    internal unsafe static std.IncludedFolderVectorData* ouf(std.IncludedFolderVectorPair* c)
     {
-        std.nk* result = (std.nk*)c;
+        std.IncludedFolderVectorData* result = (std.IncludedFolderVectorData*)c;
         return result;
     }
 
-    internal unsafe static std.ey* oub(std.ex* c)
+    internal unsafe static std.StringVectorData* oub(std.StringVectorPair* c)
     {
-        std.ey* result = (std.ey*)c;
+        std.StringVectorData* result = (std.StringVectorData*)c;
         return result;
     }
 
-    internal unsafe static void mzw(std.le* c, long _Off)
+    internal unsafe static void mzw(std.StringConstIterator* c, long _Off)
     {
     }
 
-    internal unsafe static ulong mzx(std.ev* A_0)
+    internal unsafe static ulong mzx(std.StringAllocator* A_0)
     {
         ulong result = checked(576460752303423487uL);
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool mzy(std.dx* _Left, std.dx* _Right)
+    internal unsafe static bool mzy(std.wstring* _Left, std.wstring* _Right)
     {
         bool result = ncs(_Left, _Right);
         return result;
     }
 
-    internal unsafe static std.na* mzz(std.na* _Val)
+    internal unsafe static std.FolderParamsVectorData* mzz(std.FolderParamsVectorData* _Val)
     {
-        std.na* result = _Val;
+        std.FolderParamsVectorData* result = _Val;
         return result;
     }
 
@@ -493,7 +493,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void nac(std.nb* __unnamed000, FolderParams* _Ptr)
+    internal unsafe static void nac(std.FolderParamsAllocator* __unnamed000, FolderParams* _Ptr)
     {
         nbj(_Ptr, 0u);
     }
@@ -504,7 +504,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void nae(std.nb* __unnamed000, FolderParams* _Ptr, FolderParams* __unnamed002)
+    internal unsafe static void nae(std.FolderParamsAllocator* __unnamed000, FolderParams* _Ptr, FolderParams* __unnamed002)
     {
         mth((FolderParams*)@new(64uL, (void*)_Ptr), nad(__unnamed002));
     }
@@ -521,7 +521,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void nai(std.nd* __unnamed000, ExcludedFolder* _Ptr, ExcludedFolder* __unnamed002)
+    internal unsafe static void nai(std.ExcludedFolderAllocator* __unnamed000, ExcludedFolder* _Ptr, ExcludedFolder* __unnamed002)
     {
         mtz((ExcludedFolder*)@new(72uL, (void*)_Ptr), nag(__unnamed002));
     }
@@ -538,89 +538,89 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void nam(std.nf* __unnamed000, IncludedFolder* _Ptr, IncludedFolder* __unnamed002)
+    internal unsafe static void nam(std.IncludedFolderAllocator* __unnamed000, IncludedFolder* _Ptr, IncludedFolder* __unnamed002)
     {
         msq((IncludedFolder*)@new(80uL, (void*)_Ptr), nak(__unnamed002));
     }
 
-    internal unsafe static std.ey* nao(std.ey* _Val)
+    internal unsafe static std.StringVectorData* nao(std.StringVectorData* _Val)
     {
-        std.ey* result = _Val;
+        std.StringVectorData* result = _Val;
         return result;
     }
 
-    internal unsafe static std.dx* naq(std.dx* _Ptr)
+    internal unsafe static std.wstring* naq(std.wstring* _Ptr)
     {
-        std.dx* result = _Ptr;
+        std.wstring* result = _Ptr;
         return result;
     }
 
-    internal unsafe static void nar(std.ev* __unnamed000, std.dx* _Ptr)
+    internal unsafe static void nar(std.StringAllocator* __unnamed000, std.wstring* _Ptr)
     {
         nbk(_Ptr, 0u);
     }
 
-    internal unsafe static std.ea* nas(std.ea* _Val)
+    internal unsafe static std.StringVector* nas(std.StringVector* _Val)
     {
-        std.ea* result = _Val;
+        std.StringVector* result = _Val;
         return result;
     }
 
-    internal unsafe static std.dx* nau(std.dx* _Arg)
+    internal unsafe static std.wstring* nau(std.wstring* _Arg)
     {
-        std.dx* result = _Arg;
+        std.wstring* result = _Arg;
         return result;
     }
 
-    internal unsafe static void nav(std.ev* __unnamed000, std.dx* _Ptr, std.dx* __unnamed002)
+    internal unsafe static void nav(std.StringAllocator* __unnamed000, std.wstring* _Ptr, std.wstring* __unnamed002)
     {
-        osq((std.dx*)@new(32uL, (void*)_Ptr), nau(__unnamed002));
+        osq((std.wstring*)@new(32uL, (void*)_Ptr), nau(__unnamed002));
     }
 
-    internal unsafe static std.er* nax(std.er* c, std.ev* _Al)
+    internal unsafe static std.StringVectorAlloc* nax(std.StringVectorAlloc* c, std.StringAllocator* _Al)
     {
         std._One_then_variadic_args_t __unnamed000 = default(std._One_then_variadic_args_t);
-        ndi((std.ex*)c, __unnamed000, ndh(_Al));
+        ndi((std.StringVectorPair*)c, __unnamed000, ndh(_Al));
         return c;
     }
 
-    internal unsafe static std.dx* nay(std.ea* c, std.dx* _First, std.dx* _Last, std.dx* _Dest)
+    internal unsafe static std.wstring* nay(std.StringVector* c, std.wstring* _First, std.wstring* _Last, std.wstring* _Dest)
     {
-        std.dx* result = ndj(_First, _Last, _Dest, otr((std.er*)c));
+        std.wstring* result = ndj(_First, _Last, _Dest, otr((std.StringVectorAlloc*)c));
         return result;
     }
 
-    internal unsafe static std.ng* naz(std.ng* c, std._Zero_then_variadic_args_t A_1)
+    internal unsafe static std.FolderParamsVectorPair* naz(std.FolderParamsVectorPair* c, std._Zero_then_variadic_args_t A_1)
     {
-        nbt((std.nb*)c);
-        nbl((std.na*)c);
+        nbt((std.FolderParamsAllocator*)c);
+        nbl((std.FolderParamsVectorData*)c);
         return c;
     }
 
-    internal unsafe static std.nh* nba(std.nh* c, std._Zero_then_variadic_args_t A_1)
+    internal unsafe static std.ExcludedFolderVectorPair* nba(std.ExcludedFolderVectorPair* c, std._Zero_then_variadic_args_t A_1)
     {
-        ncc((std.nd*)c);
-        nbu((std.ni*)c);
+        ncc((std.ExcludedFolderAllocator*)c);
+        nbu((std.ExcludedFolderVectorData*)c);
         return c;
     }
 
-    internal unsafe static std.nj* nbb(std.nj* c, std._Zero_then_variadic_args_t A_1)
+    internal unsafe static std.IncludedFolderVectorPair* nbb(std.IncludedFolderVectorPair* c, std._Zero_then_variadic_args_t A_1)
     {
-        ncl((std.nf*)c);
-        ncd((std.nk*)c);
+        ncl((std.IncludedFolderAllocator*)c);
+        ncd((std.IncludedFolderVectorData*)c);
         return c;
     }
 
-    internal unsafe static void nbc(std.ev* _Left, std.ev* _Right)
+    internal unsafe static void nbc(std.StringAllocator* _Left, std.StringAllocator* _Right)
     {
-        std.df __unnamed002 = default(std.df);
+        std.false_type __unnamed002 = default(std.false_type);
         nbc(_Left, _Right, __unnamed002);
     }
 
-    internal unsafe static std.ex* nbd(std.ex* c, std._Zero_then_variadic_args_t A_1)
+    internal unsafe static std.StringVectorPair* nbd(std.StringVectorPair* c, std._Zero_then_variadic_args_t A_1)
     {
-        ncr((std.ev*)c);
-        ncm((std.ey*)c);
+        ncr((std.StringAllocator*)c);
+        ncm((std.StringVectorData*)c);
         return c;
     }
 
@@ -648,7 +648,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void* nbk(std.dx* c, uint A_1)
+    internal unsafe static void* nbk(std.wstring* c, uint A_1)
     {
         mas(c);
         if ((A_1 & 1u) != 0u)
@@ -659,7 +659,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static ulong nbo(std.mv* c, ulong _Newsize)
+    internal unsafe static ulong nbo(std.FolderParamsVector* c, ulong _Newsize)
     {
         ulong result2;
         ulong num = myl(c);
@@ -682,24 +682,24 @@ internal partial class Module1
         return result2;
     }
 
-    internal unsafe static FolderParams* nbq(std.mv* c, FolderParams* _First, FolderParams* _Last, FolderParams* _Dest)
+    internal unsafe static FolderParams* nbq(std.FolderParamsVector* c, FolderParams* _First, FolderParams* _Last, FolderParams* _Dest)
     {
-        FolderParams* result = ndp(_First, _Last, _Dest, mww((std.mz*)c));
+        FolderParams* result = ndp(_First, _Last, _Dest, mww((std.FolderParamsVectorAlloc*)c));
         return result;
     }
 
-    internal unsafe static FolderParams* nbs(std.nb* c, ulong _Count)
+    internal unsafe static FolderParams* nbs(std.FolderParamsAllocator* c, ulong _Count)
     {
         FolderParams* result = (FolderParams*)mdo(ndr(_Count));
         return result;
     }
 
-    internal unsafe static std.nb* nbt(std.nb* c)
+    internal unsafe static std.FolderParamsAllocator* nbt(std.FolderParamsAllocator* c)
     {
         return c;
     }
 
-    internal unsafe static ulong nbx(std.mw* c, ulong _Newsize)
+    internal unsafe static ulong nbx(std.ExcludedFolderVector* c, ulong _Newsize)
     {
         ulong result2;
         ulong num = mys(c);
@@ -722,24 +722,24 @@ internal partial class Module1
         return result2;
     }
 
-    internal unsafe static ExcludedFolder* nbz(std.mw* c, ExcludedFolder* _First, ExcludedFolder* _Last, ExcludedFolder* _Dest)
+    internal unsafe static ExcludedFolder* nbz(std.ExcludedFolderVector* c, ExcludedFolder* _First, ExcludedFolder* _Last, ExcludedFolder* _Dest)
     {
-        ExcludedFolder* result = nds(_First, _Last, _Dest, mxd((std.nc*)c));
+        ExcludedFolder* result = nds(_First, _Last, _Dest, mxd((std.ExcludedFolderVectorAlloc*)c));
         return result;
     }
 
-    internal unsafe static ExcludedFolder* ncb(std.nd* c, ulong _Count)
+    internal unsafe static ExcludedFolder* ncb(std.ExcludedFolderAllocator* c, ulong _Count)
     {
         ExcludedFolder* result = (ExcludedFolder*)mdo(ndu(_Count));
         return result;
     }
 
-    internal unsafe static std.nd* ncc(std.nd* c)
+    internal unsafe static std.ExcludedFolderAllocator* ncc(std.ExcludedFolderAllocator* c)
     {
         return c;
     }
 
-    internal unsafe static ulong ncg(std.mx* c, ulong _Newsize)
+    internal unsafe static ulong ncg(std.IncludedFolderVector* c, ulong _Newsize)
     {
         ulong result2;
         ulong num = myz(c);
@@ -762,24 +762,24 @@ internal partial class Module1
         return result2;
     }
 
-    internal unsafe static IncludedFolder* nci(std.mx* c, IncludedFolder* _First, IncludedFolder* _Last, IncludedFolder* _Dest)
+    internal unsafe static IncludedFolder* nci(std.IncludedFolderVector* c, IncludedFolder* _First, IncludedFolder* _Last, IncludedFolder* _Dest)
     {
-        IncludedFolder* result = ndv(_First, _Last, _Dest, mxk((std.ne*)c));
+        IncludedFolder* result = ndv(_First, _Last, _Dest, mxk((std.IncludedFolderVectorAlloc*)c));
         return result;
     }
 
-    internal unsafe static IncludedFolder* nck(std.nf* c, ulong _Count)
+    internal unsafe static IncludedFolder* nck(std.IncludedFolderAllocator* c, ulong _Count)
     {
         IncludedFolder* result = (IncludedFolder*)mdo(ndx(_Count));
         return result;
     }
 
-    internal unsafe static std.nf* ncl(std.nf* c)
+    internal unsafe static std.IncludedFolderAllocator* ncl(std.IncludedFolderAllocator* c)
     {
         return c;
     }
 
-    internal unsafe static ulong nco(std.ea* c, ulong _Newsize)
+    internal unsafe static ulong nco(std.StringVector* c, ulong _Newsize)
     {
         ulong result2;
         ulong num = mzj(c);
@@ -802,104 +802,104 @@ internal partial class Module1
         return result2;
     }
 
-    internal unsafe static std.dx* ncq(std.ea* c, std.dx* _First, std.dx* _Last, std.dx* _Dest)
+    internal unsafe static std.wstring* ncq(std.StringVector* c, std.wstring* _First, std.wstring* _Last, std.wstring* _Dest)
     {
-        std.dx* result = ndy(_First, _Last, _Dest, otr((std.er*)c));
+        std.wstring* result = ndy(_First, _Last, _Dest, otr((std.StringVectorAlloc*)c));
         return result;
     }
 
-    internal unsafe static std.ev* ncr(std.ev* c)
+    internal unsafe static std.StringAllocator* ncr(std.StringAllocator* c)
     {
         return c;
     }
 
-    internal unsafe static ulong nct(std.nb* A_0)
+    internal unsafe static ulong nct(std.FolderParamsAllocator* A_0)
     {
         ulong result = checked(288230376151711743uL);
         return result;
     }
 
-    internal unsafe static std.nb* oth(std.mz* c)
+    internal unsafe static std.FolderParamsAllocator* oth(std.FolderParamsVectorAlloc* c)
     {
-        std.nb* result = ott((std.ng*)c);
+        std.FolderParamsAllocator* result = ott((std.FolderParamsVectorPair*)c);
         return result;
     }
 
-    internal unsafe static void ncu(std.mv* c, FolderParams* _First, FolderParams* _Last, FolderParams* _Dest, std.da __unnamed003)
+    internal unsafe static void ncu(std.FolderParamsVector* c, FolderParams* _First, FolderParams* _Last, FolderParams* _Dest, std.true_type __unnamed003)
     {
-        ndp(_First, _Last, _Dest, mww((std.mz*)c));
+        ndp(_First, _Last, _Dest, mww((std.FolderParamsVectorAlloc*)c));
     }
 
-    internal unsafe static ulong ncv(std.nd* A_0)
+    internal unsafe static ulong ncv(std.ExcludedFolderAllocator* A_0)
     {
         ulong result = checked(256204778801521550uL);
         return result;
     }
 
-    internal unsafe static std.nd* otk(std.nc* c)
+    internal unsafe static std.ExcludedFolderAllocator* otk(std.ExcludedFolderVectorAlloc* c)
     {
-        std.nd* result = otv((std.nh*)c);
+        std.ExcludedFolderAllocator* result = otv((std.ExcludedFolderVectorPair*)c);
         return result;
     }
 
-    internal unsafe static void ncw(std.mw* c, ExcludedFolder* _First, ExcludedFolder* _Last, ExcludedFolder* _Dest, std.da __unnamed003)
+    internal unsafe static void ncw(std.ExcludedFolderVector* c, ExcludedFolder* _First, ExcludedFolder* _Last, ExcludedFolder* _Dest, std.true_type __unnamed003)
     {
-        nds(_First, _Last, _Dest, mxd((std.nc*)c));
+        nds(_First, _Last, _Dest, mxd((std.ExcludedFolderVectorAlloc*)c));
     }
 
-    internal unsafe static ulong ncx(std.nf* A_0)
+    internal unsafe static ulong ncx(std.IncludedFolderAllocator* A_0)
     {
         ulong result = checked(230584300921369395uL);
         return result;
     }
 
-    internal unsafe static std.nf* otn(std.ne* c)
+    internal unsafe static std.IncludedFolderAllocator* otn(std.IncludedFolderVectorAlloc* c)
     {
-        std.nf* result = oty((std.nj*)c);
+        std.IncludedFolderAllocator* result = oty((std.IncludedFolderVectorPair*)c);
         return result;
     }
 
-    internal unsafe static void ncy(std.mx* c, IncludedFolder* _First, IncludedFolder* _Last, IncludedFolder* _Dest, std.da __unnamed003)
+    internal unsafe static void ncy(std.IncludedFolderVector* c, IncludedFolder* _First, IncludedFolder* _Last, IncludedFolder* _Dest, std.true_type __unnamed003)
     {
-        ndv(_First, _Last, _Dest, mxk((std.ne*)c));
+        ndv(_First, _Last, _Dest, mxk((std.IncludedFolderVectorAlloc*)c));
     }
 
-    internal unsafe static void ncz(std.ea* c, std.dx* _First, std.dx* _Last, std.dx* _Dest, std.da __unnamed003)
+    internal unsafe static void ncz(std.StringVector* c, std.wstring* _First, std.wstring* _Last, std.wstring* _Dest, std.true_type __unnamed003)
     {
-        ndy(_First, _Last, _Dest, otr((std.er*)c));
+        ndy(_First, _Last, _Dest, otr((std.StringVectorAlloc*)c));
     }
 
-    internal unsafe static std.nb* ott(std.ng* c)
+    internal unsafe static std.FolderParamsAllocator* ott(std.FolderParamsVectorPair* c)
     {
-        std.nb* result = (std.nb*)c;
+        std.FolderParamsAllocator* result = (std.FolderParamsAllocator*)c;
         return result;
     }
 
-    internal unsafe static std.nd* otv(std.nh* c)
+    internal unsafe static std.ExcludedFolderAllocator* otv(std.ExcludedFolderVectorPair* c)
     {
-        std.nd* result = (std.nd*)c;
+        std.ExcludedFolderAllocator* result = (std.ExcludedFolderAllocator*)c;
         return result;
     }
 
-    internal unsafe static std.nf* oty(std.nj* c)
+    internal unsafe static std.IncludedFolderAllocator* oty(std.IncludedFolderVectorPair* c)
     {
-        std.nf* result = (std.nf*)c;
+        std.IncludedFolderAllocator* result = (std.IncludedFolderAllocator*)c;
         return result;
     }
 
-    internal unsafe static std.dx* ndf(std.dx* _Ptr)
+    internal unsafe static std.wstring* ndf(std.wstring* _Ptr)
     {
-        std.dx* result = _Ptr;
+        std.wstring* result = _Ptr;
         return result;
     }
 
-    internal unsafe static void ndg(std.ea* c, std.dx* _First, std.dx* _Last, std.forward_iterator_tag __unnamed002)
+    internal unsafe static void ndg(std.StringVector* c, std.wstring* _First, std.wstring* _Last, std.forward_iterator_tag __unnamed002)
     {
         ulong num = lwx((ulong)nei(_First, _Last));
-        mzg((std.er*)c);
+        mzg((std.StringVectorAlloc*)c);
         ulong num2 = mvm(c);
         ulong num3 = mzj(c);
-        std.dx* ptr;
+        std.wstring* ptr;
         if (num > num3)
         {
             if (num > mzk(c))
@@ -907,44 +907,44 @@ internal partial class Module1
                 mzh();
             }
             ulong result = nco(c, num);
-            if (*(long*)otp((std.er*)c) != 0L)
+            if (*(long*)otp((std.StringVectorAlloc*)c) != 0L)
             {
-                mzi(c, *(std.dx**)otp((std.er*)c), *(std.dx**)oto((std.er*)c));
-                mzm(otr((std.er*)c), *(std.dx**)otp((std.er*)c), num3);
+                mzi(c, *(std.wstring**)otp((std.StringVectorAlloc*)c), *(std.wstring**)oto((std.StringVectorAlloc*)c));
+                mzm(otr((std.StringVectorAlloc*)c), *(std.wstring**)otp((std.StringVectorAlloc*)c), num3);
             }
             mya(c, result);
-            *(std.dx**)oto((std.er*)c) = nay(c, _First, _Last, *(std.dx**)otp((std.er*)c));
+            *(std.wstring**)oto((std.StringVectorAlloc*)c) = nay(c, _First, _Last, *(std.wstring**)otp((std.StringVectorAlloc*)c));
         }
         else if (num > num2)
         {
-            std.dx* cursor;
+            std.wstring* cursor;
             cursor = nej(_First, (long)num2);
-            nek(_First, cursor, *(std.dx**)otp((std.er*)c));
-            *(std.dx**)oto((std.er*)c) = nay(c, cursor, _Last, *(std.dx**)oto((std.er*)c));
+            nek(_First, cursor, *(std.wstring**)otp((std.StringVectorAlloc*)c));
+            *(std.wstring**)oto((std.StringVectorAlloc*)c) = nay(c, cursor, _Last, *(std.wstring**)oto((std.StringVectorAlloc*)c));
         }
         else
         {
-            ptr = (std.dx*)(*(long*)otp((std.er*)c) + (long)(num * 32uL));
-            nek(_First, _Last, *(std.dx**)otp((std.er*)c));
-            mzi(c, ptr, *(std.dx**)oto((std.er*)c));
-            *(std.dx**)oto((std.er*)c) = ptr;
+            ptr = (std.wstring*)(*(long*)otp((std.StringVectorAlloc*)c) + (long)(num * 32uL));
+            nek(_First, _Last, *(std.wstring**)otp((std.StringVectorAlloc*)c));
+            mzi(c, ptr, *(std.wstring**)oto((std.StringVectorAlloc*)c));
+            *(std.wstring**)oto((std.StringVectorAlloc*)c) = ptr;
         }
     }
 
-    internal unsafe static std.ev* ndh(std.ev* _Arg)
+    internal unsafe static std.StringAllocator* ndh(std.StringAllocator* _Arg)
     {
-        std.ev* result = _Arg;
+        std.StringAllocator* result = _Arg;
         return result;
     }
 
-    internal unsafe static std.ex* ndi(std.ex* c, std._One_then_variadic_args_t __unnamed001, std.ev* _Val1)
+    internal unsafe static std.StringVectorPair* ndi(std.StringVectorPair* c, std._One_then_variadic_args_t __unnamed001, std.StringAllocator* _Val1)
     {
         ndh(_Val1);
-        ncm((std.ey*)c);
+        ncm((std.StringVectorData*)c);
         return c;
     }
 
-    internal unsafe static long ndk(std.dx** _First, std.dx** _Last)
+    internal unsafe static long ndk(std.wstring** _First, std.wstring** _Last)
     {
         long result;
         std.random_access_iterator_tag __unnamed002 = default(std.random_access_iterator_tag);
@@ -952,7 +952,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void nbc(std.ev* A_0, std.ev* A_1, std.df A_2)
+    internal unsafe static void nbc(std.StringAllocator* A_0, std.StringAllocator* A_1, std.false_type A_2)
     {
     }
 
@@ -1041,23 +1041,23 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void nec(std.er* c, std.ev* _Al)
+    internal unsafe static void nec(std.StringVectorAlloc* c, std.StringAllocator* _Al)
     {
         nfo(otr(c), _Al);
     }
 
-    internal unsafe static void nee(std.ea* c, std.ea* _Right, std.da __unnamed001)
+    internal unsafe static void nee(std.StringVector* c, std.StringVector* _Right, std.true_type __unnamed001)
     {
-        nef((std.er*)c, (std.er*)_Right);
-        *(long*)otp((std.er*)c) = *(long*)otp((std.er*)_Right);
-        *(long*)oto((std.er*)c) = *(long*)oto((std.er*)_Right);
-        *(long*)oud((std.er*)c) = *(long*)oud((std.er*)_Right);
-        *(long*)otp((std.er*)_Right) = 0L;
-        *(long*)oto((std.er*)_Right) = 0L;
-        *(long*)oud((std.er*)_Right) = 0L;
+        nef((std.StringVectorAlloc*)c, (std.StringVectorAlloc*)_Right);
+        *(long*)otp((std.StringVectorAlloc*)c) = *(long*)otp((std.StringVectorAlloc*)_Right);
+        *(long*)oto((std.StringVectorAlloc*)c) = *(long*)oto((std.StringVectorAlloc*)_Right);
+        *(long*)oud((std.StringVectorAlloc*)c) = *(long*)oud((std.StringVectorAlloc*)_Right);
+        *(long*)otp((std.StringVectorAlloc*)_Right) = 0L;
+        *(long*)oto((std.StringVectorAlloc*)_Right) = 0L;
+        *(long*)oud((std.StringVectorAlloc*)_Right) = 0L;
     }
 
-    internal unsafe static void nef(std.er* c, std.er* _Right)
+    internal unsafe static void nef(std.StringVectorAlloc* c, std.StringVectorAlloc* _Right)
     {
         mrs((std._Container_base0*)mxu(c), (std._Container_base0*)mxu(_Right));
     }
@@ -1068,11 +1068,11 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void neh(std.dx** A_0, std.dx** A_1, std.df A_2)
+    internal unsafe static void neh(std.wstring** A_0, std.wstring** A_1, std.false_type A_2)
     {
     }
 
-    internal unsafe static long nei(std.dx* _First, std.dx* _Last)
+    internal unsafe static long nei(std.wstring* _First, std.wstring* _Last)
     {
         long result;
         std.random_access_iterator_tag __unnamed002 = default(std.random_access_iterator_tag);
@@ -1080,34 +1080,34 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static long nel(std.dx** _First, std.dx** _Last, std.random_access_iterator_tag __unnamed002)
+    internal unsafe static long nel(std.wstring** _First, std.wstring** _Last, std.random_access_iterator_tag __unnamed002)
     {
         long result = *(long*)_Last - *(long*)_First >> 5;
         return result;
     }
 
-    internal unsafe static std.dx* nem(std.dx* _Src, long __unnamed001)
+    internal unsafe static std.wstring* nem(std.wstring* _Src, long __unnamed001)
     {
-        std.dx* result = _Src;
+        std.wstring* result = _Src;
         return result;
     }
 
-    internal unsafe static std._Unused_parameter* nep(std._Unused_parameter* c, std.da* A_1)
+    internal unsafe static std._Unused_parameter* nep(std._Unused_parameter* c, std.true_type* A_1)
     {
         return c;
     }
 
-    internal unsafe static void neq(std.dx** _It, std.dx* _UIt)
+    internal unsafe static void neq(std.wstring** _It, std.wstring* _UIt)
     {
         *(long*)_It = (long)_UIt;
     }
 
-    internal unsafe static void ner(std.nd* __unnamed000, ExcludedFolder* _Ptr)
+    internal unsafe static void ner(std.ExcludedFolderAllocator* __unnamed000, ExcludedFolder* _Ptr)
     {
         nfq(_Ptr, 0u);
     }
 
-    internal unsafe static void nes(std.nf* __unnamed000, IncludedFolder* _Ptr)
+    internal unsafe static void nes(std.IncludedFolderAllocator* __unnamed000, IncludedFolder* _Ptr)
     {
         nfr(_Ptr, 0u);
     }
@@ -1181,21 +1181,21 @@ internal partial class Module1
         *(long*)_It = (long)_UIt;
     }
 
-    internal unsafe static std.ea* nfm(std.ea* _Val)
+    internal unsafe static std.StringVector* nfm(std.StringVector* _Val)
     {
-        std.ea* result = _Val;
+        std.StringVector* result = _Val;
         return result;
     }
 
-    internal unsafe static std.ea* nfn(std.ea* _Arg)
+    internal unsafe static std.StringVector* nfn(std.StringVector* _Arg)
     {
-        std.ea* result = _Arg;
+        std.StringVector* result = _Arg;
         return result;
     }
 
-    internal unsafe static void nfo(std.ev* _Left, std.ev* _Right)
+    internal unsafe static void nfo(std.StringAllocator* _Left, std.StringAllocator* _Right)
     {
-        std.da __unnamed002 = default(std.da);
+        std.true_type __unnamed002 = default(std.true_type);
         SeekWrapped(_Left, _Right, __unnamed002);
     }
 

@@ -18,18 +18,18 @@ static unsafe class Program
         string[] folders = args.Length > 0 ? args : new[] { @"C:\Users\Public\Documents", @"D:\Projects" };
         HWND__* sheet = Create("PropertySheet", null, 0);
         HWND__* page = Create("Page", sheet, 1);
-        WTL.ec progress; WTL.ed listView; WTL.kr listBox;
+        WTL.CProgressBarCtrl progress; WTL.CListViewCtrl listView; WTL.CListBox listBox;
         Module1.AttachProgressBar(&progress, Create("msctls_progress32", page, 100));
         *(HWND__**)&listView = Create("SysListView32", page, 101);
         *(HWND__**)&listBox = Create("ListBox", page, 102);
 
-        std.ea list;
+        std.StringVector list;
         Module1.mvu(&list);
         Module1.SetRange32(&progress, 0, folders.Length);
         for (int i = 0; i < folders.Length; i++)
             fixed (char* text = folders[i])
             {
-                std.dx folder;
+                std.wstring folder;
                 Module1.ConstructStringFromChars(&folder, text, (ulong)folders[i].Length);
                 Module1.mvq(&list, &folder);
                 Module1.mwd(&listBox, text);
@@ -39,7 +39,7 @@ static unsafe class Program
         char* buffer = stackalloc char[folders.Max(folder => folder.Length) + 1];
         for (ulong i = 0; i < Module1.mvm(&list); i++)
         {
-            std.dx* folder = Module1.mvl(&list, i);
+            std.wstring* folder = Module1.mvl(&list, i);
             Module1.mwe(&listBox, (int)i, buffer);
             Console.WriteLine($"folder {i}: {new string(*(char**)folder, 0, (int)*(ulong*)((byte*)folder + 16))} (list box: {new string(buffer)})");
         }

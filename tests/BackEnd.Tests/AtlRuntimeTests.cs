@@ -8,14 +8,14 @@ namespace BackEnd.Tests
 {
     public unsafe class AtlRuntimeTests
     {
-        static ATL.ek* Map(char* k1, char* v1, char* k2, char* v2)
+        static ATL.CSimpleMap* Map(char* k1, char* v1, char* k2, char* v2)
         {
             byte* m = (byte*)NativeMemory.Alloc(24);
             mmo((ATL.CExpansionVector*)m);
             char** keys = (char**)NativeMemory.Alloc(16), values = (char**)NativeMemory.Alloc(16);
             keys[0] = k1; keys[1] = k2; values[0] = v1; values[1] = v2;
             *(char***)m = keys; *(char***)(m + 8) = values; *(int*)(m + 16) = 2;
-            return (ATL.ek*)m;
+            return (ATL.CSimpleMap*)m;
         }
 
         [Fact]
@@ -28,7 +28,7 @@ namespace BackEnd.Tests
                 Assert.True(mlt(s, '#') == null);
                 Assert.Equal(new[] { 1, 1, 1, 0 }, Array.ConvertAll(" \t\rx".ToCharArray(), ch => mlv(null, ch)));
 
-                ATL.ek* map = Map(k1, v1, k2, v2);
+                ATL.CSimpleMap* map = Map(k1, v1, k2, v2);
                 char* key = q;
                 Assert.True(mol(map, &key) == v1);
                 key = k2;
@@ -38,7 +38,7 @@ namespace BackEnd.Tests
                 NativeMemory.Free(map);
             }
 
-            ATL.dn bytes; ATL.dm chars; ATL.dl chars2;
+            ATL.CTempBufferByte bytes; ATL.CTempBufferChar chars; ATL.CTempBufferChar2 chars2;
             mnw(&bytes); moa(&chars); moe(&chars2);
             byte* b = mnt(&bytes, 3);
             char* c = mnx(&chars, 4), c2 = mob(&chars2, 4);
@@ -50,7 +50,7 @@ namespace BackEnd.Tests
             Assert.Equal("xyz", new string(moc(&chars2)));
             mow(&bytes); moy(&chars); mpa(&chars2);
 
-            ATL.dk heap;
+            ATL.CHeapPtrChar heap;
             moi(&heap);
             char* p = (char*)NativeMemory.Alloc(8);
             mog(&heap, p);
@@ -67,13 +67,13 @@ namespace BackEnd.Tests
             Assert.Equal(0, mlr('g'));
             fixed (char* k1 = "Module", v1 = "x", k2 = "CLSID", v2 = "y", q = "ProgID")
             {
-                ATL.ek* map = Map(k1, v1, k2, v2);
+                ATL.CSimpleMap* map = Map(k1, v1, k2, v2);
                 char* key = q;
                 Assert.True(mol(map, &key) == null);
                 mop(map);
                 NativeMemory.Free(map);
             }
-            ATL.dm* chars = stackalloc ATL.dm[1];
+            ATL.CTempBufferChar* chars = stackalloc ATL.CTempBufferChar[1];
             moa(chars);
             Assert.Throws<ArgumentException>(() => mnx(chars, ulong.MaxValue / 2 + 1));
         }
@@ -86,14 +86,14 @@ namespace BackEnd.Tests
             fixed (char* fmt = "%s: %d [%08X] %c %%", name = "disk", fmt2 = "%-5s|%3.2s|%lld", dir = "C:\\data\\file.txt")
             {
                 (args[0], args[1], args[2], args[3]) = ((ulong)name, unchecked((ulong)-42), 0xBEEFul, 'Z');
-                mrr((ATL.dt*)&str, fmt, (sbyte*)args);
+                mrr((ATL.CString*)&str, fmt, (sbyte*)args);
                 fixed (char* e = "disk: -42 [0000BEEF] Z %", e2 = "disk | di|-5000000000")
                 {
-                    Assert.True(CStringEquals((ATL.dt*)&str, e));
-                    Assert.False(CStringEquals((ATL.dt*)&str, name));
+                    Assert.True(CStringEquals((ATL.CString*)&str, e));
+                    Assert.False(CStringEquals((ATL.CString*)&str, name));
                     (args[1], args[2], args[3]) = ((ulong)name, (ulong)name, unchecked((ulong)-5000000000L));
-                    mrr((ATL.dt*)&str, fmt2, (sbyte*)(args + 1));
-                    Assert.True(CStringEquals((ATL.dt*)&str, e2));
+                    mrr((ATL.CString*)&str, fmt2, (sbyte*)(args + 1));
+                    Assert.True(CStringEquals((ATL.CString*)&str, e2));
                 }
                 NativeMemory.Free((byte*)str - 8);
 
@@ -113,7 +113,7 @@ namespace BackEnd.Tests
         [Fact]
         public void TextErrors()
         {
-            ATL.dt* str = stackalloc ATL.dt[1];
+            ATL.CString* str = stackalloc ATL.CString[1];
             sbyte* args = stackalloc sbyte[8];
             Assert.Throws<ArgumentException>(() => mrr(str, null, args));
             fixed (char* s = "backup")

@@ -19,7 +19,7 @@ namespace BackEnd.Tests
         public void FolderListsGrowAndKeepTheirItems()
         {
             byte* fp = Items(64), inc = Items(80), exc = Items(72);
-            std.mv f; std.mx iv; std.mw ev; std.mu it;
+            std.FolderParamsVector f; std.IncludedFolderVector iv; std.ExcludedFolderVector ev; std.FolderParamsIterator it;
             Module1.muu(&f); Module1.mvi(&iv); Module1.mvb(&ev);
             for (int i = 0; i < 5; i++)
             {
@@ -42,14 +42,14 @@ namespace BackEnd.Tests
             NativeMemory.Free(fp); NativeMemory.Free(inc); NativeMemory.Free(exc);
         }
 
-        static void Push(std.ea* v, string s)
+        static void Push(std.StringVector* v, string s)
         {
-            std.dx tmp;
+            std.wstring tmp;
             fixed (char* p = s) Module1.ConstructStringFromChars(&tmp, p, (ulong)s.Length);
             Module1.mvq(v, &tmp);
         }
 
-        static bool Eq(std.dx* s, string t)
+        static bool Eq(std.wstring* s, string t)
         {
             fixed (char* p = t) return Module1.StringEqual(s, p);
         }
@@ -58,12 +58,12 @@ namespace BackEnd.Tests
         public void StringListsAssignAndCompare()
         {
             string[] words = { "alpha", "beta", "gamma", "alphabet" };
-            std.ea a, b; std.my it;
+            std.StringVector a, b; std.StringIterator it;
             Module1.mvu(&a); Module1.mvu(&b);
             foreach (string w in words) Push(&a, w);
             Push(&b, "x");
             Assert.Equal(4ul, Module1.mvm(&a));
-            Assert.True(*(std.dx**)Module1.mvn(&a, &it) == Module1.mvl(&a, 0));
+            Assert.True(*(std.wstring**)Module1.mvn(&a, &it) == Module1.mvl(&a, 0));
             Module1.mvp(&b, &a);
             for (int i = 0; i < 4; i++) Assert.True(Eq(Module1.mvl(&b, (ulong)i), words[i]));
             Module1.ClearStringVector(&b);
@@ -91,7 +91,7 @@ namespace BackEnd.Tests
         [Fact]
         public void StringListTooLongThrows()
         {
-            std.ea* a = (std.ea*)NativeMemory.AllocZeroed(24);
+            std.StringVector* a = (std.StringVector*)NativeMemory.AllocZeroed(24);
             Module1.mvu(a);
             Assert.Throws<InvalidOperationException>(() => Module1.mya(a, ulong.MaxValue));
             NativeMemory.Free(a);
@@ -100,7 +100,7 @@ namespace BackEnd.Tests
         [Fact]
         public void RestoreListsGrowClearAndDestroy()
         {
-            std.om l; std.oo u;
+            std.ULongVector l; std.UIntVector u;
             Module1.InitULongVector(&l); Module1.InitUIntVector(&u);
             for (ulong i = 0; i < 10; i++)
             {
@@ -120,7 +120,7 @@ namespace BackEnd.Tests
             Module1.DestroyULongVector(&l); Module1.DestroyUIntVector(&u);
             Assert.Equal(0ul, Module1.ULongCapacity(&l) + Module1.UIntCapacity(&u));
 
-            std.ol f;
+            std.FileInfoVector f;
             new Span<byte>(&f, 24).Fill(0xFF);
             Module1.InitFileInfoVector(&f);
             Module1.DestroyFileInfoVector(&f);

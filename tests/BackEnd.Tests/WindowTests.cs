@@ -17,7 +17,7 @@ namespace BackEnd.Tests
         [Fact]
         public void ProgressBar()
         {
-            WTL.ec bar;
+            WTL.CProgressBarCtrl bar;
             Module1.AttachProgressBar(&bar, Create("msctls_progress32", Create("Page", null, 0), 100));
             Assert.Equal(0u | 100u << 16, Module1.SetRange32(&bar, 0, 50));
             Assert.Equal(0, Module1.SetPos(&bar, 30));
@@ -29,7 +29,7 @@ namespace BackEnd.Tests
         [Fact]
         public void ListView()
         {
-            WTL.ed view;
+            WTL.CListViewCtrl view;
             *(HWND__**)&view = Create("SysListView32", Create("Page", null, 0), 101);
             fixed (char* name = "Name", size = "Size", a = "C:\\a", b = "D:\\b")
             {
@@ -55,7 +55,7 @@ namespace BackEnd.Tests
         public void ListBoxAndButton()
         {
             HWND__* page = Create("Page", null, 0);
-            WTL.kr box; WTL.ee check;
+            WTL.CListBox box; WTL.CButton check;
             Module1.mwh(&box, Create("ListBox", page, 102));
             char* buffer = stackalloc char[16];
             fixed (char* a = "alpha", b = "beta")
@@ -107,7 +107,7 @@ namespace BackEnd.Tests
             Assert.Equal(0, Module1.msf(&edit, 5));
             Assert.True(Module1.mpu(Module1.mqa(&edit, &found)) == Module1.mpu(&page));
             Assert.True(Module1.mpu(Module1.mqb(&page, &found, 7)) == Module1.mpu(&edit));
-            tagTOOLINFOW info; WTL.es tip;
+            tagTOOLINFOW info; WTL.CToolTipCtrl tip;
             *(HWND__**)&tip = Create("tooltips_class32", Module1.mpu(&page), 0);
             Module1.msk((WTL.CToolInfo*)&info, 0x10, Module1.mpu(&edit), 0, null, null, 5);
             Assert.Equal(1, Module1.mvw(&tip, &info));
@@ -126,7 +126,7 @@ namespace BackEnd.Tests
             var log = new tagLOGFONTW { lfWeight = 700, lfItalic = 1 };
             Module1.mqf((WTL.CLogFont*)&log, 12, null);
             Assert.Equal(-16, log.lfHeight);
-            WTL.en font; WTL.dr dc; tagTEXTMETRICW metrics;
+            WTL.CFontHandle font; WTL.CDC dc; tagTEXTMETRICW metrics;
             Module1.mrp(&font, Module1.mqe((WTL.CLogFont*)&log));
             Module1.mrk(&dc, Module1.GetDC(null));
             Assert.True(Module1.mrg(&dc, Module1.mrn(&font)) == null);
@@ -141,7 +141,7 @@ namespace BackEnd.Tests
         public void WizardSheet()
         {
             HWND__* hWnd = Create("PropertySheet", null, 0);
-            WTL.CWizard97SheetWindow sheet; WTL.du font;
+            WTL.CWizard97SheetWindow sheet; WTL.CFont font;
             Module1.mqm(&sheet, hWnd);
             var log = new tagLOGFONTW { lfHeight = -20 };
             Module1.mpv((ATL.CWindow*)&sheet, Module1.CreateFontFromLogFont(&font, &log), 1);

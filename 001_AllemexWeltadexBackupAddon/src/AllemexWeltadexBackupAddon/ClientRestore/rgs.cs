@@ -127,7 +127,7 @@ partial class Module1
     internal static unsafe ATL.CExpansionVector* mmo(ATL.CExpansionVector* c)
     {
         ATL.CExpansionVector* h;
-        moq((ATL.ek*)(c));
+        moq((ATL.CSimpleMap*)(c));
 
 
         h = c;
@@ -156,7 +156,7 @@ partial class Module1
 
     internal static unsafe int mmw(WTL.CStaticDataInitCriticalSectionLock* c)
     {
-        int h = miu((ATL.fb*)(c));
+        int h = miu((ATL.CComCritSecLock*)(c));
 
 
         return h;
@@ -164,7 +164,7 @@ partial class Module1
 
     internal static unsafe void mmx(WTL.CStaticDataInitCriticalSectionLock* c)
     {
-        miv((ATL.fb*)(c));
+        miv((ATL.CComCritSecLock*)(c));
 
     }
 
@@ -186,7 +186,7 @@ partial class Module1
 
     internal static unsafe void mnd(WTL.CStaticDataInitCriticalSectionLock* c)
     {
-        mit((ATL.fb*)(c));
+        mit((ATL.CComCritSecLock*)(c));
 
     }
 
@@ -224,7 +224,7 @@ partial class Module1
 
     }
 
-    internal static unsafe byte* mnt(ATL.dn* c, ulong nElements)
+    internal static unsafe byte* mnt(ATL.CTempBufferByte* c, ulong nElements)
     {
         byte* h;
 
@@ -234,7 +234,7 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe byte* mnu(ATL.dn* c)
+    internal static unsafe byte* mnu(ATL.CTempBufferByte* c)
     {
         byte* h;
 
@@ -244,7 +244,7 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe ATL.dn* mnw(ATL.dn* c)
+    internal static unsafe ATL.CTempBufferByte* mnw(ATL.CTempBufferByte* c)
     {
 
 
@@ -254,7 +254,7 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe char* mnx(ATL.dm* c, ulong nElements)
+    internal static unsafe char* mnx(ATL.CTempBufferChar* c, ulong nElements)
     {
         char* h;
 
@@ -264,7 +264,7 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe char* mny(ATL.dm* c)
+    internal static unsafe char* mny(ATL.CTempBufferChar* c)
     {
         char* h;
 
@@ -274,7 +274,7 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe ATL.dm* moa(ATL.dm* c)
+    internal static unsafe ATL.CTempBufferChar* moa(ATL.CTempBufferChar* c)
     {
 
 
@@ -284,7 +284,7 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe char* mob(ATL.dl* c, ulong nElements)
+    internal static unsafe char* mob(ATL.CTempBufferChar2* c, ulong nElements)
     {
         char* h;
 
@@ -294,7 +294,7 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe char* moc(ATL.dl* c)
+    internal static unsafe char* moc(ATL.CTempBufferChar2* c)
     {
         char* h;
 
@@ -304,7 +304,7 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe ATL.dl* moe(ATL.dl* c)
+    internal static unsafe ATL.CTempBufferChar2* moe(ATL.CTempBufferChar2* c)
     {
 
 
@@ -314,7 +314,7 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe char* mof(ATL.dk* c)
+    internal static unsafe char* mof(ATL.CHeapPtrChar* c)
     {
         char* h;
         char* n = *(char**)(c);
@@ -329,20 +329,20 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe void mog(ATL.dk* c, char* p)
+    internal static unsafe void mog(ATL.CHeapPtrChar* c, char* p)
     {
 
         *(char**)(c) = p;
 
     }
 
-    internal static unsafe void moh(ATL.dk* c)
+    internal static unsafe void moh(ATL.CHeapPtrChar* c)
     {
         mpc(c);
 
     }
 
-    internal static unsafe ATL.dk* moi(ATL.dk* c)
+    internal static unsafe ATL.CHeapPtrChar* moi(ATL.CHeapPtrChar* c)
     {
 
 
@@ -352,7 +352,7 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe char* mol(ATL.ek* c, char** key)
+    internal static unsafe char* mol(ATL.CSimpleMap* c, char** key)
     {
         char* h;
         int n = mpe(c, key);
@@ -370,41 +370,41 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe void mop(ATL.ek* c)
+    internal static unsafe void mop(ATL.CSimpleMap* c)
     {
         mom(c);
 
     }
 
-    internal static unsafe ATL._ATL_SAFE_ALLOCA_IMPL.di* mou(ATL._ATL_SAFE_ALLOCA_IMPL.di* c)
+    internal static unsafe ATL._ATL_SAFE_ALLOCA_IMPL.CAtlSafeAllocBufferManager* mou(ATL._ATL_SAFE_ALLOCA_IMPL.CAtlSafeAllocBufferManager* c)
     {
 
 
-        *(ATL._ATL_SAFE_ALLOCA_IMPL.di**)(c) = null;
+        *(ATL._ATL_SAFE_ALLOCA_IMPL.CAtlSafeAllocBufferManager**)(c) = null;
 
 
         return c;
     }
 
-    internal static unsafe void mow(ATL.dn* c)
+    internal static unsafe void mow(ATL.CTempBufferByte* c)
     {
         mjb(*(byte**)(c));
 
     }
 
-    internal static unsafe void moy(ATL.dm* c)
+    internal static unsafe void moy(ATL.CTempBufferChar* c)
     {
         mjb(*(char**)(c));
 
     }
 
-    internal static unsafe void mpa(ATL.dl* c)
+    internal static unsafe void mpa(ATL.CTempBufferChar2* c)
     {
         mjb(*(char**)(c));
 
     }
 
-    internal static unsafe void mpc(ATL.dk* c)
+    internal static unsafe void mpc(ATL.CHeapPtrChar* c)
     {
         ohm(*(char**)(c));
 
@@ -417,7 +417,7 @@ partial class Module1
     {
     }
 
-    internal static unsafe ATL.ek.el* mph(ATL.ek.el* c, char** _t)
+    internal static unsafe ATL.CSimpleMap.Wrapper* mph(ATL.CSimpleMap.Wrapper* c, char** _t)
     {
 
 
@@ -427,7 +427,7 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe void mpi(ATL.dn* c, ulong nBytes)
+    internal static unsafe void mpi(ATL.CTempBufferByte* c, ulong nBytes)
     {
         byte* h = (byte*)(mja(nBytes));
 
@@ -441,7 +441,7 @@ partial class Module1
 
     }
 
-    internal static unsafe void mpj(ATL.dm* c, ulong nBytes)
+    internal static unsafe void mpj(ATL.CTempBufferChar* c, ulong nBytes)
     {
         char* h = (char*)(mja(nBytes));
 
@@ -455,7 +455,7 @@ partial class Module1
 
     }
 
-    internal static unsafe void mpk(ATL.dl* c, ulong nBytes)
+    internal static unsafe void mpk(ATL.CTempBufferChar2* c, ulong nBytes)
     {
         char* h = (char*)(mja(nBytes));
 
@@ -726,27 +726,27 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe int mrb(WTL.kp* c, int* cxEachStop)
+    internal static unsafe int mrb(WTL.CEdit* c, int* cxEachStop)
     {
         int h = (int)SendMessage(*(HWND__**)(c), 203, (ulong)(1), (long)(cxEachStop));
 
         return h;
     }
 
-    internal static unsafe void mrc(WTL.kp* c)
+    internal static unsafe void mrc(WTL.CEdit* c)
     {
         SendMessage(*(HWND__**)(c), 771, (ulong)(0), (long)(0));
 
     }
 
-    internal static unsafe WTL.kp* mrd(WTL.kp* c, HWND__* hWnd)
+    internal static unsafe WTL.CEdit* mrd(WTL.CEdit* c, HWND__* hWnd)
     {
 
 
         *(HWND__**)(c) = hWnd;
 
 
-        WTL.kp* h = c;
+        WTL.CEdit* h = c;
 
 
         return h;
@@ -765,21 +765,21 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe int mrf(WTL.dr* c, tagTEXTMETRICW* lpMetrics)
+    internal static unsafe int mrf(WTL.CDC* c, tagTEXTMETRICW* lpMetrics)
     {
         int h = GetTextMetrics(*(HDC__**)(c), lpMetrics);
 
         return h;
     }
 
-    internal static unsafe HFONT__* mrg(WTL.dr* c, HFONT__* hFont)
+    internal static unsafe HFONT__* mrg(WTL.CDC* c, HFONT__* hFont)
     {
         HFONT__* h = (HFONT__*)SelectObject(*(HDC__**)(c), hFont);
 
         return h;
     }
 
-    internal static unsafe HDC__* mrh(WTL.dr* c)
+    internal static unsafe HDC__* mrh(WTL.CDC* c)
     {
         HDC__* h;
 
@@ -789,7 +789,7 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe HDC__* mri(WTL.dr* c)
+    internal static unsafe HDC__* mri(WTL.CDC* c)
     {
         HDC__* h;
         HDC__* n = *(HDC__**)(c);
@@ -804,7 +804,7 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe void mrj(WTL.dr* c)
+    internal static unsafe void mrj(WTL.CDC* c)
     {
         if (*(HDC__**)(c) != null)
         {
@@ -813,7 +813,7 @@ partial class Module1
 
     }
 
-    internal static unsafe WTL.dr* mrk(WTL.dr* c, HDC__* hDC)
+    internal static unsafe WTL.CDC* mrk(WTL.CDC* c, HDC__* hDC)
     {
 
 
@@ -823,7 +823,7 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe HFONT__* mrl(WTL.du* c)
+    internal static unsafe HFONT__* mrl(WTL.CFont* c)
     {
         HFONT__* h;
 
@@ -833,7 +833,7 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe HFONT__* mrn(WTL.en* c)
+    internal static unsafe HFONT__* mrn(WTL.CFontHandle* c)
     {
         HFONT__* h;
 
@@ -843,11 +843,11 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe void mro(WTL.en* c)
+    internal static unsafe void mro(WTL.CFontHandle* c)
     {
     }
 
-    internal static unsafe WTL.en* mrp(WTL.en* c, HFONT__* hFont)
+    internal static unsafe WTL.CFontHandle* mrp(WTL.CFontHandle* c, HFONT__* hFont)
     {
 
 
@@ -857,7 +857,7 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe int mrq(WTL.en* c)
+    internal static unsafe int mrq(WTL.CFontHandle* c)
     {
         int h = DeleteObject(*(HFONT__**)(c));
 
@@ -877,7 +877,7 @@ partial class Module1
         return n;
     }
 
-    internal static unsafe void mrr(ATL.dt* c, char* pszFormat, sbyte* args)
+    internal static unsafe void mrr(ATL.CString* c, char* pszFormat, sbyte* args)
     {
 
         if (pszFormat == null)
@@ -893,13 +893,13 @@ partial class Module1
             lxc(unchecked((int)(0x80004005)));
         }
 
-        char* n = mhu((ATL.ej*)(c), h);
+        char* n = mhu((ATL.CSimpleString*)(c), h);
 
 
         mpr(n, (ulong)(h + 1), pszFormat, args);
 
 
-        mil((ATL.ej*)(c), h);
+        mil((ATL.CSimpleString*)(c), h);
 
     }
 
@@ -1067,7 +1067,7 @@ partial class Module1
     internal static unsafe WTL.CFolderDialog* msj(WTL.CFolderDialog* c, HWND__* hWndParent, char* lpstrTitle, uint uFlags)
     {
 
-        mwn((WTL.ei*)(c), hWndParent, lpstrTitle, uFlags);
+        mwn((WTL.CFolderDialogImpl*)(c), hWndParent, lpstrTitle, uFlags);
 
 
         return c;
@@ -1106,7 +1106,7 @@ partial class Module1
 
     internal static unsafe void mte(WTL.CFolderDialog* c)
     {
-        mwm((WTL.ei*)(c));
+        mwm((WTL.CFolderDialogImpl*)(c));
 
     }
 
@@ -1151,42 +1151,42 @@ partial class Module1
 
     }
 
-    internal static unsafe FolderParams* mum(std.mv* c, ulong _Pos)
+    internal static unsafe FolderParams* mum(std.FolderParamsVector* c, ulong _Pos)
     {
-        FolderParams* h = (FolderParams*)((byte*)(*(FolderParams**)(otf((std.mz*)(c)))) + ((long)(_Pos) * 64));
+        FolderParams* h = (FolderParams*)((byte*)(*(FolderParams**)(otf((std.FolderParamsVectorAlloc*)(c)))) + ((long)(_Pos) * 64));
 
 
         return h;
     }
 
-    internal static unsafe ulong mun(std.mv* c)
+    internal static unsafe ulong mun(std.FolderParamsVector* c)
     {
-        ulong h = (ulong)((long)(*(FolderParams**)(mwt((std.mz*)(c)))) - (long)(*(FolderParams**)(mwu((std.mz*)(c)))) >> 6);
+        ulong h = (ulong)((long)(*(FolderParams**)(mwt((std.FolderParamsVectorAlloc*)(c)))) - (long)(*(FolderParams**)(mwu((std.FolderParamsVectorAlloc*)(c)))) >> 6);
 
 
         return h;
     }
 
-    internal static unsafe std.mu* muo(std.mv* c, std.mu* h)
+    internal static unsafe std.FolderParamsIterator* muo(std.FolderParamsVector* c, std.FolderParamsIterator* h)
     {
 
-        mws(h, *(FolderParams**)(otf((std.mz*)(c))), (std._Container_base0*)(mzz(mwv((std.mz*)(c)))));
+        mws(h, *(FolderParams**)(otf((std.FolderParamsVectorAlloc*)(c))), (std._Container_base0*)(mzz(mwv((std.FolderParamsVectorAlloc*)(c)))));
 
 
-        std.mu* n = h;
+        std.FolderParamsIterator* n = h;
 
 
         return n;
     }
 
-    internal static unsafe void muq(std.mv* c, FolderParams* _Val)
+    internal static unsafe void muq(std.FolderParamsVector* c, FolderParams* _Val)
     {
 
         mur(c, _Val);
 
     }
 
-    internal static unsafe void mur(std.mv* c, FolderParams* h)
+    internal static unsafe void mur(std.FolderParamsVector* c, FolderParams* h)
     {
         if (mxa(c))
         {
@@ -1197,68 +1197,68 @@ partial class Module1
         else
         {
 
-            FolderParams* n = naf(c, *(FolderParams**)(ote((std.mz*)(c))), nad(h));
+            FolderParams* n = naf(c, *(FolderParams**)(ote((std.FolderParamsVectorAlloc*)(c))), nad(h));
 
         }
     }
 
-    internal static unsafe void mus(std.mv* c, FolderParams* h)
+    internal static unsafe void mus(std.FolderParamsVector* c, FolderParams* h)
     {
 
-        nae(mww((std.mz*)(c)), nab(*(FolderParams**)(ote((std.mz*)(c)))), nad(h));
+        nae(mww((std.FolderParamsVectorAlloc*)(c)), nab(*(FolderParams**)(ote((std.FolderParamsVectorAlloc*)(c)))), nad(h));
 
 
-        mwy(c, *(FolderParams**)(ote((std.mz*)(c))), *(FolderParams**)(ote((std.mz*)(c))));
+        mwy(c, *(FolderParams**)(ote((std.FolderParamsVectorAlloc*)(c))), *(FolderParams**)(ote((std.FolderParamsVectorAlloc*)(c))));
 
 
-        FolderParams* n = *(FolderParams**)(ote((std.mz*)(c)));
-        FolderParams** p = ote((std.mz*)(c));
+        FolderParams* n = *(FolderParams**)(ote((std.FolderParamsVectorAlloc*)(c)));
+        FolderParams** p = ote((std.FolderParamsVectorAlloc*)(c));
 
 
         *(FolderParams**)(p) = (FolderParams*)((byte*)(*(FolderParams**)(p)) + 64);
 
     }
 
-    internal static unsafe void mut(std.mv* c)
+    internal static unsafe void mut(std.FolderParamsVector* c)
     {
 
         mwz(c);
 
     }
 
-    internal static unsafe std.mv* muu(std.mv* c)
+    internal static unsafe std.FolderParamsVector* muu(std.FolderParamsVector* c)
     {
 
-        mwx((std.mz*)(c));
+        mwx((std.FolderParamsVectorAlloc*)(c));
 
 
         return c;
     }
 
-    internal static unsafe ExcludedFolder* muv(std.mw* c, ulong _Pos)
+    internal static unsafe ExcludedFolder* muv(std.ExcludedFolderVector* c, ulong _Pos)
     {
-        ExcludedFolder* h = (ExcludedFolder*)((byte*)(*(ExcludedFolder**)(otj((std.nc*)(c)))) + ((long)(_Pos) * 72));
+        ExcludedFolder* h = (ExcludedFolder*)((byte*)(*(ExcludedFolder**)(otj((std.ExcludedFolderVectorAlloc*)(c)))) + ((long)(_Pos) * 72));
 
 
         return h;
     }
 
-    internal static unsafe ulong muw(std.mw* c)
+    internal static unsafe ulong muw(std.ExcludedFolderVector* c)
     {
-        ulong h = (ulong)(((long)(*(ExcludedFolder**)(mxb((std.nc*)(c)))) - (long)(*(ExcludedFolder**)(mxc((std.nc*)(c))))) / 72);
+        ulong h = (ulong)(((long)(*(ExcludedFolder**)(mxb((std.ExcludedFolderVectorAlloc*)(c)))) - (long)(*(ExcludedFolder**)(mxc((std.ExcludedFolderVectorAlloc*)(c))))) / 72);
 
 
         return h;
     }
 
-    internal static unsafe void mux(std.mw* c, ExcludedFolder* _Val)
+    internal static unsafe void mux(std.ExcludedFolderVector* c, ExcludedFolder* _Val)
     {
 
         muy(c, _Val);
 
     }
 
-    internal static unsafe void muy(std.mw* c, ExcludedFolder* h)
+    internal static unsafe void muy(std.ExcludedFolderVector* c, ExcludedFolder* h)
     {
         if (mxh(c))
         {
@@ -1269,68 +1269,68 @@ partial class Module1
         else
         {
 
-            ExcludedFolder* n = naj(c, *(ExcludedFolder**)(oti((std.nc*)(c))), nag(h));
+            ExcludedFolder* n = naj(c, *(ExcludedFolder**)(oti((std.ExcludedFolderVectorAlloc*)(c))), nag(h));
 
         }
     }
 
-    internal static unsafe void muz(std.mw* c, ExcludedFolder* h)
+    internal static unsafe void muz(std.ExcludedFolderVector* c, ExcludedFolder* h)
     {
 
-        nai(mxd((std.nc*)(c)), nah(*(ExcludedFolder**)(oti((std.nc*)(c)))), nag(h));
+        nai(mxd((std.ExcludedFolderVectorAlloc*)(c)), nah(*(ExcludedFolder**)(oti((std.ExcludedFolderVectorAlloc*)(c)))), nag(h));
 
 
-        mxf(c, *(ExcludedFolder**)(oti((std.nc*)(c))), *(ExcludedFolder**)(oti((std.nc*)(c))));
+        mxf(c, *(ExcludedFolder**)(oti((std.ExcludedFolderVectorAlloc*)(c))), *(ExcludedFolder**)(oti((std.ExcludedFolderVectorAlloc*)(c))));
 
 
-        ExcludedFolder* n = *(ExcludedFolder**)(oti((std.nc*)(c)));
-        ExcludedFolder** p = oti((std.nc*)(c));
+        ExcludedFolder* n = *(ExcludedFolder**)(oti((std.ExcludedFolderVectorAlloc*)(c)));
+        ExcludedFolder** p = oti((std.ExcludedFolderVectorAlloc*)(c));
 
 
         *(ExcludedFolder**)(p) = (ExcludedFolder*)((byte*)(*(ExcludedFolder**)(p)) + 72);
 
     }
 
-    internal static unsafe void mva(std.mw* c)
+    internal static unsafe void mva(std.ExcludedFolderVector* c)
     {
 
         mxg(c);
 
     }
 
-    internal static unsafe std.mw* mvb(std.mw* c)
+    internal static unsafe std.ExcludedFolderVector* mvb(std.ExcludedFolderVector* c)
     {
 
-        mxe((std.nc*)(c));
+        mxe((std.ExcludedFolderVectorAlloc*)(c));
 
 
         return c;
     }
 
-    internal static unsafe IncludedFolder* mvc(std.mx* c, ulong _Pos)
+    internal static unsafe IncludedFolder* mvc(std.IncludedFolderVector* c, ulong _Pos)
     {
-        IncludedFolder* h = (IncludedFolder*)((byte*)(*(IncludedFolder**)(otm((std.ne*)(c)))) + ((long)(_Pos) * 80));
+        IncludedFolder* h = (IncludedFolder*)((byte*)(*(IncludedFolder**)(otm((std.IncludedFolderVectorAlloc*)(c)))) + ((long)(_Pos) * 80));
 
 
         return h;
     }
 
-    internal static unsafe ulong mvd(std.mx* c)
+    internal static unsafe ulong mvd(std.IncludedFolderVector* c)
     {
-        ulong h = (ulong)(((long)(*(IncludedFolder**)(mxi((std.ne*)(c)))) - (long)(*(IncludedFolder**)(mxj((std.ne*)(c))))) / 80);
+        ulong h = (ulong)(((long)(*(IncludedFolder**)(mxi((std.IncludedFolderVectorAlloc*)(c)))) - (long)(*(IncludedFolder**)(mxj((std.IncludedFolderVectorAlloc*)(c))))) / 80);
 
 
         return h;
     }
 
-    internal static unsafe void mve(std.mx* c, IncludedFolder* _Val)
+    internal static unsafe void mve(std.IncludedFolderVector* c, IncludedFolder* _Val)
     {
 
         mvf(c, _Val);
 
     }
 
-    internal static unsafe void mvf(std.mx* c, IncludedFolder* h)
+    internal static unsafe void mvf(std.IncludedFolderVector* c, IncludedFolder* h)
     {
         if (mxo(c))
         {
@@ -1341,98 +1341,98 @@ partial class Module1
         else
         {
 
-            IncludedFolder* n = nan(c, *(IncludedFolder**)(otl((std.ne*)(c))), nak(h));
+            IncludedFolder* n = nan(c, *(IncludedFolder**)(otl((std.IncludedFolderVectorAlloc*)(c))), nak(h));
 
         }
     }
 
-    internal static unsafe void mvg(std.mx* c, IncludedFolder* h)
+    internal static unsafe void mvg(std.IncludedFolderVector* c, IncludedFolder* h)
     {
 
-        nam(mxk((std.ne*)(c)), nal(*(IncludedFolder**)(otl((std.ne*)(c)))), nak(h));
+        nam(mxk((std.IncludedFolderVectorAlloc*)(c)), nal(*(IncludedFolder**)(otl((std.IncludedFolderVectorAlloc*)(c)))), nak(h));
 
 
-        mxm(c, *(IncludedFolder**)(otl((std.ne*)(c))), *(IncludedFolder**)(otl((std.ne*)(c))));
+        mxm(c, *(IncludedFolder**)(otl((std.IncludedFolderVectorAlloc*)(c))), *(IncludedFolder**)(otl((std.IncludedFolderVectorAlloc*)(c))));
 
 
-        IncludedFolder* n = *(IncludedFolder**)(otl((std.ne*)(c)));
-        IncludedFolder** p = otl((std.ne*)(c));
+        IncludedFolder* n = *(IncludedFolder**)(otl((std.IncludedFolderVectorAlloc*)(c)));
+        IncludedFolder** p = otl((std.IncludedFolderVectorAlloc*)(c));
 
 
         *(IncludedFolder**)(p) = (IncludedFolder*)((byte*)(*(IncludedFolder**)(p)) + 80);
 
     }
 
-    internal static unsafe void mvh(std.mx* c)
+    internal static unsafe void mvh(std.IncludedFolderVector* c)
     {
 
         mxn(c);
 
     }
 
-    internal static unsafe std.mx* mvi(std.mx* c)
+    internal static unsafe std.IncludedFolderVector* mvi(std.IncludedFolderVector* c)
     {
 
-        mxl((std.ne*)(c));
+        mxl((std.IncludedFolderVectorAlloc*)(c));
 
 
         return c;
     }
 
-    internal static unsafe std.dx* mvl(std.ea* c, ulong _Pos)
+    internal static unsafe std.wstring* mvl(std.StringVector* c, ulong _Pos)
     {
-        std.dx* h = (std.dx*)((byte*)(*(std.dx**)(otp((std.er*)(c)))) + ((long)(_Pos) * 32));
+        std.wstring* h = (std.wstring*)((byte*)(*(std.wstring**)(otp((std.StringVectorAlloc*)(c)))) + ((long)(_Pos) * 32));
 
 
         return h;
     }
 
-    internal static unsafe ulong mvm(std.ea* c)
+    internal static unsafe ulong mvm(std.StringVector* c)
     {
-        ulong h = (ulong)((long)(*(std.dx**)(mxs((std.er*)(c)))) - (long)(*(std.dx**)(mxt((std.er*)(c)))) >> 5);
+        ulong h = (ulong)((long)(*(std.wstring**)(mxs((std.StringVectorAlloc*)(c)))) - (long)(*(std.wstring**)(mxt((std.StringVectorAlloc*)(c)))) >> 5);
 
 
         return h;
     }
 
-    internal static unsafe std.my* mvn(std.ea* c, std.my* h)
+    internal static unsafe std.StringIterator* mvn(std.StringVector* c, std.StringIterator* h)
     {
 
-        mxq(h, *(std.dx**)(otp((std.er*)(c))), (std._Container_base0*)(nao(mxu((std.er*)(c)))));
+        mxq(h, *(std.wstring**)(otp((std.StringVectorAlloc*)(c))), (std._Container_base0*)(nao(mxu((std.StringVectorAlloc*)(c)))));
 
 
-        std.my* n = h;
+        std.StringIterator* n = h;
 
 
         return n;
     }
 
-    internal static unsafe std.ea* mvp(std.ea* c, std.ea* _Right)
+    internal static unsafe std.StringVector* mvp(std.StringVector* c, std.StringVector* _Right)
     {
         if (c != nas(_Right))
         {
 
-            mxw((std.er*)(c), mxv((std.er*)(_Right)));
+            mxw((std.StringVectorAlloc*)(c), mxv((std.StringVectorAlloc*)(_Right)));
 
 
-            nat(c, *(std.dx**)(mxt((std.er*)(_Right))), *(std.dx**)(mxs((std.er*)(_Right))));
+            nat(c, *(std.wstring**)(mxt((std.StringVectorAlloc*)(_Right))), *(std.wstring**)(mxs((std.StringVectorAlloc*)(_Right))));
 
 
         }
-        std.ea* h = c;
+        std.StringVector* h = c;
 
 
         return h;
     }
 
-    internal static unsafe void mvq(std.ea* c, std.dx* _Val)
+    internal static unsafe void mvq(std.StringVector* c, std.wstring* _Val)
     {
 
         mvr(c, nau(_Val));
 
     }
 
-    internal static unsafe void mvr(std.ea* c, std.dx* h)
+    internal static unsafe void mvr(std.StringVector* c, std.wstring* h)
     {
         if (myb(c))
         {
@@ -1443,71 +1443,71 @@ partial class Module1
         else
         {
 
-            std.dx* n = naw(c, *(std.dx**)(oto((std.er*)(c))), nau(h));
+            std.wstring* n = naw(c, *(std.wstring**)(oto((std.StringVectorAlloc*)(c))), nau(h));
 
         }
     }
 
-    internal static unsafe void mvs(std.ea* c, std.dx* h)
+    internal static unsafe void mvs(std.StringVector* c, std.wstring* h)
     {
 
-        nav(otr((std.er*)(c)), naq(*(std.dx**)(oto((std.er*)(c)))), nau(h));
+        nav(otr((std.StringVectorAlloc*)(c)), naq(*(std.wstring**)(oto((std.StringVectorAlloc*)(c)))), nau(h));
 
 
-        mxy(c, *(std.dx**)(oto((std.er*)(c))), *(std.dx**)(oto((std.er*)(c))));
+        mxy(c, *(std.wstring**)(oto((std.StringVectorAlloc*)(c))), *(std.wstring**)(oto((std.StringVectorAlloc*)(c))));
 
 
-        std.dx* n = *(std.dx**)(oto((std.er*)(c)));
-        std.dx** p = oto((std.er*)(c));
+        std.wstring* n = *(std.wstring**)(oto((std.StringVectorAlloc*)(c)));
+        std.wstring** p = oto((std.StringVectorAlloc*)(c));
 
 
-        *(std.dx**)(p) = (std.dx*)((byte*)(*(std.dx**)(p)) + 32);
+        *(std.wstring**)(p) = (std.wstring*)((byte*)(*(std.wstring**)(p)) + 32);
 
     }
 
-    internal static unsafe void mvt(std.ea* c)
+    internal static unsafe void mvt(std.StringVector* c)
     {
 
         mxz(c);
 
     }
 
-    internal static unsafe std.ea* mvu(std.ea* c)
+    internal static unsafe std.StringVector* mvu(std.StringVector* c)
     {
 
-        mxx((std.er*)(c));
+        mxx((std.StringVectorAlloc*)(c));
 
 
         return c;
     }
 
-    internal static unsafe void mvv(WTL.es* c, tagMSG* lpMsg)
+    internal static unsafe void mvv(WTL.CToolTipCtrl* c, tagMSG* lpMsg)
     {
         SendMessage(*(HWND__**)(c), 1031, (ulong)(0), (long)(lpMsg));
 
     }
 
-    internal static unsafe int mvw(WTL.es* c, tagTOOLINFOW* lpToolInfo)
+    internal static unsafe int mvw(WTL.CToolTipCtrl* c, tagTOOLINFOW* lpToolInfo)
     {
         int h = (int)SendMessage(*(HWND__**)(c), 1074, (ulong)(0), (long)(lpToolInfo));
 
         return h;
     }
 
-    internal static unsafe void mvx(WTL.es* c, int bActivate)
+    internal static unsafe void mvx(WTL.CToolTipCtrl* c, int bActivate)
     {
         SendMessage(*(HWND__**)(c), 1025, (ulong)(bActivate), (long)(0));
 
     }
 
-    internal static unsafe int mvy(WTL.es* c, int nWidth)
+    internal static unsafe int mvy(WTL.CToolTipCtrl* c, int nWidth)
     {
         int h = (int)SendMessage(*(HWND__**)(c), 1048, (ulong)(0), nWidth);
 
         return h;
     }
 
-    internal static unsafe void mvz(WTL.es* c, uint dwType, int nTime)
+    internal static unsafe void mvz(WTL.CToolTipCtrl* c, uint dwType, int nTime)
     {
         SendMessage(*(HWND__**)(c), 1027, dwType, (uint)((ushort)(nTime)));
 
@@ -1526,102 +1526,102 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe int mwc(WTL.kr* c, uint nIndex)
+    internal static unsafe int mwc(WTL.CListBox* c, uint nIndex)
     {
         int h = (int)SendMessage(*(HWND__**)(c), 386, (ulong)(nIndex), (long)(0));
 
         return h;
     }
 
-    internal static unsafe int mwd(WTL.kr* c, char* lpszItem)
+    internal static unsafe int mwd(WTL.CListBox* c, char* lpszItem)
     {
         int h = (int)SendMessage(*(HWND__**)(c), 384, (ulong)(0), (long)(lpszItem));
 
         return h;
     }
 
-    internal static unsafe int mwe(WTL.kr* c, int nIndex, char* lpszBuffer)
+    internal static unsafe int mwe(WTL.CListBox* c, int nIndex, char* lpszBuffer)
     {
         int h = (int)SendMessage(*(HWND__**)(c), 393, (ulong)(nIndex), (long)(lpszBuffer));
 
         return h;
     }
 
-    internal static unsafe int mwf(WTL.kr* c, int nIndex)
+    internal static unsafe int mwf(WTL.CListBox* c, int nIndex)
     {
         int h = (int)SendMessage(*(HWND__**)(c), 391, (ulong)(nIndex), (long)(0));
 
         return h;
     }
 
-    internal static unsafe int mwg(WTL.kr* c)
+    internal static unsafe int mwg(WTL.CListBox* c)
     {
         int h = (int)SendMessage(*(HWND__**)(c), 395, (ulong)(0), (long)(0));
 
         return h;
     }
 
-    internal static unsafe WTL.kr* mwh(WTL.kr* c, HWND__* hWnd)
+    internal static unsafe WTL.CListBox* mwh(WTL.CListBox* c, HWND__* hWnd)
     {
 
 
         *(HWND__**)(c) = hWnd;
 
 
-        WTL.kr* h = c;
+        WTL.CListBox* h = c;
 
 
         return h;
     }
 
-    internal static unsafe void mwi(WTL.ee* c, int nCheck)
+    internal static unsafe void mwi(WTL.CButton* c, int nCheck)
     {
         SendMessage(*(HWND__**)(c), 241, (ulong)(nCheck), (long)(0));
 
     }
 
-    internal static unsafe int mwj(WTL.ee* c)
+    internal static unsafe int mwj(WTL.CButton* c)
     {
         int h = (int)SendMessage(*(HWND__**)(c), 240, (ulong)(0), (long)(0));
 
         return h;
     }
 
-    internal static unsafe WTL.ee* mwk(WTL.ee* c, HWND__* hWnd)
+    internal static unsafe WTL.CButton* mwk(WTL.CButton* c, HWND__* hWnd)
     {
 
 
         *(HWND__**)(c) = hWnd;
 
 
-        WTL.ee* h = c;
+        WTL.CButton* h = c;
 
 
         return h;
     }
 
-    internal static unsafe std.mu* mwr(std.mu* c, long _Off)
+    internal static unsafe std.FolderParamsIterator* mwr(std.FolderParamsIterator* c, long _Off)
     {
 
-        myg((std.ld*)(c), _Off);
+        myg((std.FolderParamsConstIterator*)(c), _Off);
 
 
-        std.mu* h = c;
+        std.FolderParamsIterator* h = c;
 
 
         return h;
     }
 
-    internal static unsafe std.mu* mws(std.mu* c, FolderParams* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.FolderParamsIterator* mws(std.FolderParamsIterator* c, FolderParams* _Parg, std._Container_base0* _Pvector)
     {
 
-        myh((std.ld*)(c), _Parg, _Pvector);
+        myh((std.FolderParamsConstIterator*)(c), _Parg, _Pvector);
 
 
         return c;
     }
 
-    internal static unsafe FolderParams** mwu(std.mz* c)
+    internal static unsafe FolderParams** mwu(std.FolderParamsVectorAlloc* c)
     {
         FolderParams** h = (FolderParams**)(otg(c));
 
@@ -1629,7 +1629,7 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe FolderParams** otf(std.mz* c)
+    internal static unsafe FolderParams** otf(std.FolderParamsVectorAlloc* c)
     {
         FolderParams** h = (FolderParams**)(mwv(c));
 
@@ -1637,65 +1637,65 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe std.na* mwv(std.mz* c)
+    internal static unsafe std.FolderParamsVectorData* mwv(std.FolderParamsVectorAlloc* c)
     {
-        std.na* h = mye((std.ng*)(c));
+        std.FolderParamsVectorData* h = mye((std.FolderParamsVectorPair*)(c));
 
 
         return h;
     }
 
-    internal static unsafe std.nb* mww(std.mz* c)
+    internal static unsafe std.FolderParamsAllocator* mww(std.FolderParamsVectorAlloc* c)
     {
-        std.nb* h = myf((std.ng*)(c));
+        std.FolderParamsAllocator* h = myf((std.FolderParamsVectorPair*)(c));
 
 
         return h;
     }
 
-    internal static unsafe std.mz* mwx(std.mz* c)
+    internal static unsafe std.FolderParamsVectorAlloc* mwx(std.FolderParamsVectorAlloc* c)
     {
 
-        naz((std.ng*)(c), default);
+        naz((std.FolderParamsVectorPair*)(c), default);
 
 
         return c;
     }
 
-    internal static unsafe void mwy(std.mv* c, FolderParams* A_0, FolderParams* A_1)
+    internal static unsafe void mwy(std.FolderParamsVector* c, FolderParams* A_0, FolderParams* A_1)
     {
     }
 
-    internal static unsafe void mwz(std.mv* c)
+    internal static unsafe void mwz(std.FolderParamsVector* c)
     {
 
-        myj((std.mz*)(c));
+        myj((std.FolderParamsVectorAlloc*)(c));
 
-        if (*(FolderParams**)(otf((std.mz*)(c))) != null)
+        if (*(FolderParams**)(otf((std.FolderParamsVectorAlloc*)(c))) != null)
         {
 
-            myk(c, *(FolderParams**)(otf((std.mz*)(c))), *(FolderParams**)(ote((std.mz*)(c))));
+            myk(c, *(FolderParams**)(otf((std.FolderParamsVectorAlloc*)(c))), *(FolderParams**)(ote((std.FolderParamsVectorAlloc*)(c))));
 
 
-            mym(mww((std.mz*)(c)), *(FolderParams**)(otf((std.mz*)(c))), myl(c));
+            mym(mww((std.FolderParamsVectorAlloc*)(c)), *(FolderParams**)(otf((std.FolderParamsVectorAlloc*)(c))), myl(c));
 
 
-            *(FolderParams**)(otf((std.mz*)(c))) = null;
+            *(FolderParams**)(otf((std.FolderParamsVectorAlloc*)(c))) = null;
 
 
-            *(FolderParams**)(ote((std.mz*)(c))) = null;
+            *(FolderParams**)(ote((std.FolderParamsVectorAlloc*)(c))) = null;
 
 
-            *(FolderParams**)(otu((std.mz*)(c))) = null;
+            *(FolderParams**)(otu((std.FolderParamsVectorAlloc*)(c))) = null;
 
 
         }
     }
 
-    internal static unsafe bool mxa(std.mv* c)
+    internal static unsafe bool mxa(std.FolderParamsVector* c)
     {
         int n;
-        if (*(FolderParams**)(myi((std.mz*)(c))) != *(FolderParams**)(mwt((std.mz*)(c))))
+        if (*(FolderParams**)(myi((std.FolderParamsVectorAlloc*)(c))) != *(FolderParams**)(mwt((std.FolderParamsVectorAlloc*)(c))))
         {
             n = 1;
         }
@@ -1710,7 +1710,7 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe ExcludedFolder** mxc(std.nc* c)
+    internal static unsafe ExcludedFolder** mxc(std.ExcludedFolderVectorAlloc* c)
     {
         ExcludedFolder** h = (ExcludedFolder**)(myp(c));
 
@@ -1718,7 +1718,7 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe ExcludedFolder** otj(std.nc* c)
+    internal static unsafe ExcludedFolder** otj(std.ExcludedFolderVectorAlloc* c)
     {
         ExcludedFolder** h = (ExcludedFolder**)(otx(c));
 
@@ -1726,24 +1726,24 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe std.nd* mxd(std.nc* c)
+    internal static unsafe std.ExcludedFolderAllocator* mxd(std.ExcludedFolderVectorAlloc* c)
     {
-        std.nd* h = myn((std.nh*)(c));
+        std.ExcludedFolderAllocator* h = myn((std.ExcludedFolderVectorPair*)(c));
 
 
         return h;
     }
 
-    internal static unsafe std.nc* mxe(std.nc* c)
+    internal static unsafe std.ExcludedFolderVectorAlloc* mxe(std.ExcludedFolderVectorAlloc* c)
     {
 
-        nba((std.nh*)(c), default);
+        nba((std.ExcludedFolderVectorPair*)(c), default);
 
 
         return c;
     }
 
-    internal static unsafe void mxf(std.mw* c, ExcludedFolder* A_0, ExcludedFolder* A_1)
+    internal static unsafe void mxf(std.ExcludedFolderVector* c, ExcludedFolder* A_0, ExcludedFolder* A_1)
     {
     }
 }

@@ -2,33 +2,33 @@ using System;
 
 static partial class Module1
 {
-    internal static unsafe void Advance(std.dx** _Where, long _Off)
+    internal static unsafe void Advance(std.wstring** _Where, long _Off)
     {
         AdvanceRandomAccess(_Where, _Off, default(std.random_access_iterator_tag));
     }
-    internal static unsafe void SeekWrapped(std.ev* _Left, std.ev* _Right, std.da _Tag)
+    internal static unsafe void SeekWrapped(std.StringAllocator* _Left, std.StringAllocator* _Right, std.true_type _Tag)
     {
         UnwrapIterator(_Right);
     }
-    internal static unsafe void AdvanceRandomAccess(std.dx** _Where, long _Off, std.random_access_iterator_tag _Tag)
+    internal static unsafe void AdvanceRandomAccess(std.wstring** _Where, long _Off, std.random_access_iterator_tag _Tag)
     {
         *(long*)_Where = *(long*)_Where + _Off * 32;
     }
-    internal static unsafe std.dx* ForwardString(std.dx* _Arg)
+    internal static unsafe std.wstring* ForwardString(std.wstring* _Arg)
     {
-        std.dx* _Ptr = _Arg;
+        std.wstring* _Ptr = _Arg;
         return _Ptr;
     }
-    internal static unsafe void ConstructString(std.ev* _Allocator, std.dx* _Ptr, std.dx* _Val)
+    internal static unsafe void ConstructString(std.StringAllocator* _Allocator, std.wstring* _Ptr, std.wstring* _Val)
     {
-        osq((std.dx*)@new(32, _Ptr), ForwardString(_Val));
+        osq((std.wstring*)@new(32, _Ptr), ForwardString(_Val));
     }
     internal static unsafe FolderParams* ForwardFolderParams(FolderParams* _Arg)
     {
         FolderParams* _Ptr = _Arg;
         return _Ptr;
     }
-    internal static unsafe void ConstructFolderParams(std.nb* _Allocator, FolderParams* _Ptr, FolderParams* _Val)
+    internal static unsafe void ConstructFolderParams(std.FolderParamsAllocator* _Allocator, FolderParams* _Ptr, FolderParams* _Val)
     {
         mth((FolderParams*)@new(64, _Ptr), ForwardFolderParams(_Val));
     }
@@ -37,7 +37,7 @@ static partial class Module1
         ExcludedFolder* _Ptr = _Arg;
         return _Ptr;
     }
-    internal static unsafe void ConstructExcludedFolder(std.nd* _Allocator, ExcludedFolder* _Ptr, ExcludedFolder* _Val)
+    internal static unsafe void ConstructExcludedFolder(std.ExcludedFolderAllocator* _Allocator, ExcludedFolder* _Ptr, ExcludedFolder* _Val)
     {
         mtz((ExcludedFolder*)@new(72, _Ptr), ForwardExcludedFolder(_Val));
     }
@@ -46,13 +46,13 @@ static partial class Module1
         IncludedFolder* _Ptr = _Arg;
         return _Ptr;
     }
-    internal static unsafe void ConstructIncludedFolder(std.nf* _Allocator, IncludedFolder* _Ptr, IncludedFolder* _Val)
+    internal static unsafe void ConstructIncludedFolder(std.IncludedFolderAllocator* _Allocator, IncludedFolder* _Ptr, IncludedFolder* _Val)
     {
         msq((IncludedFolder*)@new(80, _Ptr), ForwardIncludedFolder(_Val));
     }
-    internal static unsafe std.ev* UnwrapIterator(std.ev* _Arg)
+    internal static unsafe std.StringAllocator* UnwrapIterator(std.StringAllocator* _Arg)
     {
-        std.ev* _Ptr = _Arg;
+        std.StringAllocator* _Ptr = _Arg;
         return _Ptr;
     }
     internal static unsafe long OnRestorePageMessage(CWizardFileRestorePage* pThis, uint uMsg, ulong wParam, long lParam, int* bHandled)
@@ -65,29 +65,29 @@ static partial class Module1
     internal static unsafe void HandleRestorePageMessage(CWizardFileRestorePage* pThis)
     {
     }
-    internal static unsafe uint SetRange32(WTL.ec* _This, int nMin, int nMax)
+    internal static unsafe uint SetRange32(WTL.CProgressBarCtrl* _This, int nMin, int nMax)
     {
         uint result = (uint)SendMessage((HWND__*)*(long*)_This, 0x406u, (ulong)nMin, nMax);
         return result;
     }
-    internal static unsafe int SetPos(WTL.ec* _This, int nPos)
+    internal static unsafe int SetPos(WTL.CProgressBarCtrl* _This, int nPos)
     {
         int result = (short)(uint)(SendMessage((HWND__*)*(long*)_This, 0x402u, (ulong)nPos, 0L) & 65535L);
         return result;
     }
-    internal static unsafe uint SetRange(WTL.ec* _This, int nLower, int nUpper)
+    internal static unsafe uint SetRange(WTL.CProgressBarCtrl* _This, int nLower, int nUpper)
     {
         uint result = (uint)SendMessage((HWND__*)*(long*)_This, 0x401u, 0ul, (uint)((ushort)(uint)(nLower & 65535L) | (ushort)(uint)(nUpper & 65535L) << 16));
         return result;
     }
-    internal static unsafe WTL.ec* AttachProgressBar(WTL.ec* _This, HWND__* hWnd)
+    internal static unsafe WTL.CProgressBarCtrl* AttachProgressBar(WTL.CProgressBarCtrl* _This, HWND__* hWnd)
     {
         *(long*)_This = (long)hWnd;
-        WTL.ec* result = _This;
+        WTL.CProgressBarCtrl* result = _This;
         return result;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool StringNotEqual(std.dx* _Left, char* _Right)
+    internal static unsafe bool StringNotEqual(std.wstring* _Left, char* _Right)
     {
         bool result;
         if (StringEqual(_Left, _Right))
@@ -97,7 +97,7 @@ static partial class Module1
         return result;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool StringNotEqual(std.dx* _Left, std.dx* _Right)
+    internal static unsafe bool StringNotEqual(std.wstring* _Left, std.wstring* _Right)
     {
         bool result;
         if (mzy(_Left, _Right))
@@ -107,7 +107,7 @@ static partial class Module1
         return result;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool StringEqual(std.dx* _Left, char* _Right)
+    internal static unsafe bool StringEqual(std.wstring* _Left, char* _Right)
     {
         bool _Result = ncs(_Left, _Right);
         return _Result;
@@ -148,13 +148,13 @@ static partial class Module1
     internal static unsafe void HandleROPageMessage(CWizardFileROPage* pThis)
     {
     }
-    internal static unsafe HFONT__* CreateFontFromLogFont(WTL.du* _This, tagLOGFONTW* lpLogFont)
+    internal static unsafe HFONT__* CreateFontFromLogFont(WTL.CFont* _This, tagLOGFONTW* lpLogFont)
     {
         *(long*)_This = (long)CreateFontIndirectW(lpLogFont);
         HFONT__* result = (HFONT__*)*(long*)_This;
         return result;
     }
-    internal static unsafe WTL.du* AttachFont(WTL.du* _This, HFONT__* hFont)
+    internal static unsafe WTL.CFont* AttachFont(WTL.CFont* _This, HFONT__* hFont)
     {
         *(long*)_This = (long)hFont;
         return _This;
@@ -187,7 +187,7 @@ static partial class Module1
     internal static unsafe long OnListViewCreate(CFileRestoreListViewCtrl* pThis, uint uMsg, ulong wParam, long lParam, int* bHandled)
     {
         long result;
-        long retValue = nkt((ATL.ki*)pThis);
+        long retValue = nkt((ATL.CWindowImplBase*)pThis);
         if (retValue == -1)
             result = -1;
         else {
@@ -205,7 +205,7 @@ static partial class Module1
     }
     internal static unsafe int SubclassListView(CFileRestoreListViewCtrl* pThis, HWND__* hWnd)
     {
-        int _Length = nlb((ATL.ki*)pThis, hWnd);
+        int _Length = nlb((ATL.CWindowImplBase*)pThis, hWnd);
         if (_Length != 0)
             njw(pThis);
         int result = _Length;
@@ -214,7 +214,7 @@ static partial class Module1
     internal static unsafe HWND__* UnsubclassListView(CFileRestoreListViewCtrl* pThis, int bForce)
     {
         njy(pThis);
-        HWND__* result = nlc((ATL.ki*)pThis, bForce);
+        HWND__* result = nlc((ATL.CWindowImplBase*)pThis, bForce);
         return result;
     }
     internal static unsafe long OnROPage2Message(CWizardFileROPage2* pThis, uint uMsg, ulong wParam, long lParam, int* bHandled)
@@ -224,37 +224,37 @@ static partial class Module1
         long result = 0;
         return result;
     }
-    internal static unsafe int DeleteAllItems(WTL.ed* _This)
+    internal static unsafe int DeleteAllItems(WTL.CListViewCtrl* _This)
     {
         int result = (int)SendMessage((HWND__*)*(long*)_This, 0x1009u, 0ul, 0L);
         return result;
     }
-    internal static unsafe int InsertItem(WTL.ed* _This, int nItem, char* lpszItem)
+    internal static unsafe int InsertItem(WTL.CListViewCtrl* _This, int nItem, char* lpszItem)
     {
         int result = nkv(_This, 1u, nItem, lpszItem, 0u, 0u, 0, 0L);
         return result;
     }
-    internal static unsafe uint SetExtendedListViewStyle(WTL.ed* _This, uint dwExStyle, uint dwExMask)
+    internal static unsafe uint SetExtendedListViewStyle(WTL.CListViewCtrl* _This, uint dwExStyle, uint dwExMask)
     {
         uint result = (uint)SendMessage((HWND__*)*(long*)_This, 0x1036u, dwExMask, dwExStyle);
         return result;
     }
-    internal static unsafe int GetSelectedIndex(WTL.ed* _This)
+    internal static unsafe int GetSelectedIndex(WTL.CListViewCtrl* _This)
     {
         int result = (int)SendMessage((HWND__*)*(long*)_This, 0x100Cu, ulong.MaxValue, 2L);
         return result;
     }
-    internal static unsafe int GetItemCount(WTL.ed* _This)
+    internal static unsafe int GetItemCount(WTL.CListViewCtrl* _This)
     {
         int result = (int)SendMessage((HWND__*)*(long*)_This, 0x1004u, 0ul, 0L);
         return result;
     }
-    internal static unsafe int InsertColumn(WTL.ed* _This, int nCol, tagLVCOLUMNW* pColumn)
+    internal static unsafe int InsertColumn(WTL.CListViewCtrl* _This, int nCol, tagLVCOLUMNW* pColumn)
     {
         int result = (int)SendMessage((HWND__*)*(long*)_This, 0x1061u, (ulong)nCol, (long)pColumn);
         return result;
     }
-    internal static unsafe int InsertItem(WTL.ed* _This, tagLVITEMW* pItem)
+    internal static unsafe int InsertItem(WTL.CListViewCtrl* _This, tagLVITEMW* pItem)
     {
         int result = (int)SendMessage((HWND__*)*(long*)_This, 0x104Du, 0ul, (long)pItem);
         return result;
@@ -269,262 +269,262 @@ static partial class Module1
     internal static unsafe void HandleROPage3Message(CWizardFileROPage3* pThis)
     {
     }
-    internal static unsafe void DestroyFileInfoVector(std.ol* _This)
+    internal static unsafe void DestroyFileInfoVector(std.FileInfoVector* _This)
     {
         TidyFileInfoVector(_This);
     }
-    internal static unsafe std.ol* InitFileInfoVector(std.ol* _This)
+    internal static unsafe std.FileInfoVector* InitFileInfoVector(std.FileInfoVector* _This)
     {
-        InitFileInfoVectorVal((std.op*)_This);
+        InitFileInfoVectorVal((std.FileInfoVectorAlloc*)_This);
         return _This;
     }
-    internal static unsafe ulong* ULongVectorAt(std.om* _This, ulong _Pos)
+    internal static unsafe ulong* ULongVectorAt(std.ULongVector* _This, ulong _Pos)
     {
-        ulong* result = *ULongFirst((std.oq*)_This) + _Pos;
+        ulong* result = *ULongFirst((std.ULongVectorAlloc*)_This) + _Pos;
         return result;
     }
-    internal static unsafe void ClearULongVector(std.om* _This)
+    internal static unsafe void ClearULongVector(std.ULongVector* _This)
     {
-        OrphanULongIterators((std.oq*)_This);
-        DestroyULongRange(_This, *ULongFirst((std.oq*)_This), *nmn((std.oq*)_This));
-        *nmn((std.oq*)_This) = *ULongFirst((std.oq*)_This);
+        OrphanULongIterators((std.ULongVectorAlloc*)_This);
+        DestroyULongRange(_This, *ULongFirst((std.ULongVectorAlloc*)_This), *nmn((std.ULongVectorAlloc*)_This));
+        *nmn((std.ULongVectorAlloc*)_This) = *ULongFirst((std.ULongVectorAlloc*)_This);
     }
-    internal static unsafe void PushBackULong(std.om* _This, ulong* _Val)
+    internal static unsafe void PushBackULong(std.ULongVector* _This, ulong* _Val)
     {
         EmplaceBackULong(_This, MoveULong(_Val));
     }
-    internal static unsafe void EmplaceBackULong(std.om* _This, ulong* _Val)
+    internal static unsafe void EmplaceBackULong(std.ULongVector* _This, ulong* _Val)
     {
         if (ULongHasUnusedCapacity(_This))
             EmplaceULongInCapacity(_This, ForwardULong(_Val));
         else
-            nny(_This, *nmn((std.oq*)_This), ForwardULong(_Val));
+            nny(_This, *nmn((std.ULongVectorAlloc*)_This), ForwardULong(_Val));
     }
-    internal static unsafe void EmplaceULongInCapacity(std.om* _This, ulong* _Val)
+    internal static unsafe void EmplaceULongInCapacity(std.ULongVector* _This, ulong* _Val)
     {
-        ConstructULong(ULongAllocator((std.oq*)_This), UnfancyULong(*nmn((std.oq*)_This)), ForwardULong(_Val));
-        OrphanULongRange(_This, *nmn((std.oq*)_This), *nmn((std.oq*)_This));
-        ulong** _Last = nmn((std.oq*)_This);
+        ConstructULong(ULongAllocator((std.ULongVectorAlloc*)_This), UnfancyULong(*nmn((std.ULongVectorAlloc*)_This)), ForwardULong(_Val));
+        OrphanULongRange(_This, *nmn((std.ULongVectorAlloc*)_This), *nmn((std.ULongVectorAlloc*)_This));
+        ulong** _Last = nmn((std.ULongVectorAlloc*)_This);
         *_Last = *_Last + 1;
     }
-    internal static unsafe uint* UIntVectorAt(std.oo* _This, ulong _Pos)
+    internal static unsafe uint* UIntVectorAt(std.UIntVector* _This, ulong _Pos)
     {
-        uint* result = *UIntFirst((std.ot*)_This) + _Pos;
+        uint* result = *UIntFirst((std.UIntVectorAlloc*)_This) + _Pos;
         return result;
     }
-    internal static unsafe void ClearUIntVector(std.oo* _This)
+    internal static unsafe void ClearUIntVector(std.UIntVector* _This)
     {
-        OrphanUIntIterators((std.ot*)_This);
-        DestroyUIntRange(_This, *UIntFirst((std.ot*)_This), *nmu((std.ot*)_This));
-        *nmu((std.ot*)_This) = *UIntFirst((std.ot*)_This);
+        OrphanUIntIterators((std.UIntVectorAlloc*)_This);
+        DestroyUIntRange(_This, *UIntFirst((std.UIntVectorAlloc*)_This), *nmu((std.UIntVectorAlloc*)_This));
+        *nmu((std.UIntVectorAlloc*)_This) = *UIntFirst((std.UIntVectorAlloc*)_This);
     }
-    internal static unsafe void PushBackUInt(std.oo* _This, uint* _Val)
+    internal static unsafe void PushBackUInt(std.UIntVector* _This, uint* _Val)
     {
         EmplaceBackUInt(_This, MoveUInt(_Val));
     }
-    internal static unsafe void EmplaceBackUInt(std.oo* _This, uint* _Val)
+    internal static unsafe void EmplaceBackUInt(std.UIntVector* _This, uint* _Val)
     {
         if (UIntHasUnusedCapacity(_This))
             EmplaceUIntInCapacity(_This, ForwardUInt(_Val));
         else
-            nod(_This, *nmu((std.ot*)_This), ForwardUInt(_Val));
+            nod(_This, *nmu((std.UIntVectorAlloc*)_This), ForwardUInt(_Val));
     }
-    internal static unsafe void EmplaceUIntInCapacity(std.oo* _This, uint* _Val)
+    internal static unsafe void EmplaceUIntInCapacity(std.UIntVector* _This, uint* _Val)
     {
-        ConstructUInt(UIntAllocator((std.ot*)_This), UnfancyUInt(*nmu((std.ot*)_This)), ForwardUInt(_Val));
-        OrphanUIntRange(_This, *nmu((std.ot*)_This), *nmu((std.ot*)_This));
-        uint** _Last = nmu((std.ot*)_This);
+        ConstructUInt(UIntAllocator((std.UIntVectorAlloc*)_This), UnfancyUInt(*nmu((std.UIntVectorAlloc*)_This)), ForwardUInt(_Val));
+        OrphanUIntRange(_This, *nmu((std.UIntVectorAlloc*)_This), *nmu((std.UIntVectorAlloc*)_This));
+        uint** _Last = nmu((std.UIntVectorAlloc*)_This);
         *_Last = *_Last + 1;
     }
-    internal static unsafe void ClearStringVector(std.ea* _This)
+    internal static unsafe void ClearStringVector(std.StringVector* _This)
     {
-        mzg((std.er*)_This);
-        mzi(_This, *otp((std.er*)_This), *oto((std.er*)_This));
-        *oto((std.er*)_This) = *otp((std.er*)_This);
+        mzg((std.StringVectorAlloc*)_This);
+        mzi(_This, *otp((std.StringVectorAlloc*)_This), *oto((std.StringVectorAlloc*)_This));
+        *oto((std.StringVectorAlloc*)_This) = *otp((std.StringVectorAlloc*)_This);
     }
-    internal static unsafe std.op* InitFileInfoVectorVal(std.op* _This)
+    internal static unsafe std.FileInfoVectorAlloc* InitFileInfoVectorVal(std.FileInfoVectorAlloc* _This)
     {
-        InitFileInfoPair((std.pa*)_This, default(std._Zero_then_variadic_args_t));
+        InitFileInfoPair((std.FileInfoVectorPair*)_This, default(std._Zero_then_variadic_args_t));
         return _This;
     }
-    internal static unsafe void TidyFileInfoVector(std.ol* _This)
+    internal static unsafe void TidyFileInfoVector(std.FileInfoVector* _This)
     {
-        OrphanFileInfoIterators((std.op*)_This);
-        if (*FileInfoFirst((std.op*)_This) != null) {
-            DestroyFileInfoRange(_This, *FileInfoFirst((std.op*)_This), *nnc((std.op*)_This));
-            DeallocateFileInfos(FileInfoAllocator((std.op*)_This), *FileInfoFirst((std.op*)_This), FileInfoCapacity(_This));
-            *FileInfoFirst((std.op*)_This) = null;
-            *nnc((std.op*)_This) = null;
-            *nnb((std.op*)_This) = null;
+        OrphanFileInfoIterators((std.FileInfoVectorAlloc*)_This);
+        if (*FileInfoFirst((std.FileInfoVectorAlloc*)_This) != null) {
+            DestroyFileInfoRange(_This, *FileInfoFirst((std.FileInfoVectorAlloc*)_This), *nnc((std.FileInfoVectorAlloc*)_This));
+            DeallocateFileInfos(FileInfoAllocator((std.FileInfoVectorAlloc*)_This), *FileInfoFirst((std.FileInfoVectorAlloc*)_This), FileInfoCapacity(_This));
+            *FileInfoFirst((std.FileInfoVectorAlloc*)_This) = null;
+            *nnc((std.FileInfoVectorAlloc*)_This) = null;
+            *nnb((std.FileInfoVectorAlloc*)_This) = null;
         }
     }
-    internal static unsafe ulong** ULongFirst(std.oq* _This)
+    internal static unsafe ulong** ULongFirst(std.ULongVectorAlloc* _This)
     {
         ulong** result = (ulong**)ULongVectorData(_This);
         return result;
     }
-    internal static unsafe std.os* ULongAllocator(std.oq* _This)
+    internal static unsafe std.ULongAllocator* ULongAllocator(std.ULongVectorAlloc* _This)
     {
-        std.os* result = ULongPairAllocator((std.ow*)_This);
+        std.ULongAllocator* result = ULongPairAllocator((std.ULongVectorPair*)_This);
         return result;
     }
-    internal static unsafe void OrphanULongIterators(std.oq* _This)
+    internal static unsafe void OrphanULongIterators(std.ULongVectorAlloc* _This)
     {
         lwu((std._Container_base0*)ULongVectorData(_This));
     }
-    internal static unsafe void OrphanULongRange(std.om* _This, ulong* _First, ulong* _Last)
+    internal static unsafe void OrphanULongRange(std.ULongVector* _This, ulong* _First, ulong* _Last)
     {
     }
-    internal static unsafe void DestroyULongRange(std.om* _This, ulong* _First, ulong* _Last)
+    internal static unsafe void DestroyULongRange(std.ULongVector* _This, ulong* _First, ulong* _Last)
     {
-        nof(_First, _Last, ULongAllocator((std.oq*)_This));
+        nof(_First, _Last, ULongAllocator((std.ULongVectorAlloc*)_This));
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool ULongHasUnusedCapacity(std.om* _This)
+    internal static unsafe bool ULongHasUnusedCapacity(std.ULongVector* _This)
     {
         bool result;
-        if (*(long*)nnk((std.oq*)_This) != *(long*)ouh((std.oq*)_This))
+        if (*(long*)nnk((std.ULongVectorAlloc*)_This) != *(long*)ouh((std.ULongVectorAlloc*)_This))
             result = true;
         else
             result = false;
         return result;
     }
-    internal static unsafe uint** UIntFirst(std.ot* _This)
+    internal static unsafe uint** UIntFirst(std.UIntVectorAlloc* _This)
     {
         uint** result = (uint**)UIntVectorData(_This);
         return result;
     }
-    internal static unsafe std.ou* UIntAllocator(std.ot* _This)
+    internal static unsafe std.UIntAllocator* UIntAllocator(std.UIntVectorAlloc* _This)
     {
-        std.ou* result = UIntPairAllocator((std.oy*)_This);
+        std.UIntAllocator* result = UIntPairAllocator((std.UIntVectorPair*)_This);
         return result;
     }
-    internal static unsafe void OrphanUIntIterators(std.ot* _This)
+    internal static unsafe void OrphanUIntIterators(std.UIntVectorAlloc* _This)
     {
         lwu((std._Container_base0*)UIntVectorData(_This));
     }
-    internal static unsafe void OrphanUIntRange(std.oo* _This, uint* _First, uint* _Last)
+    internal static unsafe void OrphanUIntRange(std.UIntVector* _This, uint* _First, uint* _Last)
     {
     }
-    internal static unsafe void DestroyUIntRange(std.oo* _This, uint* _First, uint* _Last)
+    internal static unsafe void DestroyUIntRange(std.UIntVector* _This, uint* _First, uint* _Last)
     {
-        nog(_First, _Last, UIntAllocator((std.ot*)_This));
+        nog(_First, _Last, UIntAllocator((std.UIntVectorAlloc*)_This));
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool UIntHasUnusedCapacity(std.oo* _This)
+    internal static unsafe bool UIntHasUnusedCapacity(std.UIntVector* _This)
     {
         bool result;
-        if (*(long*)nnn((std.ot*)_This) != *(long*)ouk((std.ot*)_This))
+        if (*(long*)nnn((std.UIntVectorAlloc*)_This) != *(long*)ouk((std.UIntVectorAlloc*)_This))
             result = true;
         else
             result = false;
         return result;
     }
-    internal static unsafe FileInfoForRestore2** FileInfoFirst(std.op* _This)
+    internal static unsafe FileInfoForRestore2** FileInfoFirst(std.FileInfoVectorAlloc* _This)
     {
         FileInfoForRestore2** result = (FileInfoForRestore2**)FileInfoVectorData(_This);
         return result;
     }
-    internal static unsafe std.ov* FileInfoAllocator(std.op* _This)
+    internal static unsafe std.FileInfoAllocator* FileInfoAllocator(std.FileInfoVectorAlloc* _This)
     {
-        std.ov* result = FileInfoPairAllocator((std.pa*)_This);
+        std.FileInfoAllocator* result = FileInfoPairAllocator((std.FileInfoVectorPair*)_This);
         return result;
     }
-    internal static unsafe void OrphanFileInfoIterators(std.op* _This)
+    internal static unsafe void OrphanFileInfoIterators(std.FileInfoVectorAlloc* _This)
     {
         lwu((std._Container_base0*)FileInfoVectorData(_This));
     }
-    internal static unsafe void DestroyFileInfoRange(std.ol* _This, FileInfoForRestore2* _First, FileInfoForRestore2* _Last)
+    internal static unsafe void DestroyFileInfoRange(std.FileInfoVector* _This, FileInfoForRestore2* _First, FileInfoForRestore2* _Last)
     {
-        noh(_First, _Last, FileInfoAllocator((std.op*)_This));
+        noh(_First, _Last, FileInfoAllocator((std.FileInfoVectorAlloc*)_This));
     }
-    internal static unsafe ulong FileInfoCapacity(std.ol* _This)
+    internal static unsafe ulong FileInfoCapacity(std.FileInfoVector* _This)
     {
-        ulong result = (ulong)((*(long*)oun((std.op*)_This) - (long)*FileInfoFirstConst((std.op*)_This)) / 40);
+        ulong result = (ulong)((*(long*)oun((std.FileInfoVectorAlloc*)_This) - (long)*FileInfoFirstConst((std.FileInfoVectorAlloc*)_This)) / 40);
         return result;
     }
-    internal static unsafe void DeallocateFileInfos(std.ov* _This, FileInfoForRestore2* _Ptr, ulong _Count)
+    internal static unsafe void DeallocateFileInfos(std.FileInfoAllocator* _This, FileInfoForRestore2* _Ptr, ulong _Count)
     {
         mdp((void*)_Ptr, _Count * 40);
     }
-    internal static unsafe std.os* ULongPairAllocator(std.ow* _This)
+    internal static unsafe std.ULongAllocator* ULongPairAllocator(std.ULongVectorPair* _This)
     {
-        std.os* result = (std.os*)_This;
+        std.ULongAllocator* result = (std.ULongAllocator*)_This;
         return result;
     }
-    internal static unsafe std.ox* ULongVectorData(std.oq* _This)
+    internal static unsafe std.ULongVectorData* ULongVectorData(std.ULongVectorAlloc* _This)
     {
-        std.ox* result = ULongPairSecond((std.ow*)_This);
+        std.ULongVectorData* result = ULongPairSecond((std.ULongVectorPair*)_This);
         return result;
     }
-    internal static unsafe std.ou* UIntPairAllocator(std.oy* _This)
+    internal static unsafe std.UIntAllocator* UIntPairAllocator(std.UIntVectorPair* _This)
     {
-        std.ou* result = (std.ou*)_This;
+        std.UIntAllocator* result = (std.UIntAllocator*)_This;
         return result;
     }
-    internal static unsafe std.oz* UIntVectorData(std.ot* _This)
+    internal static unsafe std.UIntVectorData* UIntVectorData(std.UIntVectorAlloc* _This)
     {
-        std.oz* result = UIntPairSecond((std.oy*)_This);
+        std.UIntVectorData* result = UIntPairSecond((std.UIntVectorPair*)_This);
         return result;
     }
-    internal static unsafe std.ov* FileInfoPairAllocator(std.pa* _This)
+    internal static unsafe std.FileInfoAllocator* FileInfoPairAllocator(std.FileInfoVectorPair* _This)
     {
-        std.ov* result = (std.ov*)_This;
+        std.FileInfoAllocator* result = (std.FileInfoAllocator*)_This;
         return result;
     }
-    internal static unsafe FileInfoForRestore2** FileInfoFirstConst(std.op* _This)
+    internal static unsafe FileInfoForRestore2** FileInfoFirstConst(std.FileInfoVectorAlloc* _This)
     {
         FileInfoForRestore2** result = (FileInfoForRestore2**)FileInfoVectorDataConst(_This);
         return result;
     }
-    internal static unsafe std.pb* FileInfoVectorData(std.op* _This)
+    internal static unsafe std.FileInfoVectorData* FileInfoVectorData(std.FileInfoVectorAlloc* _This)
     {
-        std.pb* result = FileInfoPairSecond((std.pa*)_This);
+        std.FileInfoVectorData* result = FileInfoPairSecond((std.FileInfoVectorPair*)_This);
         return result;
     }
-    internal static unsafe std.ox* ULongPairSecond(std.ow* _This)
+    internal static unsafe std.ULongVectorData* ULongPairSecond(std.ULongVectorPair* _This)
     {
-        std.ox* result = (std.ox*)_This;
+        std.ULongVectorData* result = (std.ULongVectorData*)_This;
         return result;
     }
-    internal static unsafe std.ox* ULongVectorDataConst(std.oq* _This)
+    internal static unsafe std.ULongVectorData* ULongVectorDataConst(std.ULongVectorAlloc* _This)
     {
-        std.ox* result = ULongPairSecondConst((std.ow*)_This);
+        std.ULongVectorData* result = ULongPairSecondConst((std.ULongVectorPair*)_This);
         return result;
     }
-    internal static unsafe std.oz* UIntPairSecond(std.oy* _This)
+    internal static unsafe std.UIntVectorData* UIntPairSecond(std.UIntVectorPair* _This)
     {
-        std.oz* result = (std.oz*)_This;
+        std.UIntVectorData* result = (std.UIntVectorData*)_This;
         return result;
     }
-    internal static unsafe std.oz* UIntVectorDataConst(std.ot* _This)
+    internal static unsafe std.UIntVectorData* UIntVectorDataConst(std.UIntVectorAlloc* _This)
     {
-        std.oz* result = UIntPairSecondConst((std.oy*)_This);
+        std.UIntVectorData* result = UIntPairSecondConst((std.UIntVectorPair*)_This);
         return result;
     }
-    internal static unsafe std.pb* FileInfoPairSecond(std.pa* _This)
+    internal static unsafe std.FileInfoVectorData* FileInfoPairSecond(std.FileInfoVectorPair* _This)
     {
-        std.pb* result = (std.pb*)_This;
+        std.FileInfoVectorData* result = (std.FileInfoVectorData*)_This;
         return result;
     }
-    internal static unsafe std.pb* FileInfoVectorDataConst(std.op* _This)
+    internal static unsafe std.FileInfoVectorData* FileInfoVectorDataConst(std.FileInfoVectorAlloc* _This)
     {
-        std.pb* result = FileInfoPairSecondConst((std.pa*)_This);
+        std.FileInfoVectorData* result = FileInfoPairSecondConst((std.FileInfoVectorPair*)_This);
         return result;
     }
-    internal static unsafe std.ox* ULongPairSecondConst(std.ow* _This)
+    internal static unsafe std.ULongVectorData* ULongPairSecondConst(std.ULongVectorPair* _This)
     {
-        std.ox* result = (std.ox*)_This;
+        std.ULongVectorData* result = (std.ULongVectorData*)_This;
         return result;
     }
-    internal static unsafe std.oz* UIntPairSecondConst(std.oy* _This)
+    internal static unsafe std.UIntVectorData* UIntPairSecondConst(std.UIntVectorPair* _This)
     {
-        std.oz* result = (std.oz*)_This;
+        std.UIntVectorData* result = (std.UIntVectorData*)_This;
         return result;
     }
-    internal static unsafe std.pb* FileInfoPairSecondConst(std.pa* _This)
+    internal static unsafe std.FileInfoVectorData* FileInfoPairSecondConst(std.FileInfoVectorPair* _This)
     {
-        std.pb* result = (std.pb*)_This;
+        std.FileInfoVectorData* result = (std.FileInfoVectorData*)_This;
         return result;
     }
     internal static unsafe ulong* MoveULong(ulong* _Arg)
@@ -542,7 +542,7 @@ static partial class Module1
         ulong* _Val = _Ptr;
         return _Val;
     }
-    internal static unsafe void ConstructULong(std.os* _Allocator, ulong* _Ptr, ulong* _Val)
+    internal static unsafe void ConstructULong(std.ULongAllocator* _Allocator, ulong* _Ptr, ulong* _Val)
     {
         *(ulong*)@new(8, _Ptr) = *ForwardULong(_Val);
     }
@@ -561,21 +561,21 @@ static partial class Module1
         uint* _Val = _Ptr;
         return _Val;
     }
-    internal static unsafe void ConstructUInt(std.ou* _Allocator, uint* _Ptr, uint* _Val)
+    internal static unsafe void ConstructUInt(std.UIntAllocator* _Allocator, uint* _Ptr, uint* _Val)
     {
         *(uint*)@new(4, _Ptr) = *ForwardUInt(_Val);
     }
-    internal static unsafe std.pa* InitFileInfoPair(std.pa* _This, std._Zero_then_variadic_args_t _Tag)
+    internal static unsafe std.FileInfoVectorPair* InitFileInfoPair(std.FileInfoVectorPair* _This, std._Zero_then_variadic_args_t _Tag)
     {
-        InitFileInfoAllocator((std.ov*)_This);
-        noi((std.pb*)_This);
+        InitFileInfoAllocator((std.FileInfoAllocator*)_This);
+        noi((std.FileInfoVectorData*)_This);
         return _This;
     }
-    internal static unsafe std.ov* InitFileInfoAllocator(std.ov* _This)
+    internal static unsafe std.FileInfoAllocator* InitFileInfoAllocator(std.FileInfoAllocator* _This)
     {
         return _This;
     }
-    internal static unsafe ulong CalculateULongGrowth(std.om* _This, ulong _Newsize)
+    internal static unsafe ulong CalculateULongGrowth(std.ULongVector* _This, ulong _Newsize)
     {
         ulong _Oldcapacity = ULongCapacity(_This);
         ulong result;
@@ -591,26 +591,26 @@ static partial class Module1
         }
         return result;
     }
-    internal static unsafe ulong* UMoveULongs(std.om* _This, ulong* _First, ulong* _Last, ulong* _Dest)
+    internal static unsafe ulong* UMoveULongs(std.ULongVector* _This, ulong* _First, ulong* _Last, ulong* _Dest)
     {
-        ulong* result = npm(_First, _Last, _Dest, ULongAllocator((std.oq*)_This));
+        ulong* result = npm(_First, _Last, _Dest, ULongAllocator((std.ULongVectorAlloc*)_This));
         return result;
     }
-    internal static unsafe ulong ULongSize(std.om* _This)
+    internal static unsafe ulong ULongSize(std.ULongVector* _This)
     {
-        ulong result = (ulong)(*(long*)ouh((std.oq*)_This) - (long)*ULongFirstConst((std.oq*)_This) >> 3);
+        ulong result = (ulong)(*(long*)ouh((std.ULongVectorAlloc*)_This) - (long)*ULongFirstConst((std.ULongVectorAlloc*)_This) >> 3);
         return result;
     }
-    internal static unsafe ulong* AllocateULongs(std.os* _This, ulong _Count)
+    internal static unsafe ulong* AllocateULongs(std.ULongAllocator* _This, ulong _Count)
     {
         ulong* result = (ulong*)mdo(ULongBytes(_Count));
         return result;
     }
-    internal static unsafe void DeallocateULongs(std.os* _This, ulong* _Ptr, ulong _Count)
+    internal static unsafe void DeallocateULongs(std.ULongAllocator* _This, ulong* _Ptr, ulong _Count)
     {
         mdp((void*)_Ptr, _Count * 8);
     }
-    internal static unsafe ulong CalculateUIntGrowth(std.oo* _This, ulong _Newsize)
+    internal static unsafe ulong CalculateUIntGrowth(std.UIntVector* _This, ulong _Newsize)
     {
         ulong _Oldcapacity = UIntCapacity(_This);
         ulong result;
@@ -626,87 +626,87 @@ static partial class Module1
         }
         return result;
     }
-    internal static unsafe uint* UMoveUInts(std.oo* _This, uint* _First, uint* _Last, uint* _Dest)
+    internal static unsafe uint* UMoveUInts(std.UIntVector* _This, uint* _First, uint* _Last, uint* _Dest)
     {
-        uint* result = npp(_First, _Last, _Dest, UIntAllocator((std.ot*)_This));
+        uint* result = npp(_First, _Last, _Dest, UIntAllocator((std.UIntVectorAlloc*)_This));
         return result;
     }
-    internal static unsafe ulong UIntSize(std.oo* _This)
+    internal static unsafe ulong UIntSize(std.UIntVector* _This)
     {
-        ulong result = (ulong)(*(long*)ouk((std.ot*)_This) - (long)*UIntFirstConst((std.ot*)_This) >> 2);
+        ulong result = (ulong)(*(long*)ouk((std.UIntVectorAlloc*)_This) - (long)*UIntFirstConst((std.UIntVectorAlloc*)_This) >> 2);
         return result;
     }
-    internal static unsafe uint* AllocateUInts(std.ou* _This, ulong _Count)
+    internal static unsafe uint* AllocateUInts(std.UIntAllocator* _This, ulong _Count)
     {
         uint* result = (uint*)mdo(UIntBytes(_Count));
         return result;
     }
-    internal static unsafe void DeallocateUInts(std.ou* _This, uint* _Ptr, ulong _Count)
+    internal static unsafe void DeallocateUInts(std.UIntAllocator* _This, uint* _Ptr, ulong _Count)
     {
         mdp((void*)_Ptr, _Count * 4);
     }
-    internal static unsafe ulong ULongAllocatorMaxSize(std.os* _Allocator)
+    internal static unsafe ulong ULongAllocatorMaxSize(std.ULongAllocator* _Allocator)
     {
         ulong result = 2305843009213693951;
         return result;
     }
-    internal static unsafe ulong** ULongFirstConst(std.oq* _This)
+    internal static unsafe ulong** ULongFirstConst(std.ULongVectorAlloc* _This)
     {
         ulong** result = (ulong**)ULongVectorDataConst(_This);
         return result;
     }
-    internal static unsafe std.os* ULongAllocatorConst(std.oq* _This)
+    internal static unsafe std.ULongAllocator* ULongAllocatorConst(std.ULongVectorAlloc* _This)
     {
-        std.os* result = ULongPairAllocatorConst((std.ow*)_This);
+        std.ULongAllocator* result = ULongPairAllocatorConst((std.ULongVectorPair*)_This);
         return result;
     }
-    internal static unsafe void UMoveULongsIfNoexcept(std.om* _This, ulong* _First, ulong* _Last, ulong* _Dest, std.da _Tag)
+    internal static unsafe void UMoveULongsIfNoexcept(std.ULongVector* _This, ulong* _First, ulong* _Last, ulong* _Dest, std.true_type _Tag)
     {
-        npm(_First, _Last, _Dest, ULongAllocator((std.oq*)_This));
+        npm(_First, _Last, _Dest, ULongAllocator((std.ULongVectorAlloc*)_This));
     }
-    internal static unsafe ulong ULongCapacity(std.om* _This)
+    internal static unsafe ulong ULongCapacity(std.ULongVector* _This)
     {
-        ulong result = (ulong)(*(long*)nnk((std.oq*)_This) - (long)*ULongFirstConst((std.oq*)_This) >> 3);
+        ulong result = (ulong)(*(long*)nnk((std.ULongVectorAlloc*)_This) - (long)*ULongFirstConst((std.ULongVectorAlloc*)_This) >> 3);
         return result;
     }
-    internal static unsafe ulong UIntAllocatorMaxSize(std.ou* _Allocator)
+    internal static unsafe ulong UIntAllocatorMaxSize(std.UIntAllocator* _Allocator)
     {
         ulong result = 4611686018427387903;
         return result;
     }
-    internal static unsafe uint** UIntFirstConst(std.ot* _This)
+    internal static unsafe uint** UIntFirstConst(std.UIntVectorAlloc* _This)
     {
         uint** result = (uint**)UIntVectorDataConst(_This);
         return result;
     }
-    internal static unsafe std.ou* UIntAllocatorConst(std.ot* _This)
+    internal static unsafe std.UIntAllocator* UIntAllocatorConst(std.UIntVectorAlloc* _This)
     {
-        std.ou* result = UIntPairAllocatorConst((std.oy*)_This);
+        std.UIntAllocator* result = UIntPairAllocatorConst((std.UIntVectorPair*)_This);
         return result;
     }
-    internal static unsafe void UMoveUIntsIfNoexcept(std.oo* _This, uint* _First, uint* _Last, uint* _Dest, std.da _Tag)
+    internal static unsafe void UMoveUIntsIfNoexcept(std.UIntVector* _This, uint* _First, uint* _Last, uint* _Dest, std.true_type _Tag)
     {
-        npp(_First, _Last, _Dest, UIntAllocator((std.ot*)_This));
+        npp(_First, _Last, _Dest, UIntAllocator((std.UIntVectorAlloc*)_This));
     }
-    internal static unsafe ulong UIntCapacity(std.oo* _This)
+    internal static unsafe ulong UIntCapacity(std.UIntVector* _This)
     {
-        ulong result = (ulong)(*(long*)nnn((std.ot*)_This) - (long)*UIntFirstConst((std.ot*)_This) >> 2);
+        ulong result = (ulong)(*(long*)nnn((std.UIntVectorAlloc*)_This) - (long)*UIntFirstConst((std.UIntVectorAlloc*)_This) >> 2);
         return result;
     }
-    internal static unsafe std.os* ULongPairAllocatorConst(std.ow* _This)
+    internal static unsafe std.ULongAllocator* ULongPairAllocatorConst(std.ULongVectorPair* _This)
     {
-        std.os* result = (std.os*)_This;
+        std.ULongAllocator* result = (std.ULongAllocator*)_This;
         return result;
     }
-    internal static unsafe std.ou* UIntPairAllocatorConst(std.oy* _This)
+    internal static unsafe std.UIntAllocator* UIntPairAllocatorConst(std.UIntVectorPair* _This)
     {
-        std.ou* result = (std.ou*)_This;
+        std.UIntAllocator* result = (std.UIntAllocator*)_This;
         return result;
     }
-    internal static unsafe void DestroyULongsTrivial(ulong* _First, ulong* _Last, std.os* _Allocator, std.da _Tag)
+    internal static unsafe void DestroyULongsTrivial(ulong* _First, ulong* _Last, std.ULongAllocator* _Allocator, std.true_type _Tag)
     {
     }
-    internal static unsafe void DestroyUIntsTrivial(uint* _First, uint* _Last, std.ou* _Allocator, std.da _Tag)
+    internal static unsafe void DestroyUIntsTrivial(uint* _First, uint* _Last, std.UIntAllocator* _Allocator, std.true_type _Tag)
     {
     }
     internal static unsafe long ULongPointerDistance(ulong** _First, ulong** _Last)
@@ -740,7 +740,7 @@ static partial class Module1
         FileInfoForRestore2* _Result = _Ptr;
         return _Result;
     }
-    internal static unsafe void DestroyFileInfo(std.ov* _Allocator, FileInfoForRestore2* _Ptr)
+    internal static unsafe void DestroyFileInfo(std.FileInfoAllocator* _Allocator, FileInfoForRestore2* _Ptr)
     {
         DeleteFileInfo(_Ptr, 0u);
     }
@@ -764,7 +764,7 @@ static partial class Module1
         std._Really_trivial_ptr_iterator_tag* _Result = _This;
         return _Result;
     }
-    internal static unsafe ulong* UninitializedMoveULongs(ulong* _First, ulong* _Last, ulong* _Dest, std.os* _Allocator, std._Really_trivial_ptr_iterator_tag _Category, std.da _Tag)
+    internal static unsafe ulong* UninitializedMoveULongs(ulong* _First, ulong* _Last, ulong* _Dest, std.ULongAllocator* _Allocator, std._Really_trivial_ptr_iterator_tag _Category, std.true_type _Tag)
     {
         ulong* _Result = nqi(_First, _Last, _Dest);
         return _Result;
@@ -793,7 +793,7 @@ static partial class Module1
         std._Really_trivial_ptr_iterator_tag* _Result = _This;
         return _Result;
     }
-    internal static unsafe uint* UninitializedMoveUInts(uint* _First, uint* _Last, uint* _Dest, std.ou* _Allocator, std._Really_trivial_ptr_iterator_tag _Category, std.da _Tag)
+    internal static unsafe uint* UninitializedMoveUInts(uint* _First, uint* _Last, uint* _Dest, std.UIntAllocator* _Allocator, std._Really_trivial_ptr_iterator_tag _Category, std.true_type _Tag)
     {
         uint* _Result = nqj(_First, _Last, _Dest);
         return _Result;
@@ -898,26 +898,26 @@ static partial class Module1
             result = false;
         return result;
     }
-    internal static unsafe void DestroyULongVector(std.om* _This)
+    internal static unsafe void DestroyULongVector(std.ULongVector* _This)
     {
         TidyULongVector(_This);
     }
-    internal static unsafe std.om* InitULongVector(std.om* _This)
+    internal static unsafe std.ULongVector* InitULongVector(std.ULongVector* _This)
     {
-        InitULongVectorVal((std.oq*)_This);
+        InitULongVectorVal((std.ULongVectorAlloc*)_This);
         return _This;
     }
-    internal static unsafe void DestroyUIntVector(std.oo* _This)
+    internal static unsafe void DestroyUIntVector(std.UIntVector* _This)
     {
         nsg(_This);
     }
-    internal static unsafe std.oo* InitUIntVector(std.oo* _This)
+    internal static unsafe std.UIntVector* InitUIntVector(std.UIntVector* _This)
     {
-        InitUIntVectorVal((std.ot*)_This);
+        InitUIntVectorVal((std.UIntVectorAlloc*)_This);
         return _This;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool CStringEquals(ATL.dt* str1, char* psz2)
+    internal static unsafe bool CStringEquals(ATL.CString* str1, char* psz2)
     {
         bool result;
         if (nsi(str1, psz2) == 0)
@@ -926,25 +926,25 @@ static partial class Module1
             result = false;
         return result;
     }
-    internal static unsafe std.oq* InitULongVectorVal(std.oq* _This)
+    internal static unsafe std.ULongVectorAlloc* InitULongVectorVal(std.ULongVectorAlloc* _This)
     {
-        nsl((std.ow*)_This, default(std._Zero_then_variadic_args_t));
+        nsl((std.ULongVectorPair*)_This, default(std._Zero_then_variadic_args_t));
         return _This;
     }
-    internal static unsafe void TidyULongVector(std.om* _This)
+    internal static unsafe void TidyULongVector(std.ULongVector* _This)
     {
-        OrphanULongIterators((std.oq*)_This);
-        if (*ULongFirst((std.oq*)_This) != null) {
-            DestroyULongRange(_This, *ULongFirst((std.oq*)_This), *nmn((std.oq*)_This));
-            DeallocateULongs(ULongAllocator((std.oq*)_This), *ULongFirst((std.oq*)_This), ULongCapacity(_This));
-            *ULongFirst((std.oq*)_This) = null;
-            *nmn((std.oq*)_This) = null;
-            *ouq((std.oq*)_This) = null;
+        OrphanULongIterators((std.ULongVectorAlloc*)_This);
+        if (*ULongFirst((std.ULongVectorAlloc*)_This) != null) {
+            DestroyULongRange(_This, *ULongFirst((std.ULongVectorAlloc*)_This), *nmn((std.ULongVectorAlloc*)_This));
+            DeallocateULongs(ULongAllocator((std.ULongVectorAlloc*)_This), *ULongFirst((std.ULongVectorAlloc*)_This), ULongCapacity(_This));
+            *ULongFirst((std.ULongVectorAlloc*)_This) = null;
+            *nmn((std.ULongVectorAlloc*)_This) = null;
+            *ouq((std.ULongVectorAlloc*)_This) = null;
         }
     }
-    internal static unsafe std.ot* InitUIntVectorVal(std.ot* _This)
+    internal static unsafe std.UIntVectorAlloc* InitUIntVectorVal(std.UIntVectorAlloc* _This)
     {
-        nsm((std.oy*)_This, default(std._Zero_then_variadic_args_t));
+        nsm((std.UIntVectorPair*)_This, default(std._Zero_then_variadic_args_t));
         return _This;
     }
 }
