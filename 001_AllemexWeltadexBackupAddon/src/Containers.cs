@@ -5,273 +5,273 @@ using System.Runtime.InteropServices;
 
 partial class Module1
 {
-    internal unsafe static FolderParams** ote(std.FolderParamsVectorAlloc* c)
+    internal unsafe static FolderParams** FolderParamsLast(std.FolderParamsVectorAlloc* c)
     {
-        FolderParams** result = (FolderParams**)((byte*)mwv(c) + 8);
+        FolderParams** result = (FolderParams**)((byte*)FolderParamsVectorData(c) + 8);
         return result;
     }
 
-    internal unsafe static FolderParams** otu(std.FolderParamsVectorAlloc* c)
+    internal unsafe static FolderParams** FolderParamsEnd(std.FolderParamsVectorAlloc* c)
     {
-        FolderParams** result = (FolderParams**)((byte*)mwv(c) + 16);
+        FolderParams** result = (FolderParams**)((byte*)FolderParamsVectorData(c) + 16);
         return result;
     }
 
-    internal unsafe static FolderParams** mwt(std.FolderParamsVectorAlloc* c)
+    internal unsafe static FolderParams** FolderParamsLastConst(std.FolderParamsVectorAlloc* c)
     {
-        FolderParams** result = (FolderParams**)((byte*)otg(c) + 8);
+        FolderParams** result = (FolderParams**)((byte*)FolderParamsVectorDataConst(c) + 8);
         return result;
     }
 
-    internal unsafe static FolderParams** myi(std.FolderParamsVectorAlloc* c)
+    internal unsafe static FolderParams** FolderParamsEndConst(std.FolderParamsVectorAlloc* c)
     {
-        FolderParams** result = (FolderParams**)((byte*)otg(c) + 16);
+        FolderParams** result = (FolderParams**)((byte*)FolderParamsVectorDataConst(c) + 16);
         return result;
     }
 
-    internal unsafe static std.FolderParamsVectorData* nbl(std.FolderParamsVectorData* c)
+    internal unsafe static std.FolderParamsVectorData* InitFolderParamsVectorData(std.FolderParamsVectorData* c)
     {
         NativeMemory.Clear(c, 24);
         std.FolderParamsVectorData* result = c;
         return result;
     }
 
-    internal unsafe static ulong nbr(std.FolderParamsVector* c)
+    internal unsafe static ulong FolderParamsMaxSize(std.FolderParamsVector* c)
     {
-        ulong result = Math.Min((ulong)long.MaxValue, nct(oth((std.FolderParamsVectorAlloc*)c)));
+        ulong result = Math.Min((ulong)long.MaxValue, FolderParamsAllocatorMaxSize(FolderParamsAllocatorConst((std.FolderParamsVectorAlloc*)c)));
         return result;
     }
 
-    internal unsafe static void nbe(FolderParams* _First, FolderParams* _Last, std.FolderParamsAllocator* _Al)
+    internal unsafe static void DestroyFolderParams(FolderParams* _First, FolderParams* _Last, std.FolderParamsAllocator* _Al)
     {
         for (; _First != _Last; _First = (FolderParams*)((byte*)_First + 64))
-            nac(_Al, nab(_First));
+            DestroyFolderParams(_Al, UnfancyFolderParams(_First));
     }
 
-    internal unsafe static FolderParams* ndp(FolderParams* _First, FolderParams* _Last, FolderParams* _Dest, std.FolderParamsAllocator* _Al)
+    internal unsafe static FolderParams* UninitializedMoveFolderParams(FolderParams* _First, FolderParams* _Last, FolderParams* _Dest, std.FolderParamsAllocator* _Al)
     {
-        FolderParams* first = net(_First);
-        FolderParams* last = net(_Last);
-        FolderParams* dest = nev(_Dest, ndq(&first, &last));
+        FolderParams* first = UnwrapFolderParamsPointer(_First);
+        FolderParams* last = UnwrapFolderParamsPointer(_Last);
+        FolderParams* dest = UncheckedFolderParams(_Dest, FolderParamsPointerDistance(&first, &last));
         for (; first != last; first = (FolderParams*)((byte*)first + 64), dest = (FolderParams*)((byte*)dest + 64))
-            nae(_Al, nab(dest), neg(first));
-        ney(&_Dest, dest);
+            ConstructFolderParamsCopy(_Al, UnfancyFolderParams(dest), MoveFolderParams(first));
+        SeekFolderParamsIterator(&_Dest, dest);
         FolderParams* result = _Dest;
         return result;
     }
 
-    internal unsafe static FolderParams* naf(std.FolderParamsVector* c, FolderParams* _Whereptr, FolderParams* _Val)
+    internal unsafe static FolderParams* EmplaceFolderParamsReallocate(std.FolderParamsVector* c, FolderParams* _Whereptr, FolderParams* _Val)
     {
-        long off = ((long)_Whereptr - (long)*otf((std.FolderParamsVectorAlloc*)c)) / 64;
-        std.FolderParamsAllocator* al = mww((std.FolderParamsVectorAlloc*)c);
-        ulong size = mun(c);
-        if (size == nbr(c))
+        long off = ((long)_Whereptr - (long)*FolderParamsFirst((std.FolderParamsVectorAlloc*)c)) / 64;
+        std.FolderParamsAllocator* al = FolderParamsAllocator((std.FolderParamsVectorAlloc*)c);
+        ulong size = FolderParamsSize(c);
+        if (size == FolderParamsMaxSize(c))
             mzh();
-        ulong newcap = nbo(c, size + 1);
-        FolderParams* newvec = nbs(al, newcap);
+        ulong newcap = CalculateFolderParamsGrowth(c, size + 1);
+        FolderParams* newvec = AllocateFolderParams(al, newcap);
         FolderParams* result = (FolderParams*)((byte*)newvec + off * 64);
-        nae(al, nab(result), nad(_Val));
-        ncu(c, *otf((std.FolderParamsVectorAlloc*)c), *ote((std.FolderParamsVectorAlloc*)c), newvec, default(std.true_type));
-        myj((std.FolderParamsVectorAlloc*)c);
-        if (*otf((std.FolderParamsVectorAlloc*)c) != null)
+        ConstructFolderParamsCopy(al, UnfancyFolderParams(result), ForwardConstFolderParams(_Val));
+        UMoveFolderParamsIfNoexcept(c, *FolderParamsFirst((std.FolderParamsVectorAlloc*)c), *FolderParamsLast((std.FolderParamsVectorAlloc*)c), newvec, default(std.true_type));
+        OrphanFolderParamsIterators((std.FolderParamsVectorAlloc*)c);
+        if (*FolderParamsFirst((std.FolderParamsVectorAlloc*)c) != null)
         {
-            myk(c, *otf((std.FolderParamsVectorAlloc*)c), *ote((std.FolderParamsVectorAlloc*)c));
-            mym(al, *otf((std.FolderParamsVectorAlloc*)c), myl(c));
+            DestroyFolderParamsRange(c, *FolderParamsFirst((std.FolderParamsVectorAlloc*)c), *FolderParamsLast((std.FolderParamsVectorAlloc*)c));
+            DeallocateFolderParams(al, *FolderParamsFirst((std.FolderParamsVectorAlloc*)c), FolderParamsCapacity(c));
         }
-        *otf((std.FolderParamsVectorAlloc*)c) = newvec;
-        *ote((std.FolderParamsVectorAlloc*)c) = (FolderParams*)((byte*)newvec + (long)(size + 1) * 64);
-        *otu((std.FolderParamsVectorAlloc*)c) = (FolderParams*)((byte*)newvec + (long)newcap * 64);
+        *FolderParamsFirst((std.FolderParamsVectorAlloc*)c) = newvec;
+        *FolderParamsLast((std.FolderParamsVectorAlloc*)c) = (FolderParams*)((byte*)newvec + (long)(size + 1) * 64);
+        *FolderParamsEnd((std.FolderParamsVectorAlloc*)c) = (FolderParams*)((byte*)newvec + (long)newcap * 64);
         return result;
     }
 
-    internal unsafe static FolderParams* mth(FolderParams* c, FolderParams* _Right)
+    internal unsafe static FolderParams* CopyConstructFolderParams(FolderParams* c, FolderParams* _Right)
     {
         Buffer.MemoryCopy(_Right, c, 64, 64);
         FolderParams* result = c;
         return result;
     }
 
-    internal unsafe static void mti(FolderParams* c)
+    internal unsafe static void DestructFolderParams(FolderParams* c)
     {
     }
 
-    internal unsafe static ExcludedFolder** oti(std.ExcludedFolderVectorAlloc* c)
+    internal unsafe static ExcludedFolder** ExcludedFolderLast(std.ExcludedFolderVectorAlloc* c)
     {
-        ExcludedFolder** result = (ExcludedFolder**)((byte*)otx(c) + 8);
+        ExcludedFolder** result = (ExcludedFolder**)((byte*)ExcludedFolderVectorData(c) + 8);
         return result;
     }
 
-    internal unsafe static ExcludedFolder** otw(std.ExcludedFolderVectorAlloc* c)
+    internal unsafe static ExcludedFolder** ExcludedFolderEnd(std.ExcludedFolderVectorAlloc* c)
     {
-        ExcludedFolder** result = (ExcludedFolder**)((byte*)otx(c) + 16);
+        ExcludedFolder** result = (ExcludedFolder**)((byte*)ExcludedFolderVectorData(c) + 16);
         return result;
     }
 
-    internal unsafe static ExcludedFolder** mxb(std.ExcludedFolderVectorAlloc* c)
+    internal unsafe static ExcludedFolder** ExcludedFolderLastConst(std.ExcludedFolderVectorAlloc* c)
     {
-        ExcludedFolder** result = (ExcludedFolder**)((byte*)myp(c) + 8);
+        ExcludedFolder** result = (ExcludedFolder**)((byte*)ExcludedFolderVectorDataConst(c) + 8);
         return result;
     }
 
-    internal unsafe static ExcludedFolder** myo(std.ExcludedFolderVectorAlloc* c)
+    internal unsafe static ExcludedFolder** ExcludedFolderEndConst(std.ExcludedFolderVectorAlloc* c)
     {
-        ExcludedFolder** result = (ExcludedFolder**)((byte*)myp(c) + 16);
+        ExcludedFolder** result = (ExcludedFolder**)((byte*)ExcludedFolderVectorDataConst(c) + 16);
         return result;
     }
 
-    internal unsafe static std.ExcludedFolderVectorData* nbu(std.ExcludedFolderVectorData* c)
+    internal unsafe static std.ExcludedFolderVectorData* InitExcludedFolderVectorData(std.ExcludedFolderVectorData* c)
     {
         NativeMemory.Clear(c, 24);
         std.ExcludedFolderVectorData* result = c;
         return result;
     }
 
-    internal unsafe static ulong nca(std.ExcludedFolderVector* c)
+    internal unsafe static ulong ExcludedFolderMaxSize(std.ExcludedFolderVector* c)
     {
-        ulong result = Math.Min((ulong)long.MaxValue, ncv(otk((std.ExcludedFolderVectorAlloc*)c)));
+        ulong result = Math.Min((ulong)long.MaxValue, ExcludedFolderAllocatorMaxSize(ExcludedFolderAllocatorConst((std.ExcludedFolderVectorAlloc*)c)));
         return result;
     }
 
-    internal unsafe static void nbf(ExcludedFolder* _First, ExcludedFolder* _Last, std.ExcludedFolderAllocator* _Al)
+    internal unsafe static void DestroyExcludedFolders(ExcludedFolder* _First, ExcludedFolder* _Last, std.ExcludedFolderAllocator* _Al)
     {
         for (; _First != _Last; _First = (ExcludedFolder*)((byte*)_First + 72))
-            ner(_Al, nah(_First));
+            DestroyExcludedFolder(_Al, UnfancyExcludedFolder(_First));
     }
 
-    internal unsafe static ExcludedFolder* nds(ExcludedFolder* _First, ExcludedFolder* _Last, ExcludedFolder* _Dest, std.ExcludedFolderAllocator* _Al)
+    internal unsafe static ExcludedFolder* UninitializedMoveExcludedFolders(ExcludedFolder* _First, ExcludedFolder* _Last, ExcludedFolder* _Dest, std.ExcludedFolderAllocator* _Al)
     {
-        ExcludedFolder* first = nez(_First);
-        ExcludedFolder* last = nez(_Last);
-        ExcludedFolder* dest = nfb(_Dest, ndt(&first, &last));
+        ExcludedFolder* first = UnwrapExcludedFolderPointer(_First);
+        ExcludedFolder* last = UnwrapExcludedFolderPointer(_Last);
+        ExcludedFolder* dest = UncheckedExcludedFolder(_Dest, ExcludedFolderPointerDistance(&first, &last));
         for (; first != last; first = (ExcludedFolder*)((byte*)first + 72), dest = (ExcludedFolder*)((byte*)dest + 72))
-            nai(_Al, nah(dest), ngh(first));
-        nfe(&_Dest, dest);
+            ConstructExcludedFolderCopy(_Al, UnfancyExcludedFolder(dest), MoveExcludedFolder(first));
+        SeekExcludedFolderIterator(&_Dest, dest);
         ExcludedFolder* result = _Dest;
         return result;
     }
 
-    internal unsafe static ExcludedFolder* naj(std.ExcludedFolderVector* c, ExcludedFolder* _Whereptr, ExcludedFolder* _Val)
+    internal unsafe static ExcludedFolder* EmplaceExcludedFolderReallocate(std.ExcludedFolderVector* c, ExcludedFolder* _Whereptr, ExcludedFolder* _Val)
     {
-        long off = ((long)_Whereptr - (long)*otj((std.ExcludedFolderVectorAlloc*)c)) / 72;
-        std.ExcludedFolderAllocator* al = mxd((std.ExcludedFolderVectorAlloc*)c);
-        ulong size = muw(c);
-        if (size == nca(c))
+        long off = ((long)_Whereptr - (long)*ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)c)) / 72;
+        std.ExcludedFolderAllocator* al = ExcludedFolderAllocator((std.ExcludedFolderVectorAlloc*)c);
+        ulong size = ExcludedFolderSize(c);
+        if (size == ExcludedFolderMaxSize(c))
             mzh();
-        ulong newcap = nbx(c, size + 1);
-        ExcludedFolder* newvec = ncb(al, newcap);
+        ulong newcap = CalculateExcludedFolderGrowth(c, size + 1);
+        ExcludedFolder* newvec = AllocateExcludedFolders(al, newcap);
         ExcludedFolder* result = (ExcludedFolder*)((byte*)newvec + off * 72);
-        nai(al, nah(result), nag(_Val));
-        ncw(c, *otj((std.ExcludedFolderVectorAlloc*)c), *oti((std.ExcludedFolderVectorAlloc*)c), newvec, default(std.true_type));
-        myq((std.ExcludedFolderVectorAlloc*)c);
-        if (*otj((std.ExcludedFolderVectorAlloc*)c) != null)
+        ConstructExcludedFolderCopy(al, UnfancyExcludedFolder(result), ForwardConstExcludedFolder(_Val));
+        UMoveExcludedFoldersIfNoexcept(c, *ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)c), *ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)c), newvec, default(std.true_type));
+        OrphanExcludedFolderIterators((std.ExcludedFolderVectorAlloc*)c);
+        if (*ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)c) != null)
         {
-            myr(c, *otj((std.ExcludedFolderVectorAlloc*)c), *oti((std.ExcludedFolderVectorAlloc*)c));
-            myt(al, *otj((std.ExcludedFolderVectorAlloc*)c), mys(c));
+            DestroyExcludedFolderRange(c, *ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)c), *ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)c));
+            DeallocateExcludedFolders(al, *ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)c), ExcludedFolderCapacity(c));
         }
-        *otj((std.ExcludedFolderVectorAlloc*)c) = newvec;
-        *oti((std.ExcludedFolderVectorAlloc*)c) = (ExcludedFolder*)((byte*)newvec + (long)(size + 1) * 72);
-        *otw((std.ExcludedFolderVectorAlloc*)c) = (ExcludedFolder*)((byte*)newvec + (long)newcap * 72);
+        *ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)c) = newvec;
+        *ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)c) = (ExcludedFolder*)((byte*)newvec + (long)(size + 1) * 72);
+        *ExcludedFolderEnd((std.ExcludedFolderVectorAlloc*)c) = (ExcludedFolder*)((byte*)newvec + (long)newcap * 72);
         return result;
     }
 
-    internal unsafe static ExcludedFolder* mtz(ExcludedFolder* c, ExcludedFolder* _Right)
+    internal unsafe static ExcludedFolder* CopyConstructExcludedFolder(ExcludedFolder* c, ExcludedFolder* _Right)
     {
         Buffer.MemoryCopy(_Right, c, 72, 72);
         ExcludedFolder* result = c;
         return result;
     }
 
-    internal unsafe static void mua(ExcludedFolder* c)
+    internal unsafe static void DestructExcludedFolder(ExcludedFolder* c)
     {
     }
 
-    internal unsafe static IncludedFolder** otl(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static IncludedFolder** IncludedFolderLast(std.IncludedFolderVectorAlloc* c)
     {
-        IncludedFolder** result = (IncludedFolder**)((byte*)oua(c) + 8);
+        IncludedFolder** result = (IncludedFolder**)((byte*)IncludedFolderVectorData(c) + 8);
         return result;
     }
 
-    internal unsafe static IncludedFolder** otz(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static IncludedFolder** IncludedFolderEnd(std.IncludedFolderVectorAlloc* c)
     {
-        IncludedFolder** result = (IncludedFolder**)((byte*)oua(c) + 16);
+        IncludedFolder** result = (IncludedFolder**)((byte*)IncludedFolderVectorData(c) + 16);
         return result;
     }
 
-    internal unsafe static IncludedFolder** mxi(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static IncludedFolder** IncludedFolderLastConst(std.IncludedFolderVectorAlloc* c)
     {
-        IncludedFolder** result = (IncludedFolder**)((byte*)myw(c) + 8);
+        IncludedFolder** result = (IncludedFolder**)((byte*)IncludedFolderVectorDataConst(c) + 8);
         return result;
     }
 
-    internal unsafe static IncludedFolder** myv(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static IncludedFolder** IncludedFolderEndConst(std.IncludedFolderVectorAlloc* c)
     {
-        IncludedFolder** result = (IncludedFolder**)((byte*)myw(c) + 16);
+        IncludedFolder** result = (IncludedFolder**)((byte*)IncludedFolderVectorDataConst(c) + 16);
         return result;
     }
 
-    internal unsafe static std.IncludedFolderVectorData* ncd(std.IncludedFolderVectorData* c)
+    internal unsafe static std.IncludedFolderVectorData* InitIncludedFolderVectorData(std.IncludedFolderVectorData* c)
     {
         NativeMemory.Clear(c, 24);
         std.IncludedFolderVectorData* result = c;
         return result;
     }
 
-    internal unsafe static ulong ncj(std.IncludedFolderVector* c)
+    internal unsafe static ulong IncludedFolderMaxSize(std.IncludedFolderVector* c)
     {
-        ulong result = Math.Min((ulong)long.MaxValue, ncx(otn((std.IncludedFolderVectorAlloc*)c)));
+        ulong result = Math.Min((ulong)long.MaxValue, IncludedFolderAllocatorMaxSize(IncludedFolderAllocatorConst((std.IncludedFolderVectorAlloc*)c)));
         return result;
     }
 
-    internal unsafe static void nbg(IncludedFolder* _First, IncludedFolder* _Last, std.IncludedFolderAllocator* _Al)
+    internal unsafe static void DestroyIncludedFolders(IncludedFolder* _First, IncludedFolder* _Last, std.IncludedFolderAllocator* _Al)
     {
         for (; _First != _Last; _First = (IncludedFolder*)((byte*)_First + 80))
-            nes(_Al, nal(_First));
+            DestroyIncludedFolder(_Al, UnfancyIncludedFolder(_First));
     }
 
-    internal unsafe static IncludedFolder* ndv(IncludedFolder* _First, IncludedFolder* _Last, IncludedFolder* _Dest, std.IncludedFolderAllocator* _Al)
+    internal unsafe static IncludedFolder* UninitializedMoveIncludedFolders(IncludedFolder* _First, IncludedFolder* _Last, IncludedFolder* _Dest, std.IncludedFolderAllocator* _Al)
     {
-        IncludedFolder* first = nff(_First);
-        IncludedFolder* last = nff(_Last);
-        IncludedFolder* dest = nfh(_Dest, ndw(&first, &last));
+        IncludedFolder* first = UnwrapIncludedFolderPointer(_First);
+        IncludedFolder* last = UnwrapIncludedFolderPointer(_Last);
+        IncludedFolder* dest = UncheckedIncludedFolder(_Dest, IncludedFolderPointerDistance(&first, &last));
         for (; first != last; first = (IncludedFolder*)((byte*)first + 80), dest = (IncludedFolder*)((byte*)dest + 80))
-            nam(_Al, nal(dest), ngi(first));
-        nfk(&_Dest, dest);
+            ConstructIncludedFolderCopy(_Al, UnfancyIncludedFolder(dest), MoveIncludedFolder(first));
+        SeekIncludedFolderIterator(&_Dest, dest);
         IncludedFolder* result = _Dest;
         return result;
     }
 
-    internal unsafe static IncludedFolder* nan(std.IncludedFolderVector* c, IncludedFolder* _Whereptr, IncludedFolder* _Val)
+    internal unsafe static IncludedFolder* EmplaceIncludedFolderReallocate(std.IncludedFolderVector* c, IncludedFolder* _Whereptr, IncludedFolder* _Val)
     {
-        long off = ((long)_Whereptr - (long)*otm((std.IncludedFolderVectorAlloc*)c)) / 80;
-        std.IncludedFolderAllocator* al = mxk((std.IncludedFolderVectorAlloc*)c);
-        ulong size = mvd(c);
-        if (size == ncj(c))
+        long off = ((long)_Whereptr - (long)*IncludedFolderFirst((std.IncludedFolderVectorAlloc*)c)) / 80;
+        std.IncludedFolderAllocator* al = IncludedFolderAllocator((std.IncludedFolderVectorAlloc*)c);
+        ulong size = IncludedFolderSize(c);
+        if (size == IncludedFolderMaxSize(c))
             mzh();
-        ulong newcap = ncg(c, size + 1);
-        IncludedFolder* newvec = nck(al, newcap);
+        ulong newcap = CalculateIncludedFolderGrowth(c, size + 1);
+        IncludedFolder* newvec = AllocateIncludedFolders(al, newcap);
         IncludedFolder* result = (IncludedFolder*)((byte*)newvec + off * 80);
-        nam(al, nal(result), nak(_Val));
-        ncy(c, *otm((std.IncludedFolderVectorAlloc*)c), *otl((std.IncludedFolderVectorAlloc*)c), newvec, default(std.true_type));
-        myx((std.IncludedFolderVectorAlloc*)c);
-        if (*otm((std.IncludedFolderVectorAlloc*)c) != null)
+        ConstructIncludedFolderCopy(al, UnfancyIncludedFolder(result), ForwardConstIncludedFolder(_Val));
+        UMoveIncludedFoldersIfNoexcept(c, *IncludedFolderFirst((std.IncludedFolderVectorAlloc*)c), *IncludedFolderLast((std.IncludedFolderVectorAlloc*)c), newvec, default(std.true_type));
+        OrphanIncludedFolderIterators((std.IncludedFolderVectorAlloc*)c);
+        if (*IncludedFolderFirst((std.IncludedFolderVectorAlloc*)c) != null)
         {
-            myy(c, *otm((std.IncludedFolderVectorAlloc*)c), *otl((std.IncludedFolderVectorAlloc*)c));
-            mza(al, *otm((std.IncludedFolderVectorAlloc*)c), myz(c));
+            DestroyIncludedFolderRange(c, *IncludedFolderFirst((std.IncludedFolderVectorAlloc*)c), *IncludedFolderLast((std.IncludedFolderVectorAlloc*)c));
+            DeallocateIncludedFolders(al, *IncludedFolderFirst((std.IncludedFolderVectorAlloc*)c), IncludedFolderCapacity(c));
         }
-        *otm((std.IncludedFolderVectorAlloc*)c) = newvec;
-        *otl((std.IncludedFolderVectorAlloc*)c) = (IncludedFolder*)((byte*)newvec + (long)(size + 1) * 80);
-        *otz((std.IncludedFolderVectorAlloc*)c) = (IncludedFolder*)((byte*)newvec + (long)newcap * 80);
+        *IncludedFolderFirst((std.IncludedFolderVectorAlloc*)c) = newvec;
+        *IncludedFolderLast((std.IncludedFolderVectorAlloc*)c) = (IncludedFolder*)((byte*)newvec + (long)(size + 1) * 80);
+        *IncludedFolderEnd((std.IncludedFolderVectorAlloc*)c) = (IncludedFolder*)((byte*)newvec + (long)newcap * 80);
         return result;
     }
 
-    internal unsafe static IncludedFolder* msq(IncludedFolder* c, IncludedFolder* _Right)
+    internal unsafe static IncludedFolder* CopyConstructIncludedFolder(IncludedFolder* c, IncludedFolder* _Right)
     {
         Buffer.MemoryCopy(_Right, c, 80, 80);
         IncludedFolder* result = c;
         return result;
     }
 
-    internal unsafe static void mty(IncludedFolder* c)
+    internal unsafe static void DestructIncludedFolder(IncludedFolder* c)
     {
     }
 

@@ -2,24 +2,24 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    internal unsafe static void mxg(std.ExcludedFolderVector* c)
+    internal unsafe static void TidyExcludedFolderVector(std.ExcludedFolderVector* c)
     {
-        myq((std.ExcludedFolderVectorAlloc*)c);
-        if (*(long*)otj((std.ExcludedFolderVectorAlloc*)c) != 0L)
+        OrphanExcludedFolderIterators((std.ExcludedFolderVectorAlloc*)c);
+        if (*(long*)ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)c) != 0L)
         {
-            myr(c, *(ExcludedFolder**)otj((std.ExcludedFolderVectorAlloc*)c), *(ExcludedFolder**)oti((std.ExcludedFolderVectorAlloc*)c));
-            myt(mxd((std.ExcludedFolderVectorAlloc*)c), *(ExcludedFolder**)otj((std.ExcludedFolderVectorAlloc*)c), mys(c));
-            *(long*)otj((std.ExcludedFolderVectorAlloc*)c) = 0L;
-            *(long*)oti((std.ExcludedFolderVectorAlloc*)c) = 0L;
-            *(long*)otw((std.ExcludedFolderVectorAlloc*)c) = 0L;
+            DestroyExcludedFolderRange(c, *(ExcludedFolder**)ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)c), *(ExcludedFolder**)ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)c));
+            DeallocateExcludedFolders(ExcludedFolderAllocator((std.ExcludedFolderVectorAlloc*)c), *(ExcludedFolder**)ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)c), ExcludedFolderCapacity(c));
+            *(long*)ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)c) = 0L;
+            *(long*)ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)c) = 0L;
+            *(long*)ExcludedFolderEnd((std.ExcludedFolderVectorAlloc*)c) = 0L;
         }
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool mxh(std.ExcludedFolderVector* c)
+    internal unsafe static bool ExcludedFolderHasUnusedCapacity(std.ExcludedFolderVector* c)
     {
         int num;
-        if (*(long*)myo((std.ExcludedFolderVectorAlloc*)c) != *(long*)mxb((std.ExcludedFolderVectorAlloc*)c))
+        if (*(long*)ExcludedFolderEndConst((std.ExcludedFolderVectorAlloc*)c) != *(long*)ExcludedFolderLastConst((std.ExcludedFolderVectorAlloc*)c))
         {
             num = 1;
         }
@@ -31,53 +31,53 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static IncludedFolder** mxj(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static IncludedFolder** IncludedFolderFirstConst(std.IncludedFolderVectorAlloc* c)
     {
-        IncludedFolder** result = (IncludedFolder**)myw(c);
+        IncludedFolder** result = (IncludedFolder**)IncludedFolderVectorDataConst(c);
         return result;
     }
 
-    internal unsafe static IncludedFolder** otm(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static IncludedFolder** IncludedFolderFirst(std.IncludedFolderVectorAlloc* c)
     {
-        IncludedFolder** result = (IncludedFolder**)oua(c);
+        IncludedFolder** result = (IncludedFolder**)IncludedFolderVectorData(c);
         return result;
     }
 
-    internal unsafe static std.IncludedFolderAllocator* mxk(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static std.IncludedFolderAllocator* IncludedFolderAllocator(std.IncludedFolderVectorAlloc* c)
     {
-        std.IncludedFolderAllocator* result = myu((std.IncludedFolderVectorPair*)c);
+        std.IncludedFolderAllocator* result = IncludedFolderPairAllocator((std.IncludedFolderVectorPair*)c);
         return result;
     }
 
-    internal unsafe static std.IncludedFolderVectorAlloc* mxl(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static std.IncludedFolderVectorAlloc* InitIncludedFolderVectorVal(std.IncludedFolderVectorAlloc* c)
     {
         std._Zero_then_variadic_args_t __unnamed000 = default(std._Zero_then_variadic_args_t);
-        nbb((std.IncludedFolderVectorPair*)c, __unnamed000);
+        InitIncludedFolderPair((std.IncludedFolderVectorPair*)c, __unnamed000);
         return c;
     }
 
-    internal unsafe static void mxm(std.IncludedFolderVector* c, IncludedFolder* A_0, IncludedFolder* A_1)
+    internal unsafe static void OrphanIncludedFolderRange(std.IncludedFolderVector* c, IncludedFolder* A_0, IncludedFolder* A_1)
     {
     }
 
-    internal unsafe static void mxn(std.IncludedFolderVector* c)
+    internal unsafe static void TidyIncludedFolderVector(std.IncludedFolderVector* c)
     {
-        myx((std.IncludedFolderVectorAlloc*)c);
-        if (*(long*)otm((std.IncludedFolderVectorAlloc*)c) != 0L)
+        OrphanIncludedFolderIterators((std.IncludedFolderVectorAlloc*)c);
+        if (*(long*)IncludedFolderFirst((std.IncludedFolderVectorAlloc*)c) != 0L)
         {
-            myy(c, *(IncludedFolder**)otm((std.IncludedFolderVectorAlloc*)c), *(IncludedFolder**)otl((std.IncludedFolderVectorAlloc*)c));
-            mza(mxk((std.IncludedFolderVectorAlloc*)c), *(IncludedFolder**)otm((std.IncludedFolderVectorAlloc*)c), myz(c));
-            *(long*)otm((std.IncludedFolderVectorAlloc*)c) = 0L;
-            *(long*)otl((std.IncludedFolderVectorAlloc*)c) = 0L;
-            *(long*)otz((std.IncludedFolderVectorAlloc*)c) = 0L;
+            DestroyIncludedFolderRange(c, *(IncludedFolder**)IncludedFolderFirst((std.IncludedFolderVectorAlloc*)c), *(IncludedFolder**)IncludedFolderLast((std.IncludedFolderVectorAlloc*)c));
+            DeallocateIncludedFolders(IncludedFolderAllocator((std.IncludedFolderVectorAlloc*)c), *(IncludedFolder**)IncludedFolderFirst((std.IncludedFolderVectorAlloc*)c), IncludedFolderCapacity(c));
+            *(long*)IncludedFolderFirst((std.IncludedFolderVectorAlloc*)c) = 0L;
+            *(long*)IncludedFolderLast((std.IncludedFolderVectorAlloc*)c) = 0L;
+            *(long*)IncludedFolderEnd((std.IncludedFolderVectorAlloc*)c) = 0L;
         }
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool mxo(std.IncludedFolderVector* c)
+    internal unsafe static bool IncludedFolderHasUnusedCapacity(std.IncludedFolderVector* c)
     {
         int num;
-        if (*(long*)myv((std.IncludedFolderVectorAlloc*)c) != *(long*)mxi((std.IncludedFolderVectorAlloc*)c))
+        if (*(long*)IncludedFolderEndConst((std.IncludedFolderVectorAlloc*)c) != *(long*)IncludedFolderLastConst((std.IncludedFolderVectorAlloc*)c))
         {
             num = 1;
         }
@@ -208,134 +208,134 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static std.FolderParamsVectorData* mye(std.FolderParamsVectorPair* c)
+    internal unsafe static std.FolderParamsVectorData* FolderParamsPairSecond(std.FolderParamsVectorPair* c)
     {
         std.FolderParamsVectorData* result = (std.FolderParamsVectorData*)c;
         return result;
     }
 
-    internal unsafe static std.FolderParamsAllocator* myf(std.FolderParamsVectorPair* c)
+    internal unsafe static std.FolderParamsAllocator* FolderParamsPairAllocator(std.FolderParamsVectorPair* c)
     {
         std.FolderParamsAllocator* result = (std.FolderParamsAllocator*)c;
         return result;
     }
 
-    internal unsafe static std.FolderParamsConstIterator* myg(std.FolderParamsConstIterator* c, long _Off)
+    internal unsafe static std.FolderParamsConstIterator* AdvanceFolderParamsConstIterator(std.FolderParamsConstIterator* c, long _Off)
     {
-        mzt(c, _Off);
+        VerifyFolderParamsOffset(c, _Off);
         *(long*)c = *(long*)c + _Off * 64L;
         std.FolderParamsConstIterator* result = c;
         return result;
     }
 
-    internal unsafe static std.FolderParamsConstIterator* myh(std.FolderParamsConstIterator* c, FolderParams* _Parg, std._Container_base0* _Pvector)
+    internal unsafe static std.FolderParamsConstIterator* InitFolderParamsConstIterator(std.FolderParamsConstIterator* c, FolderParams* _Parg, std._Container_base0* _Pvector)
     {
         *(long*)c = (long)_Parg;
         mrt((std._Iterator_base0*)c, (void*)_Pvector);
         return c;
     }
 
-    internal unsafe static std.FolderParamsVectorData* otg(std.FolderParamsVectorAlloc* c)
+    internal unsafe static std.FolderParamsVectorData* FolderParamsVectorDataConst(std.FolderParamsVectorAlloc* c)
     {
-        std.FolderParamsVectorData* result = ots((std.FolderParamsVectorPair*)c);
+        std.FolderParamsVectorData* result = FolderParamsPairSecondConst((std.FolderParamsVectorPair*)c);
         return result;
     }
 
-    internal unsafe static void myj(std.FolderParamsVectorAlloc* c)
+    internal unsafe static void OrphanFolderParamsIterators(std.FolderParamsVectorAlloc* c)
     {
-        lwu((std._Container_base0*)mwv(c));
+        lwu((std._Container_base0*)FolderParamsVectorData(c));
     }
 
-    internal unsafe static void myk(std.FolderParamsVector* c, FolderParams* _First, FolderParams* _Last)
+    internal unsafe static void DestroyFolderParamsRange(std.FolderParamsVector* c, FolderParams* _First, FolderParams* _Last)
     {
-        nbe(_First, _Last, mww((std.FolderParamsVectorAlloc*)c));
+        DestroyFolderParams(_First, _Last, FolderParamsAllocator((std.FolderParamsVectorAlloc*)c));
     }
 
-    internal unsafe static ulong myl(std.FolderParamsVector* c)
+    internal unsafe static ulong FolderParamsCapacity(std.FolderParamsVector* c)
     {
-        ulong result = (ulong)(*(long*)myi((std.FolderParamsVectorAlloc*)c) - *(long*)mwu((std.FolderParamsVectorAlloc*)c) >> 6);
+        ulong result = (ulong)(*(long*)FolderParamsEndConst((std.FolderParamsVectorAlloc*)c) - *(long*)FolderParamsFirstConst((std.FolderParamsVectorAlloc*)c) >> 6);
         return result;
     }
 
-    internal unsafe static void mym(std.FolderParamsAllocator* c, FolderParams* _Ptr, ulong _Count)
+    internal unsafe static void DeallocateFolderParams(std.FolderParamsAllocator* c, FolderParams* _Ptr, ulong _Count)
     {
         mdp((void*)_Ptr, _Count * 64uL);
     }
 
-    internal unsafe static std.ExcludedFolderAllocator* myn(std.ExcludedFolderVectorPair* c)
+    internal unsafe static std.ExcludedFolderAllocator* ExcludedFolderPairAllocator(std.ExcludedFolderVectorPair* c)
     {
         std.ExcludedFolderAllocator* result = (std.ExcludedFolderAllocator*)c;
         return result;
     }
 
-    internal unsafe static std.ExcludedFolderVectorData* myp(std.ExcludedFolderVectorAlloc* c)
+    internal unsafe static std.ExcludedFolderVectorData* ExcludedFolderVectorDataConst(std.ExcludedFolderVectorAlloc* c)
     {
-        std.ExcludedFolderVectorData* result = mzu((std.ExcludedFolderVectorPair*)c);
+        std.ExcludedFolderVectorData* result = ExcludedFolderPairSecondConst((std.ExcludedFolderVectorPair*)c);
         return result;
     }
 
-    internal unsafe static std.ExcludedFolderVectorData* otx(std.ExcludedFolderVectorAlloc* c)
+    internal unsafe static std.ExcludedFolderVectorData* ExcludedFolderVectorData(std.ExcludedFolderVectorAlloc* c)
     {
-        std.ExcludedFolderVectorData* result = oue((std.ExcludedFolderVectorPair*)c);
+        std.ExcludedFolderVectorData* result = ExcludedFolderPairSecond((std.ExcludedFolderVectorPair*)c);
         return result;
     }
 
-    internal unsafe static void myq(std.ExcludedFolderVectorAlloc* c)
+    internal unsafe static void OrphanExcludedFolderIterators(std.ExcludedFolderVectorAlloc* c)
     {
-        lwu((std._Container_base0*)otx(c));
+        lwu((std._Container_base0*)ExcludedFolderVectorData(c));
     }
 
-    internal unsafe static void myr(std.ExcludedFolderVector* c, ExcludedFolder* _First, ExcludedFolder* _Last)
+    internal unsafe static void DestroyExcludedFolderRange(std.ExcludedFolderVector* c, ExcludedFolder* _First, ExcludedFolder* _Last)
     {
-        nbf(_First, _Last, mxd((std.ExcludedFolderVectorAlloc*)c));
+        DestroyExcludedFolders(_First, _Last, ExcludedFolderAllocator((std.ExcludedFolderVectorAlloc*)c));
     }
 
-    internal unsafe static ulong mys(std.ExcludedFolderVector* c)
+    internal unsafe static ulong ExcludedFolderCapacity(std.ExcludedFolderVector* c)
     {
-        ulong result = (ulong)((*(long*)myo((std.ExcludedFolderVectorAlloc*)c) - *(long*)mxc((std.ExcludedFolderVectorAlloc*)c)) / 72L);
+        ulong result = (ulong)((*(long*)ExcludedFolderEndConst((std.ExcludedFolderVectorAlloc*)c) - *(long*)ExcludedFolderFirstConst((std.ExcludedFolderVectorAlloc*)c)) / 72L);
         return result;
     }
 
-    internal unsafe static void myt(std.ExcludedFolderAllocator* c, ExcludedFolder* _Ptr, ulong _Count)
+    internal unsafe static void DeallocateExcludedFolders(std.ExcludedFolderAllocator* c, ExcludedFolder* _Ptr, ulong _Count)
     {
         mdp((void*)_Ptr, _Count * 72uL);
     }
 
-    internal unsafe static std.IncludedFolderAllocator* myu(std.IncludedFolderVectorPair* c)
+    internal unsafe static std.IncludedFolderAllocator* IncludedFolderPairAllocator(std.IncludedFolderVectorPair* c)
     {
         std.IncludedFolderAllocator* result = (std.IncludedFolderAllocator*)c;
         return result;
     }
 
-    internal unsafe static std.IncludedFolderVectorData* myw(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static std.IncludedFolderVectorData* IncludedFolderVectorDataConst(std.IncludedFolderVectorAlloc* c)
     {
-        std.IncludedFolderVectorData* result = mzv((std.IncludedFolderVectorPair*)c);
+        std.IncludedFolderVectorData* result = IncludedFolderPairSecondConst((std.IncludedFolderVectorPair*)c);
         return result;
     }
 
-    internal unsafe static std.IncludedFolderVectorData* oua(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static std.IncludedFolderVectorData* IncludedFolderVectorData(std.IncludedFolderVectorAlloc* c)
     {
-        std.IncludedFolderVectorData* result = ouf((std.IncludedFolderVectorPair*)c);
+        std.IncludedFolderVectorData* result = IncludedFolderPairSecond((std.IncludedFolderVectorPair*)c);
         return result;
     }
 
-    internal unsafe static void myx(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static void OrphanIncludedFolderIterators(std.IncludedFolderVectorAlloc* c)
     {
-        lwu((std._Container_base0*)oua(c));
+        lwu((std._Container_base0*)IncludedFolderVectorData(c));
     }
 
-    internal unsafe static void myy(std.IncludedFolderVector* c, IncludedFolder* _First, IncludedFolder* _Last)
+    internal unsafe static void DestroyIncludedFolderRange(std.IncludedFolderVector* c, IncludedFolder* _First, IncludedFolder* _Last)
     {
-        nbg(_First, _Last, mxk((std.IncludedFolderVectorAlloc*)c));
+        DestroyIncludedFolders(_First, _Last, IncludedFolderAllocator((std.IncludedFolderVectorAlloc*)c));
     }
 
-    internal unsafe static ulong myz(std.IncludedFolderVector* c)
+    internal unsafe static ulong IncludedFolderCapacity(std.IncludedFolderVector* c)
     {
-        ulong result = (ulong)((*(long*)myv((std.IncludedFolderVectorAlloc*)c) - *(long*)mxj((std.IncludedFolderVectorAlloc*)c)) / 80L);
+        ulong result = (ulong)((*(long*)IncludedFolderEndConst((std.IncludedFolderVectorAlloc*)c) - *(long*)IncludedFolderFirstConst((std.IncludedFolderVectorAlloc*)c)) / 80L);
         return result;
     }
 
-    internal unsafe static void mza(std.IncludedFolderAllocator* c, IncludedFolder* _Ptr, ulong _Count)
+    internal unsafe static void DeallocateIncludedFolders(std.IncludedFolderAllocator* c, IncludedFolder* _Ptr, ulong _Count)
     {
         mdp((void*)_Ptr, _Count * 80uL);
     }
@@ -424,35 +424,35 @@ internal partial class Module1
     {
     }
 
-    internal unsafe static std.FolderParamsVectorData* ots(std.FolderParamsVectorPair* c)
+    internal unsafe static std.FolderParamsVectorData* FolderParamsPairSecondConst(std.FolderParamsVectorPair* c)
     {
         std.FolderParamsVectorData* result = (std.FolderParamsVectorData*)c;
         return result;
     }
 
-    internal unsafe static void mzt(std.FolderParamsConstIterator* c, long _Off)
+    internal unsafe static void VerifyFolderParamsOffset(std.FolderParamsConstIterator* c, long _Off)
     {
     }
 
-    internal unsafe static std.ExcludedFolderVectorData* mzu(std.ExcludedFolderVectorPair* c)
-    {
-        std.ExcludedFolderVectorData* result = (std.ExcludedFolderVectorData*)c;
-        return result;
-    }
-
-    internal unsafe static std.ExcludedFolderVectorData* oue(std.ExcludedFolderVectorPair* c)
+    internal unsafe static std.ExcludedFolderVectorData* ExcludedFolderPairSecondConst(std.ExcludedFolderVectorPair* c)
     {
         std.ExcludedFolderVectorData* result = (std.ExcludedFolderVectorData*)c;
         return result;
     }
 
-    internal unsafe static std.IncludedFolderVectorData* mzv(std.IncludedFolderVectorPair* c)
+    internal unsafe static std.ExcludedFolderVectorData* ExcludedFolderPairSecond(std.ExcludedFolderVectorPair* c)
+    {
+        std.ExcludedFolderVectorData* result = (std.ExcludedFolderVectorData*)c;
+        return result;
+    }
+
+    internal unsafe static std.IncludedFolderVectorData* IncludedFolderPairSecondConst(std.IncludedFolderVectorPair* c)
     {
         std.IncludedFolderVectorData* result = (std.IncludedFolderVectorData*)c;
         return result;
     }
 
-    internal unsafe static std.IncludedFolderVectorData* ouf(std.IncludedFolderVectorPair* c)
+    internal unsafe static std.IncludedFolderVectorData* IncludedFolderPairSecond(std.IncludedFolderVectorPair* c)
     {
         std.IncludedFolderVectorData* result = (std.IncludedFolderVectorData*)c;
         return result;
@@ -481,66 +481,66 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static std.FolderParamsVectorData* mzz(std.FolderParamsVectorData* _Val)
+    internal unsafe static std.FolderParamsVectorData* AddressOfFolderParamsVectorData(std.FolderParamsVectorData* _Val)
     {
         std.FolderParamsVectorData* result = _Val;
         return result;
     }
 
-    internal unsafe static FolderParams* nab(FolderParams* _Ptr)
+    internal unsafe static FolderParams* UnfancyFolderParams(FolderParams* _Ptr)
     {
         FolderParams* result = _Ptr;
         return result;
     }
 
-    internal unsafe static void nac(std.FolderParamsAllocator* __unnamed000, FolderParams* _Ptr)
+    internal unsafe static void DestroyFolderParams(std.FolderParamsAllocator* __unnamed000, FolderParams* _Ptr)
     {
-        nbj(_Ptr, 0u);
+        DeleteFolderParams(_Ptr, 0u);
     }
 
-    internal unsafe static FolderParams* nad(FolderParams* _Arg)
+    internal unsafe static FolderParams* ForwardConstFolderParams(FolderParams* _Arg)
     {
         FolderParams* result = _Arg;
         return result;
     }
 
-    internal unsafe static void nae(std.FolderParamsAllocator* __unnamed000, FolderParams* _Ptr, FolderParams* __unnamed002)
+    internal unsafe static void ConstructFolderParamsCopy(std.FolderParamsAllocator* __unnamed000, FolderParams* _Ptr, FolderParams* __unnamed002)
     {
-        mth((FolderParams*)@new(64uL, (void*)_Ptr), nad(__unnamed002));
+        CopyConstructFolderParams((FolderParams*)@new(64uL, (void*)_Ptr), ForwardConstFolderParams(__unnamed002));
     }
 
-    internal unsafe static ExcludedFolder* nag(ExcludedFolder* _Arg)
+    internal unsafe static ExcludedFolder* ForwardConstExcludedFolder(ExcludedFolder* _Arg)
     {
         ExcludedFolder* result = _Arg;
         return result;
     }
 
-    internal unsafe static ExcludedFolder* nah(ExcludedFolder* _Ptr)
+    internal unsafe static ExcludedFolder* UnfancyExcludedFolder(ExcludedFolder* _Ptr)
     {
         ExcludedFolder* result = _Ptr;
         return result;
     }
 
-    internal unsafe static void nai(std.ExcludedFolderAllocator* __unnamed000, ExcludedFolder* _Ptr, ExcludedFolder* __unnamed002)
+    internal unsafe static void ConstructExcludedFolderCopy(std.ExcludedFolderAllocator* __unnamed000, ExcludedFolder* _Ptr, ExcludedFolder* __unnamed002)
     {
-        mtz((ExcludedFolder*)@new(72uL, (void*)_Ptr), nag(__unnamed002));
+        CopyConstructExcludedFolder((ExcludedFolder*)@new(72uL, (void*)_Ptr), ForwardConstExcludedFolder(__unnamed002));
     }
 
-    internal unsafe static IncludedFolder* nak(IncludedFolder* _Arg)
+    internal unsafe static IncludedFolder* ForwardConstIncludedFolder(IncludedFolder* _Arg)
     {
         IncludedFolder* result = _Arg;
         return result;
     }
 
-    internal unsafe static IncludedFolder* nal(IncludedFolder* _Ptr)
+    internal unsafe static IncludedFolder* UnfancyIncludedFolder(IncludedFolder* _Ptr)
     {
         IncludedFolder* result = _Ptr;
         return result;
     }
 
-    internal unsafe static void nam(std.IncludedFolderAllocator* __unnamed000, IncludedFolder* _Ptr, IncludedFolder* __unnamed002)
+    internal unsafe static void ConstructIncludedFolderCopy(std.IncludedFolderAllocator* __unnamed000, IncludedFolder* _Ptr, IncludedFolder* __unnamed002)
     {
-        msq((IncludedFolder*)@new(80uL, (void*)_Ptr), nak(__unnamed002));
+        CopyConstructIncludedFolder((IncludedFolder*)@new(80uL, (void*)_Ptr), ForwardConstIncludedFolder(__unnamed002));
     }
 
     internal unsafe static std.StringVectorData* nao(std.StringVectorData* _Val)
@@ -590,24 +590,24 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static std.FolderParamsVectorPair* naz(std.FolderParamsVectorPair* c, std._Zero_then_variadic_args_t A_1)
+    internal unsafe static std.FolderParamsVectorPair* InitFolderParamsPair(std.FolderParamsVectorPair* c, std._Zero_then_variadic_args_t A_1)
     {
-        nbt((std.FolderParamsAllocator*)c);
-        nbl((std.FolderParamsVectorData*)c);
+        InitFolderParamsAllocator((std.FolderParamsAllocator*)c);
+        InitFolderParamsVectorData((std.FolderParamsVectorData*)c);
         return c;
     }
 
-    internal unsafe static std.ExcludedFolderVectorPair* nba(std.ExcludedFolderVectorPair* c, std._Zero_then_variadic_args_t A_1)
+    internal unsafe static std.ExcludedFolderVectorPair* InitExcludedFolderPair(std.ExcludedFolderVectorPair* c, std._Zero_then_variadic_args_t A_1)
     {
-        ncc((std.ExcludedFolderAllocator*)c);
-        nbu((std.ExcludedFolderVectorData*)c);
+        InitExcludedFolderAllocator((std.ExcludedFolderAllocator*)c);
+        InitExcludedFolderVectorData((std.ExcludedFolderVectorData*)c);
         return c;
     }
 
-    internal unsafe static std.IncludedFolderVectorPair* nbb(std.IncludedFolderVectorPair* c, std._Zero_then_variadic_args_t A_1)
+    internal unsafe static std.IncludedFolderVectorPair* InitIncludedFolderPair(std.IncludedFolderVectorPair* c, std._Zero_then_variadic_args_t A_1)
     {
-        ncl((std.IncludedFolderAllocator*)c);
-        ncd((std.IncludedFolderVectorData*)c);
+        InitIncludedFolderAllocator((std.IncludedFolderAllocator*)c);
+        InitIncludedFolderVectorData((std.IncludedFolderVectorData*)c);
         return c;
     }
 
@@ -637,9 +637,9 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void* nbj(FolderParams* c, uint A_1)
+    internal unsafe static void* DeleteFolderParams(FolderParams* c, uint A_1)
     {
-        mti(c);
+        DestructFolderParams(c);
         if ((A_1 & 1u) != 0u)
         {
             delete((void*)c, 64uL);
@@ -659,11 +659,11 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static ulong nbo(std.FolderParamsVector* c, ulong _Newsize)
+    internal unsafe static ulong CalculateFolderParamsGrowth(std.FolderParamsVector* c, ulong _Newsize)
     {
         ulong result2;
-        ulong num = myl(c);
-        if (num > nbr(c) - num / 2uL)
+        ulong num = FolderParamsCapacity(c);
+        if (num > FolderParamsMaxSize(c) - num / 2uL)
         {
             result2 = _Newsize;
         }
@@ -682,28 +682,28 @@ internal partial class Module1
         return result2;
     }
 
-    internal unsafe static FolderParams* nbq(std.FolderParamsVector* c, FolderParams* _First, FolderParams* _Last, FolderParams* _Dest)
+    internal unsafe static FolderParams* UMoveFolderParams(std.FolderParamsVector* c, FolderParams* _First, FolderParams* _Last, FolderParams* _Dest)
     {
-        FolderParams* result = ndp(_First, _Last, _Dest, mww((std.FolderParamsVectorAlloc*)c));
+        FolderParams* result = UninitializedMoveFolderParams(_First, _Last, _Dest, FolderParamsAllocator((std.FolderParamsVectorAlloc*)c));
         return result;
     }
 
-    internal unsafe static FolderParams* nbs(std.FolderParamsAllocator* c, ulong _Count)
+    internal unsafe static FolderParams* AllocateFolderParams(std.FolderParamsAllocator* c, ulong _Count)
     {
-        FolderParams* result = (FolderParams*)mdo(ndr(_Count));
+        FolderParams* result = (FolderParams*)mdo(FolderParamsBytes(_Count));
         return result;
     }
 
-    internal unsafe static std.FolderParamsAllocator* nbt(std.FolderParamsAllocator* c)
+    internal unsafe static std.FolderParamsAllocator* InitFolderParamsAllocator(std.FolderParamsAllocator* c)
     {
         return c;
     }
 
-    internal unsafe static ulong nbx(std.ExcludedFolderVector* c, ulong _Newsize)
+    internal unsafe static ulong CalculateExcludedFolderGrowth(std.ExcludedFolderVector* c, ulong _Newsize)
     {
         ulong result2;
-        ulong num = mys(c);
-        if (num > nca(c) - num / 2uL)
+        ulong num = ExcludedFolderCapacity(c);
+        if (num > ExcludedFolderMaxSize(c) - num / 2uL)
         {
             result2 = _Newsize;
         }
@@ -722,28 +722,28 @@ internal partial class Module1
         return result2;
     }
 
-    internal unsafe static ExcludedFolder* nbz(std.ExcludedFolderVector* c, ExcludedFolder* _First, ExcludedFolder* _Last, ExcludedFolder* _Dest)
+    internal unsafe static ExcludedFolder* UMoveExcludedFolders(std.ExcludedFolderVector* c, ExcludedFolder* _First, ExcludedFolder* _Last, ExcludedFolder* _Dest)
     {
-        ExcludedFolder* result = nds(_First, _Last, _Dest, mxd((std.ExcludedFolderVectorAlloc*)c));
+        ExcludedFolder* result = UninitializedMoveExcludedFolders(_First, _Last, _Dest, ExcludedFolderAllocator((std.ExcludedFolderVectorAlloc*)c));
         return result;
     }
 
-    internal unsafe static ExcludedFolder* ncb(std.ExcludedFolderAllocator* c, ulong _Count)
+    internal unsafe static ExcludedFolder* AllocateExcludedFolders(std.ExcludedFolderAllocator* c, ulong _Count)
     {
-        ExcludedFolder* result = (ExcludedFolder*)mdo(ndu(_Count));
+        ExcludedFolder* result = (ExcludedFolder*)mdo(ExcludedFolderBytes(_Count));
         return result;
     }
 
-    internal unsafe static std.ExcludedFolderAllocator* ncc(std.ExcludedFolderAllocator* c)
+    internal unsafe static std.ExcludedFolderAllocator* InitExcludedFolderAllocator(std.ExcludedFolderAllocator* c)
     {
         return c;
     }
 
-    internal unsafe static ulong ncg(std.IncludedFolderVector* c, ulong _Newsize)
+    internal unsafe static ulong CalculateIncludedFolderGrowth(std.IncludedFolderVector* c, ulong _Newsize)
     {
         ulong result2;
-        ulong num = myz(c);
-        if (num > ncj(c) - num / 2uL)
+        ulong num = IncludedFolderCapacity(c);
+        if (num > IncludedFolderMaxSize(c) - num / 2uL)
         {
             result2 = _Newsize;
         }
@@ -762,19 +762,19 @@ internal partial class Module1
         return result2;
     }
 
-    internal unsafe static IncludedFolder* nci(std.IncludedFolderVector* c, IncludedFolder* _First, IncludedFolder* _Last, IncludedFolder* _Dest)
+    internal unsafe static IncludedFolder* UMoveIncludedFolders(std.IncludedFolderVector* c, IncludedFolder* _First, IncludedFolder* _Last, IncludedFolder* _Dest)
     {
-        IncludedFolder* result = ndv(_First, _Last, _Dest, mxk((std.IncludedFolderVectorAlloc*)c));
+        IncludedFolder* result = UninitializedMoveIncludedFolders(_First, _Last, _Dest, IncludedFolderAllocator((std.IncludedFolderVectorAlloc*)c));
         return result;
     }
 
-    internal unsafe static IncludedFolder* nck(std.IncludedFolderAllocator* c, ulong _Count)
+    internal unsafe static IncludedFolder* AllocateIncludedFolders(std.IncludedFolderAllocator* c, ulong _Count)
     {
-        IncludedFolder* result = (IncludedFolder*)mdo(ndx(_Count));
+        IncludedFolder* result = (IncludedFolder*)mdo(IncludedFolderBytes(_Count));
         return result;
     }
 
-    internal unsafe static std.IncludedFolderAllocator* ncl(std.IncludedFolderAllocator* c)
+    internal unsafe static std.IncludedFolderAllocator* InitIncludedFolderAllocator(std.IncludedFolderAllocator* c)
     {
         return c;
     }
@@ -813,55 +813,55 @@ internal partial class Module1
         return c;
     }
 
-    internal unsafe static ulong nct(std.FolderParamsAllocator* A_0)
+    internal unsafe static ulong FolderParamsAllocatorMaxSize(std.FolderParamsAllocator* A_0)
     {
         ulong result = checked(288230376151711743uL);
         return result;
     }
 
-    internal unsafe static std.FolderParamsAllocator* oth(std.FolderParamsVectorAlloc* c)
+    internal unsafe static std.FolderParamsAllocator* FolderParamsAllocatorConst(std.FolderParamsVectorAlloc* c)
     {
-        std.FolderParamsAllocator* result = ott((std.FolderParamsVectorPair*)c);
+        std.FolderParamsAllocator* result = FolderParamsPairAllocatorConst((std.FolderParamsVectorPair*)c);
         return result;
     }
 
-    internal unsafe static void ncu(std.FolderParamsVector* c, FolderParams* _First, FolderParams* _Last, FolderParams* _Dest, std.true_type __unnamed003)
+    internal unsafe static void UMoveFolderParamsIfNoexcept(std.FolderParamsVector* c, FolderParams* _First, FolderParams* _Last, FolderParams* _Dest, std.true_type __unnamed003)
     {
-        ndp(_First, _Last, _Dest, mww((std.FolderParamsVectorAlloc*)c));
+        UninitializedMoveFolderParams(_First, _Last, _Dest, FolderParamsAllocator((std.FolderParamsVectorAlloc*)c));
     }
 
-    internal unsafe static ulong ncv(std.ExcludedFolderAllocator* A_0)
+    internal unsafe static ulong ExcludedFolderAllocatorMaxSize(std.ExcludedFolderAllocator* A_0)
     {
         ulong result = checked(256204778801521550uL);
         return result;
     }
 
-    internal unsafe static std.ExcludedFolderAllocator* otk(std.ExcludedFolderVectorAlloc* c)
+    internal unsafe static std.ExcludedFolderAllocator* ExcludedFolderAllocatorConst(std.ExcludedFolderVectorAlloc* c)
     {
-        std.ExcludedFolderAllocator* result = otv((std.ExcludedFolderVectorPair*)c);
+        std.ExcludedFolderAllocator* result = ExcludedFolderPairAllocatorConst((std.ExcludedFolderVectorPair*)c);
         return result;
     }
 
-    internal unsafe static void ncw(std.ExcludedFolderVector* c, ExcludedFolder* _First, ExcludedFolder* _Last, ExcludedFolder* _Dest, std.true_type __unnamed003)
+    internal unsafe static void UMoveExcludedFoldersIfNoexcept(std.ExcludedFolderVector* c, ExcludedFolder* _First, ExcludedFolder* _Last, ExcludedFolder* _Dest, std.true_type __unnamed003)
     {
-        nds(_First, _Last, _Dest, mxd((std.ExcludedFolderVectorAlloc*)c));
+        UninitializedMoveExcludedFolders(_First, _Last, _Dest, ExcludedFolderAllocator((std.ExcludedFolderVectorAlloc*)c));
     }
 
-    internal unsafe static ulong ncx(std.IncludedFolderAllocator* A_0)
+    internal unsafe static ulong IncludedFolderAllocatorMaxSize(std.IncludedFolderAllocator* A_0)
     {
         ulong result = checked(230584300921369395uL);
         return result;
     }
 
-    internal unsafe static std.IncludedFolderAllocator* otn(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static std.IncludedFolderAllocator* IncludedFolderAllocatorConst(std.IncludedFolderVectorAlloc* c)
     {
-        std.IncludedFolderAllocator* result = oty((std.IncludedFolderVectorPair*)c);
+        std.IncludedFolderAllocator* result = IncludedFolderPairAllocatorConst((std.IncludedFolderVectorPair*)c);
         return result;
     }
 
-    internal unsafe static void ncy(std.IncludedFolderVector* c, IncludedFolder* _First, IncludedFolder* _Last, IncludedFolder* _Dest, std.true_type __unnamed003)
+    internal unsafe static void UMoveIncludedFoldersIfNoexcept(std.IncludedFolderVector* c, IncludedFolder* _First, IncludedFolder* _Last, IncludedFolder* _Dest, std.true_type __unnamed003)
     {
-        ndv(_First, _Last, _Dest, mxk((std.IncludedFolderVectorAlloc*)c));
+        UninitializedMoveIncludedFolders(_First, _Last, _Dest, IncludedFolderAllocator((std.IncludedFolderVectorAlloc*)c));
     }
 
     internal unsafe static void ncz(std.StringVector* c, std.wstring* _First, std.wstring* _Last, std.wstring* _Dest, std.true_type __unnamed003)
@@ -869,19 +869,19 @@ internal partial class Module1
         ndy(_First, _Last, _Dest, otr((std.StringVectorAlloc*)c));
     }
 
-    internal unsafe static std.FolderParamsAllocator* ott(std.FolderParamsVectorPair* c)
+    internal unsafe static std.FolderParamsAllocator* FolderParamsPairAllocatorConst(std.FolderParamsVectorPair* c)
     {
         std.FolderParamsAllocator* result = (std.FolderParamsAllocator*)c;
         return result;
     }
 
-    internal unsafe static std.ExcludedFolderAllocator* otv(std.ExcludedFolderVectorPair* c)
+    internal unsafe static std.ExcludedFolderAllocator* ExcludedFolderPairAllocatorConst(std.ExcludedFolderVectorPair* c)
     {
         std.ExcludedFolderAllocator* result = (std.ExcludedFolderAllocator*)c;
         return result;
     }
 
-    internal unsafe static std.IncludedFolderAllocator* oty(std.IncludedFolderVectorPair* c)
+    internal unsafe static std.IncludedFolderAllocator* IncludedFolderPairAllocatorConst(std.IncludedFolderVectorPair* c)
     {
         std.IncludedFolderAllocator* result = (std.IncludedFolderAllocator*)c;
         return result;
@@ -956,15 +956,15 @@ internal partial class Module1
     {
     }
 
-    internal unsafe static long ndq(FolderParams** _First, FolderParams** _Last)
+    internal unsafe static long FolderParamsPointerDistance(FolderParams** _First, FolderParams** _Last)
     {
         long result;
         std.random_access_iterator_tag __unnamed002 = default(std.random_access_iterator_tag);
-        result = neu(_First, _Last, __unnamed002);
+        result = FolderParamsPointerDistanceRandom(_First, _Last, __unnamed002);
         return result;
     }
 
-    internal static ulong ndr(ulong _Count)
+    internal static ulong FolderParamsBytes(ulong _Count)
     {
         ulong num;
         ulong result = checked(288230376151711743uL);
@@ -977,15 +977,15 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static long ndt(ExcludedFolder** _First, ExcludedFolder** _Last)
+    internal unsafe static long ExcludedFolderPointerDistance(ExcludedFolder** _First, ExcludedFolder** _Last)
     {
         long result;
         std.random_access_iterator_tag __unnamed002 = default(std.random_access_iterator_tag);
-        result = nfa(_First, _Last, __unnamed002);
+        result = ExcludedFolderPointerDistanceRandom(_First, _Last, __unnamed002);
         return result;
     }
 
-    internal static ulong ndu(ulong _Count)
+    internal static ulong ExcludedFolderBytes(ulong _Count)
     {
         ulong num;
         ulong result = checked(256204778801521550uL);
@@ -998,15 +998,15 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static long ndw(IncludedFolder** _First, IncludedFolder** _Last)
+    internal unsafe static long IncludedFolderPointerDistance(IncludedFolder** _First, IncludedFolder** _Last)
     {
         long result;
         std.random_access_iterator_tag __unnamed002 = default(std.random_access_iterator_tag);
-        result = nfg(_First, _Last, __unnamed002);
+        result = IncludedFolderPointerDistanceRandom(_First, _Last, __unnamed002);
         return result;
     }
 
-    internal static ulong ndx(ulong _Count)
+    internal static ulong IncludedFolderBytes(ulong _Count)
     {
         ulong num;
         ulong result = checked(230584300921369395uL);
@@ -1062,7 +1062,7 @@ internal partial class Module1
         mrs((std._Container_base0*)mxu(c), (std._Container_base0*)mxu(_Right));
     }
 
-    internal unsafe static FolderParams* neg(FolderParams* _Arg)
+    internal unsafe static FolderParams* MoveFolderParams(FolderParams* _Arg)
     {
         FolderParams* result = _Arg;
         return result;
@@ -1102,81 +1102,81 @@ internal partial class Module1
         *(long*)_It = (long)_UIt;
     }
 
-    internal unsafe static void ner(std.ExcludedFolderAllocator* __unnamed000, ExcludedFolder* _Ptr)
+    internal unsafe static void DestroyExcludedFolder(std.ExcludedFolderAllocator* __unnamed000, ExcludedFolder* _Ptr)
     {
-        nfq(_Ptr, 0u);
+        DeleteExcludedFolder(_Ptr, 0u);
     }
 
-    internal unsafe static void nes(std.IncludedFolderAllocator* __unnamed000, IncludedFolder* _Ptr)
+    internal unsafe static void DestroyIncludedFolder(std.IncludedFolderAllocator* __unnamed000, IncludedFolder* _Ptr)
     {
-        nfr(_Ptr, 0u);
+        DeleteIncludedFolder(_Ptr, 0u);
     }
 
-    internal unsafe static FolderParams* net(FolderParams* _Ptr)
+    internal unsafe static FolderParams* UnwrapFolderParamsPointer(FolderParams* _Ptr)
     {
         FolderParams* result = _Ptr;
         return result;
     }
 
-    internal unsafe static long neu(FolderParams** _First, FolderParams** _Last, std.random_access_iterator_tag __unnamed002)
+    internal unsafe static long FolderParamsPointerDistanceRandom(FolderParams** _First, FolderParams** _Last, std.random_access_iterator_tag __unnamed002)
     {
         long result = *(long*)_Last - *(long*)_First >> 6;
         return result;
     }
 
-    internal unsafe static FolderParams* nev(FolderParams* _Src, long __unnamed001)
+    internal unsafe static FolderParams* UncheckedFolderParams(FolderParams* _Src, long __unnamed001)
     {
         FolderParams* result = _Src;
         return result;
     }
 
-    internal unsafe static void ney(FolderParams** _It, FolderParams* _UIt)
+    internal unsafe static void SeekFolderParamsIterator(FolderParams** _It, FolderParams* _UIt)
     {
         *(long*)_It = (long)_UIt;
     }
 
-    internal unsafe static ExcludedFolder* nez(ExcludedFolder* _Ptr)
+    internal unsafe static ExcludedFolder* UnwrapExcludedFolderPointer(ExcludedFolder* _Ptr)
     {
         ExcludedFolder* result = _Ptr;
         return result;
     }
 
-    internal unsafe static long nfa(ExcludedFolder** _First, ExcludedFolder** _Last, std.random_access_iterator_tag __unnamed002)
+    internal unsafe static long ExcludedFolderPointerDistanceRandom(ExcludedFolder** _First, ExcludedFolder** _Last, std.random_access_iterator_tag __unnamed002)
     {
         long result = (*(long*)_Last - *(long*)_First) / 72L;
         return result;
     }
 
-    internal unsafe static ExcludedFolder* nfb(ExcludedFolder* _Src, long __unnamed001)
+    internal unsafe static ExcludedFolder* UncheckedExcludedFolder(ExcludedFolder* _Src, long __unnamed001)
     {
         ExcludedFolder* result = _Src;
         return result;
     }
 
-    internal unsafe static void nfe(ExcludedFolder** _It, ExcludedFolder* _UIt)
+    internal unsafe static void SeekExcludedFolderIterator(ExcludedFolder** _It, ExcludedFolder* _UIt)
     {
         *(long*)_It = (long)_UIt;
     }
 
-    internal unsafe static IncludedFolder* nff(IncludedFolder* _Ptr)
+    internal unsafe static IncludedFolder* UnwrapIncludedFolderPointer(IncludedFolder* _Ptr)
     {
         IncludedFolder* result = _Ptr;
         return result;
     }
 
-    internal unsafe static long nfg(IncludedFolder** _First, IncludedFolder** _Last, std.random_access_iterator_tag __unnamed002)
+    internal unsafe static long IncludedFolderPointerDistanceRandom(IncludedFolder** _First, IncludedFolder** _Last, std.random_access_iterator_tag __unnamed002)
     {
         long result = (*(long*)_Last - *(long*)_First) / 80L;
         return result;
     }
 
-    internal unsafe static IncludedFolder* nfh(IncludedFolder* _Src, long __unnamed001)
+    internal unsafe static IncludedFolder* UncheckedIncludedFolder(IncludedFolder* _Src, long __unnamed001)
     {
         IncludedFolder* result = _Src;
         return result;
     }
 
-    internal unsafe static void nfk(IncludedFolder** _It, IncludedFolder* _UIt)
+    internal unsafe static void SeekIncludedFolderIterator(IncludedFolder** _It, IncludedFolder* _UIt)
     {
         *(long*)_It = (long)_UIt;
     }
@@ -1199,9 +1199,9 @@ internal partial class Module1
         SeekWrapped(_Left, _Right, __unnamed002);
     }
 
-    internal unsafe static void* nfq(ExcludedFolder* c, uint A_1)
+    internal unsafe static void* DeleteExcludedFolder(ExcludedFolder* c, uint A_1)
     {
-        mua(c);
+        DestructExcludedFolder(c);
         if ((A_1 & 1u) != 0u)
         {
             delete((void*)c, 72uL);
@@ -1210,9 +1210,9 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void* nfr(IncludedFolder* c, uint A_1)
+    internal unsafe static void* DeleteIncludedFolder(IncludedFolder* c, uint A_1)
     {
-        mty(c);
+        DestructIncludedFolder(c);
         if ((A_1 & 1u) != 0u)
         {
             delete((void*)c, 80uL);
@@ -1221,13 +1221,13 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static ExcludedFolder* ngh(ExcludedFolder* _Arg)
+    internal unsafe static ExcludedFolder* MoveExcludedFolder(ExcludedFolder* _Arg)
     {
         ExcludedFolder* result = _Arg;
         return result;
     }
 
-    internal unsafe static IncludedFolder* ngi(IncludedFolder* _Arg)
+    internal unsafe static IncludedFolder* MoveIncludedFolder(IncludedFolder* _Arg)
     {
         IncludedFolder* result = _Arg;
         return result;

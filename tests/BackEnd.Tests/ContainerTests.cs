@@ -20,25 +20,25 @@ namespace BackEnd.Tests
         {
             byte* fp = Items(64), inc = Items(80), exc = Items(72);
             std.FolderParamsVector f; std.IncludedFolderVector iv; std.ExcludedFolderVector ev; std.FolderParamsIterator it;
-            Module1.muu(&f); Module1.mvi(&iv); Module1.mvb(&ev);
+            Module1.InitFolderParamsVector(&f); Module1.InitIncludedFolderVector(&iv); Module1.InitExcludedFolderVector(&ev);
             for (int i = 0; i < 5; i++)
             {
-                Module1.muq(&f, (FolderParams*)(fp + i * 64));
-                Module1.mve(&iv, (IncludedFolder*)(inc + i * 80));
-                Module1.mux(&ev, (ExcludedFolder*)(exc + i * 72));
+                Module1.PushBackFolderParams(&f, (FolderParams*)(fp + i * 64));
+                Module1.PushBackIncludedFolder(&iv, (IncludedFolder*)(inc + i * 80));
+                Module1.PushBackExcludedFolder(&ev, (ExcludedFolder*)(exc + i * 72));
             }
-            Assert.Equal(5ul, Module1.mun(&f));
-            Assert.Equal(5ul, Module1.mvd(&iv));
-            Assert.Equal(5ul, Module1.muw(&ev));
+            Assert.Equal(5ul, Module1.FolderParamsSize(&f));
+            Assert.Equal(5ul, Module1.IncludedFolderSize(&iv));
+            Assert.Equal(5ul, Module1.ExcludedFolderSize(&ev));
             for (int i = 0; i < 5; i++)
             {
-                Assert.True(Same(Module1.mum(&f, (ulong)i), fp + i * 64, 64));
-                Assert.True(Same(Module1.mvc(&iv, (ulong)i), inc + i * 80, 80));
-                Assert.True(Same(Module1.muv(&ev, (ulong)i), exc + i * 72, 72));
+                Assert.True(Same(Module1.FolderParamsVectorAt(&f, (ulong)i), fp + i * 64, 64));
+                Assert.True(Same(Module1.IncludedFolderVectorAt(&iv, (ulong)i), inc + i * 80, 80));
+                Assert.True(Same(Module1.ExcludedFolderVectorAt(&ev, (ulong)i), exc + i * 72, 72));
             }
-            Assert.True(*(FolderParams**)Module1.muo(&f, &it) == Module1.mum(&f, 0));
-            Module1.mut(&f); Module1.mvh(&iv); Module1.mva(&ev);
-            Assert.Equal(0ul, Module1.mun(&f) + Module1.mvd(&iv) + Module1.muw(&ev));
+            Assert.True(*(FolderParams**)Module1.FolderParamsVectorBegin(&f, &it) == Module1.FolderParamsVectorAt(&f, 0));
+            Module1.DestroyFolderParamsVector(&f); Module1.DestroyIncludedFolderVector(&iv); Module1.DestroyExcludedFolderVector(&ev);
+            Assert.Equal(0ul, Module1.FolderParamsSize(&f) + Module1.IncludedFolderSize(&iv) + Module1.ExcludedFolderSize(&ev));
             NativeMemory.Free(fp); NativeMemory.Free(inc); NativeMemory.Free(exc);
         }
 

@@ -1151,26 +1151,26 @@ partial class Module1
 
     }
 
-    internal static unsafe FolderParams* mum(std.FolderParamsVector* c, ulong _Pos)
+    internal static unsafe FolderParams* FolderParamsVectorAt(std.FolderParamsVector* c, ulong _Pos)
     {
-        FolderParams* h = (FolderParams*)((byte*)(*(FolderParams**)(otf((std.FolderParamsVectorAlloc*)(c)))) + ((long)(_Pos) * 64));
+        FolderParams* h = (FolderParams*)((byte*)(*(FolderParams**)(FolderParamsFirst((std.FolderParamsVectorAlloc*)(c)))) + ((long)(_Pos) * 64));
 
 
         return h;
     }
 
-    internal static unsafe ulong mun(std.FolderParamsVector* c)
+    internal static unsafe ulong FolderParamsSize(std.FolderParamsVector* c)
     {
-        ulong h = (ulong)((long)(*(FolderParams**)(mwt((std.FolderParamsVectorAlloc*)(c)))) - (long)(*(FolderParams**)(mwu((std.FolderParamsVectorAlloc*)(c)))) >> 6);
+        ulong h = (ulong)((long)(*(FolderParams**)(FolderParamsLastConst((std.FolderParamsVectorAlloc*)(c)))) - (long)(*(FolderParams**)(FolderParamsFirstConst((std.FolderParamsVectorAlloc*)(c)))) >> 6);
 
 
         return h;
     }
 
-    internal static unsafe std.FolderParamsIterator* muo(std.FolderParamsVector* c, std.FolderParamsIterator* h)
+    internal static unsafe std.FolderParamsIterator* FolderParamsVectorBegin(std.FolderParamsVector* c, std.FolderParamsIterator* h)
     {
 
-        mws(h, *(FolderParams**)(otf((std.FolderParamsVectorAlloc*)(c))), (std._Container_base0*)(mzz(mwv((std.FolderParamsVectorAlloc*)(c)))));
+        InitFolderParamsIterator(h, *(FolderParams**)(FolderParamsFirst((std.FolderParamsVectorAlloc*)(c))), (std._Container_base0*)(AddressOfFolderParamsVectorData(FolderParamsVectorData((std.FolderParamsVectorAlloc*)(c)))));
 
 
         std.FolderParamsIterator* n = h;
@@ -1179,201 +1179,201 @@ partial class Module1
         return n;
     }
 
-    internal static unsafe void muq(std.FolderParamsVector* c, FolderParams* _Val)
+    internal static unsafe void PushBackFolderParams(std.FolderParamsVector* c, FolderParams* _Val)
     {
 
-        mur(c, _Val);
+        EmplaceBackFolderParams(c, _Val);
 
     }
 
-    internal static unsafe void mur(std.FolderParamsVector* c, FolderParams* h)
+    internal static unsafe void EmplaceBackFolderParams(std.FolderParamsVector* c, FolderParams* h)
     {
-        if (mxa(c))
+        if (FolderParamsHasUnusedCapacity(c))
         {
 
-            mus(c, nad(h));
+            EmplaceFolderParamsInCapacity(c, ForwardConstFolderParams(h));
 
         }
         else
         {
 
-            FolderParams* n = naf(c, *(FolderParams**)(ote((std.FolderParamsVectorAlloc*)(c))), nad(h));
+            FolderParams* n = EmplaceFolderParamsReallocate(c, *(FolderParams**)(FolderParamsLast((std.FolderParamsVectorAlloc*)(c))), ForwardConstFolderParams(h));
 
         }
     }
 
-    internal static unsafe void mus(std.FolderParamsVector* c, FolderParams* h)
+    internal static unsafe void EmplaceFolderParamsInCapacity(std.FolderParamsVector* c, FolderParams* h)
     {
 
-        nae(mww((std.FolderParamsVectorAlloc*)(c)), nab(*(FolderParams**)(ote((std.FolderParamsVectorAlloc*)(c)))), nad(h));
+        ConstructFolderParamsCopy(FolderParamsAllocator((std.FolderParamsVectorAlloc*)(c)), UnfancyFolderParams(*(FolderParams**)(FolderParamsLast((std.FolderParamsVectorAlloc*)(c)))), ForwardConstFolderParams(h));
 
 
-        mwy(c, *(FolderParams**)(ote((std.FolderParamsVectorAlloc*)(c))), *(FolderParams**)(ote((std.FolderParamsVectorAlloc*)(c))));
+        OrphanFolderParamsRange(c, *(FolderParams**)(FolderParamsLast((std.FolderParamsVectorAlloc*)(c))), *(FolderParams**)(FolderParamsLast((std.FolderParamsVectorAlloc*)(c))));
 
 
-        FolderParams* n = *(FolderParams**)(ote((std.FolderParamsVectorAlloc*)(c)));
-        FolderParams** p = ote((std.FolderParamsVectorAlloc*)(c));
+        FolderParams* n = *(FolderParams**)(FolderParamsLast((std.FolderParamsVectorAlloc*)(c)));
+        FolderParams** p = FolderParamsLast((std.FolderParamsVectorAlloc*)(c));
 
 
         *(FolderParams**)(p) = (FolderParams*)((byte*)(*(FolderParams**)(p)) + 64);
 
     }
 
-    internal static unsafe void mut(std.FolderParamsVector* c)
+    internal static unsafe void DestroyFolderParamsVector(std.FolderParamsVector* c)
     {
 
-        mwz(c);
+        TidyFolderParamsVector(c);
 
     }
 
-    internal static unsafe std.FolderParamsVector* muu(std.FolderParamsVector* c)
+    internal static unsafe std.FolderParamsVector* InitFolderParamsVector(std.FolderParamsVector* c)
     {
 
-        mwx((std.FolderParamsVectorAlloc*)(c));
+        InitFolderParamsVectorVal((std.FolderParamsVectorAlloc*)(c));
 
 
         return c;
     }
 
-    internal static unsafe ExcludedFolder* muv(std.ExcludedFolderVector* c, ulong _Pos)
+    internal static unsafe ExcludedFolder* ExcludedFolderVectorAt(std.ExcludedFolderVector* c, ulong _Pos)
     {
-        ExcludedFolder* h = (ExcludedFolder*)((byte*)(*(ExcludedFolder**)(otj((std.ExcludedFolderVectorAlloc*)(c)))) + ((long)(_Pos) * 72));
+        ExcludedFolder* h = (ExcludedFolder*)((byte*)(*(ExcludedFolder**)(ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)(c)))) + ((long)(_Pos) * 72));
 
 
         return h;
     }
 
-    internal static unsafe ulong muw(std.ExcludedFolderVector* c)
+    internal static unsafe ulong ExcludedFolderSize(std.ExcludedFolderVector* c)
     {
-        ulong h = (ulong)(((long)(*(ExcludedFolder**)(mxb((std.ExcludedFolderVectorAlloc*)(c)))) - (long)(*(ExcludedFolder**)(mxc((std.ExcludedFolderVectorAlloc*)(c))))) / 72);
+        ulong h = (ulong)(((long)(*(ExcludedFolder**)(ExcludedFolderLastConst((std.ExcludedFolderVectorAlloc*)(c)))) - (long)(*(ExcludedFolder**)(ExcludedFolderFirstConst((std.ExcludedFolderVectorAlloc*)(c))))) / 72);
 
 
         return h;
     }
 
-    internal static unsafe void mux(std.ExcludedFolderVector* c, ExcludedFolder* _Val)
+    internal static unsafe void PushBackExcludedFolder(std.ExcludedFolderVector* c, ExcludedFolder* _Val)
     {
 
-        muy(c, _Val);
+        EmplaceBackExcludedFolder(c, _Val);
 
     }
 
-    internal static unsafe void muy(std.ExcludedFolderVector* c, ExcludedFolder* h)
+    internal static unsafe void EmplaceBackExcludedFolder(std.ExcludedFolderVector* c, ExcludedFolder* h)
     {
-        if (mxh(c))
+        if (ExcludedFolderHasUnusedCapacity(c))
         {
 
-            muz(c, nag(h));
+            EmplaceExcludedFolderInCapacity(c, ForwardConstExcludedFolder(h));
 
         }
         else
         {
 
-            ExcludedFolder* n = naj(c, *(ExcludedFolder**)(oti((std.ExcludedFolderVectorAlloc*)(c))), nag(h));
+            ExcludedFolder* n = EmplaceExcludedFolderReallocate(c, *(ExcludedFolder**)(ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)(c))), ForwardConstExcludedFolder(h));
 
         }
     }
 
-    internal static unsafe void muz(std.ExcludedFolderVector* c, ExcludedFolder* h)
+    internal static unsafe void EmplaceExcludedFolderInCapacity(std.ExcludedFolderVector* c, ExcludedFolder* h)
     {
 
-        nai(mxd((std.ExcludedFolderVectorAlloc*)(c)), nah(*(ExcludedFolder**)(oti((std.ExcludedFolderVectorAlloc*)(c)))), nag(h));
+        ConstructExcludedFolderCopy(ExcludedFolderAllocator((std.ExcludedFolderVectorAlloc*)(c)), UnfancyExcludedFolder(*(ExcludedFolder**)(ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)(c)))), ForwardConstExcludedFolder(h));
 
 
-        mxf(c, *(ExcludedFolder**)(oti((std.ExcludedFolderVectorAlloc*)(c))), *(ExcludedFolder**)(oti((std.ExcludedFolderVectorAlloc*)(c))));
+        OrphanExcludedFolderRange(c, *(ExcludedFolder**)(ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)(c))), *(ExcludedFolder**)(ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)(c))));
 
 
-        ExcludedFolder* n = *(ExcludedFolder**)(oti((std.ExcludedFolderVectorAlloc*)(c)));
-        ExcludedFolder** p = oti((std.ExcludedFolderVectorAlloc*)(c));
+        ExcludedFolder* n = *(ExcludedFolder**)(ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)(c)));
+        ExcludedFolder** p = ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)(c));
 
 
         *(ExcludedFolder**)(p) = (ExcludedFolder*)((byte*)(*(ExcludedFolder**)(p)) + 72);
 
     }
 
-    internal static unsafe void mva(std.ExcludedFolderVector* c)
+    internal static unsafe void DestroyExcludedFolderVector(std.ExcludedFolderVector* c)
     {
 
-        mxg(c);
+        TidyExcludedFolderVector(c);
 
     }
 
-    internal static unsafe std.ExcludedFolderVector* mvb(std.ExcludedFolderVector* c)
+    internal static unsafe std.ExcludedFolderVector* InitExcludedFolderVector(std.ExcludedFolderVector* c)
     {
 
-        mxe((std.ExcludedFolderVectorAlloc*)(c));
+        InitExcludedFolderVectorVal((std.ExcludedFolderVectorAlloc*)(c));
 
 
         return c;
     }
 
-    internal static unsafe IncludedFolder* mvc(std.IncludedFolderVector* c, ulong _Pos)
+    internal static unsafe IncludedFolder* IncludedFolderVectorAt(std.IncludedFolderVector* c, ulong _Pos)
     {
-        IncludedFolder* h = (IncludedFolder*)((byte*)(*(IncludedFolder**)(otm((std.IncludedFolderVectorAlloc*)(c)))) + ((long)(_Pos) * 80));
+        IncludedFolder* h = (IncludedFolder*)((byte*)(*(IncludedFolder**)(IncludedFolderFirst((std.IncludedFolderVectorAlloc*)(c)))) + ((long)(_Pos) * 80));
 
 
         return h;
     }
 
-    internal static unsafe ulong mvd(std.IncludedFolderVector* c)
+    internal static unsafe ulong IncludedFolderSize(std.IncludedFolderVector* c)
     {
-        ulong h = (ulong)(((long)(*(IncludedFolder**)(mxi((std.IncludedFolderVectorAlloc*)(c)))) - (long)(*(IncludedFolder**)(mxj((std.IncludedFolderVectorAlloc*)(c))))) / 80);
+        ulong h = (ulong)(((long)(*(IncludedFolder**)(IncludedFolderLastConst((std.IncludedFolderVectorAlloc*)(c)))) - (long)(*(IncludedFolder**)(IncludedFolderFirstConst((std.IncludedFolderVectorAlloc*)(c))))) / 80);
 
 
         return h;
     }
 
-    internal static unsafe void mve(std.IncludedFolderVector* c, IncludedFolder* _Val)
+    internal static unsafe void PushBackIncludedFolder(std.IncludedFolderVector* c, IncludedFolder* _Val)
     {
 
-        mvf(c, _Val);
+        EmplaceBackIncludedFolder(c, _Val);
 
     }
 
-    internal static unsafe void mvf(std.IncludedFolderVector* c, IncludedFolder* h)
+    internal static unsafe void EmplaceBackIncludedFolder(std.IncludedFolderVector* c, IncludedFolder* h)
     {
-        if (mxo(c))
+        if (IncludedFolderHasUnusedCapacity(c))
         {
 
-            mvg(c, nak(h));
+            EmplaceIncludedFolderInCapacity(c, ForwardConstIncludedFolder(h));
 
         }
         else
         {
 
-            IncludedFolder* n = nan(c, *(IncludedFolder**)(otl((std.IncludedFolderVectorAlloc*)(c))), nak(h));
+            IncludedFolder* n = EmplaceIncludedFolderReallocate(c, *(IncludedFolder**)(IncludedFolderLast((std.IncludedFolderVectorAlloc*)(c))), ForwardConstIncludedFolder(h));
 
         }
     }
 
-    internal static unsafe void mvg(std.IncludedFolderVector* c, IncludedFolder* h)
+    internal static unsafe void EmplaceIncludedFolderInCapacity(std.IncludedFolderVector* c, IncludedFolder* h)
     {
 
-        nam(mxk((std.IncludedFolderVectorAlloc*)(c)), nal(*(IncludedFolder**)(otl((std.IncludedFolderVectorAlloc*)(c)))), nak(h));
+        ConstructIncludedFolderCopy(IncludedFolderAllocator((std.IncludedFolderVectorAlloc*)(c)), UnfancyIncludedFolder(*(IncludedFolder**)(IncludedFolderLast((std.IncludedFolderVectorAlloc*)(c)))), ForwardConstIncludedFolder(h));
 
 
-        mxm(c, *(IncludedFolder**)(otl((std.IncludedFolderVectorAlloc*)(c))), *(IncludedFolder**)(otl((std.IncludedFolderVectorAlloc*)(c))));
+        OrphanIncludedFolderRange(c, *(IncludedFolder**)(IncludedFolderLast((std.IncludedFolderVectorAlloc*)(c))), *(IncludedFolder**)(IncludedFolderLast((std.IncludedFolderVectorAlloc*)(c))));
 
 
-        IncludedFolder* n = *(IncludedFolder**)(otl((std.IncludedFolderVectorAlloc*)(c)));
-        IncludedFolder** p = otl((std.IncludedFolderVectorAlloc*)(c));
+        IncludedFolder* n = *(IncludedFolder**)(IncludedFolderLast((std.IncludedFolderVectorAlloc*)(c)));
+        IncludedFolder** p = IncludedFolderLast((std.IncludedFolderVectorAlloc*)(c));
 
 
         *(IncludedFolder**)(p) = (IncludedFolder*)((byte*)(*(IncludedFolder**)(p)) + 80);
 
     }
 
-    internal static unsafe void mvh(std.IncludedFolderVector* c)
+    internal static unsafe void DestroyIncludedFolderVector(std.IncludedFolderVector* c)
     {
 
-        mxn(c);
+        TidyIncludedFolderVector(c);
 
     }
 
-    internal static unsafe std.IncludedFolderVector* mvi(std.IncludedFolderVector* c)
+    internal static unsafe std.IncludedFolderVector* InitIncludedFolderVector(std.IncludedFolderVector* c)
     {
 
-        mxl((std.IncludedFolderVectorAlloc*)(c));
+        InitIncludedFolderVectorVal((std.IncludedFolderVectorAlloc*)(c));
 
 
         return c;
@@ -1600,10 +1600,10 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe std.FolderParamsIterator* mwr(std.FolderParamsIterator* c, long _Off)
+    internal static unsafe std.FolderParamsIterator* AdvanceFolderParamsIterator(std.FolderParamsIterator* c, long _Off)
     {
 
-        myg((std.FolderParamsConstIterator*)(c), _Off);
+        AdvanceFolderParamsConstIterator((std.FolderParamsConstIterator*)(c), _Off);
 
 
         std.FolderParamsIterator* h = c;
@@ -1612,90 +1612,90 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe std.FolderParamsIterator* mws(std.FolderParamsIterator* c, FolderParams* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.FolderParamsIterator* InitFolderParamsIterator(std.FolderParamsIterator* c, FolderParams* _Parg, std._Container_base0* _Pvector)
     {
 
-        myh((std.FolderParamsConstIterator*)(c), _Parg, _Pvector);
+        InitFolderParamsConstIterator((std.FolderParamsConstIterator*)(c), _Parg, _Pvector);
 
 
         return c;
     }
 
-    internal static unsafe FolderParams** mwu(std.FolderParamsVectorAlloc* c)
+    internal static unsafe FolderParams** FolderParamsFirstConst(std.FolderParamsVectorAlloc* c)
     {
-        FolderParams** h = (FolderParams**)(otg(c));
+        FolderParams** h = (FolderParams**)(FolderParamsVectorDataConst(c));
 
 
         return h;
     }
 
-    internal static unsafe FolderParams** otf(std.FolderParamsVectorAlloc* c)
+    internal static unsafe FolderParams** FolderParamsFirst(std.FolderParamsVectorAlloc* c)
     {
-        FolderParams** h = (FolderParams**)(mwv(c));
+        FolderParams** h = (FolderParams**)(FolderParamsVectorData(c));
 
 
         return h;
     }
 
-    internal static unsafe std.FolderParamsVectorData* mwv(std.FolderParamsVectorAlloc* c)
+    internal static unsafe std.FolderParamsVectorData* FolderParamsVectorData(std.FolderParamsVectorAlloc* c)
     {
-        std.FolderParamsVectorData* h = mye((std.FolderParamsVectorPair*)(c));
+        std.FolderParamsVectorData* h = FolderParamsPairSecond((std.FolderParamsVectorPair*)(c));
 
 
         return h;
     }
 
-    internal static unsafe std.FolderParamsAllocator* mww(std.FolderParamsVectorAlloc* c)
+    internal static unsafe std.FolderParamsAllocator* FolderParamsAllocator(std.FolderParamsVectorAlloc* c)
     {
-        std.FolderParamsAllocator* h = myf((std.FolderParamsVectorPair*)(c));
+        std.FolderParamsAllocator* h = FolderParamsPairAllocator((std.FolderParamsVectorPair*)(c));
 
 
         return h;
     }
 
-    internal static unsafe std.FolderParamsVectorAlloc* mwx(std.FolderParamsVectorAlloc* c)
+    internal static unsafe std.FolderParamsVectorAlloc* InitFolderParamsVectorVal(std.FolderParamsVectorAlloc* c)
     {
 
-        naz((std.FolderParamsVectorPair*)(c), default);
+        InitFolderParamsPair((std.FolderParamsVectorPair*)(c), default);
 
 
         return c;
     }
 
-    internal static unsafe void mwy(std.FolderParamsVector* c, FolderParams* A_0, FolderParams* A_1)
+    internal static unsafe void OrphanFolderParamsRange(std.FolderParamsVector* c, FolderParams* A_0, FolderParams* A_1)
     {
     }
 
-    internal static unsafe void mwz(std.FolderParamsVector* c)
+    internal static unsafe void TidyFolderParamsVector(std.FolderParamsVector* c)
     {
 
-        myj((std.FolderParamsVectorAlloc*)(c));
+        OrphanFolderParamsIterators((std.FolderParamsVectorAlloc*)(c));
 
-        if (*(FolderParams**)(otf((std.FolderParamsVectorAlloc*)(c))) != null)
+        if (*(FolderParams**)(FolderParamsFirst((std.FolderParamsVectorAlloc*)(c))) != null)
         {
 
-            myk(c, *(FolderParams**)(otf((std.FolderParamsVectorAlloc*)(c))), *(FolderParams**)(ote((std.FolderParamsVectorAlloc*)(c))));
+            DestroyFolderParamsRange(c, *(FolderParams**)(FolderParamsFirst((std.FolderParamsVectorAlloc*)(c))), *(FolderParams**)(FolderParamsLast((std.FolderParamsVectorAlloc*)(c))));
 
 
-            mym(mww((std.FolderParamsVectorAlloc*)(c)), *(FolderParams**)(otf((std.FolderParamsVectorAlloc*)(c))), myl(c));
+            DeallocateFolderParams(FolderParamsAllocator((std.FolderParamsVectorAlloc*)(c)), *(FolderParams**)(FolderParamsFirst((std.FolderParamsVectorAlloc*)(c))), FolderParamsCapacity(c));
 
 
-            *(FolderParams**)(otf((std.FolderParamsVectorAlloc*)(c))) = null;
+            *(FolderParams**)(FolderParamsFirst((std.FolderParamsVectorAlloc*)(c))) = null;
 
 
-            *(FolderParams**)(ote((std.FolderParamsVectorAlloc*)(c))) = null;
+            *(FolderParams**)(FolderParamsLast((std.FolderParamsVectorAlloc*)(c))) = null;
 
 
-            *(FolderParams**)(otu((std.FolderParamsVectorAlloc*)(c))) = null;
+            *(FolderParams**)(FolderParamsEnd((std.FolderParamsVectorAlloc*)(c))) = null;
 
 
         }
     }
 
-    internal static unsafe bool mxa(std.FolderParamsVector* c)
+    internal static unsafe bool FolderParamsHasUnusedCapacity(std.FolderParamsVector* c)
     {
         int n;
-        if (*(FolderParams**)(myi((std.FolderParamsVectorAlloc*)(c))) != *(FolderParams**)(mwt((std.FolderParamsVectorAlloc*)(c))))
+        if (*(FolderParams**)(FolderParamsEndConst((std.FolderParamsVectorAlloc*)(c))) != *(FolderParams**)(FolderParamsLastConst((std.FolderParamsVectorAlloc*)(c))))
         {
             n = 1;
         }
@@ -1710,40 +1710,40 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe ExcludedFolder** mxc(std.ExcludedFolderVectorAlloc* c)
+    internal static unsafe ExcludedFolder** ExcludedFolderFirstConst(std.ExcludedFolderVectorAlloc* c)
     {
-        ExcludedFolder** h = (ExcludedFolder**)(myp(c));
+        ExcludedFolder** h = (ExcludedFolder**)(ExcludedFolderVectorDataConst(c));
 
 
         return h;
     }
 
-    internal static unsafe ExcludedFolder** otj(std.ExcludedFolderVectorAlloc* c)
+    internal static unsafe ExcludedFolder** ExcludedFolderFirst(std.ExcludedFolderVectorAlloc* c)
     {
-        ExcludedFolder** h = (ExcludedFolder**)(otx(c));
+        ExcludedFolder** h = (ExcludedFolder**)(ExcludedFolderVectorData(c));
 
 
         return h;
     }
 
-    internal static unsafe std.ExcludedFolderAllocator* mxd(std.ExcludedFolderVectorAlloc* c)
+    internal static unsafe std.ExcludedFolderAllocator* ExcludedFolderAllocator(std.ExcludedFolderVectorAlloc* c)
     {
-        std.ExcludedFolderAllocator* h = myn((std.ExcludedFolderVectorPair*)(c));
+        std.ExcludedFolderAllocator* h = ExcludedFolderPairAllocator((std.ExcludedFolderVectorPair*)(c));
 
 
         return h;
     }
 
-    internal static unsafe std.ExcludedFolderVectorAlloc* mxe(std.ExcludedFolderVectorAlloc* c)
+    internal static unsafe std.ExcludedFolderVectorAlloc* InitExcludedFolderVectorVal(std.ExcludedFolderVectorAlloc* c)
     {
 
-        nba((std.ExcludedFolderVectorPair*)(c), default);
+        InitExcludedFolderPair((std.ExcludedFolderVectorPair*)(c), default);
 
 
         return c;
     }
 
-    internal static unsafe void mxf(std.ExcludedFolderVector* c, ExcludedFolder* A_0, ExcludedFolder* A_1)
+    internal static unsafe void OrphanExcludedFolderRange(std.ExcludedFolderVector* c, ExcludedFolder* A_0, ExcludedFolder* A_1)
     {
     }
 }

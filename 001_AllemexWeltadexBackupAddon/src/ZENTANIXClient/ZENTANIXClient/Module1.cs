@@ -30,7 +30,7 @@ static partial class Module1
     }
     internal static unsafe void ConstructFolderParams(std.FolderParamsAllocator* _Allocator, FolderParams* _Ptr, FolderParams* _Val)
     {
-        mth((FolderParams*)@new(64, _Ptr), ForwardFolderParams(_Val));
+        CopyConstructFolderParams((FolderParams*)@new(64, _Ptr), ForwardFolderParams(_Val));
     }
     internal static unsafe ExcludedFolder* ForwardExcludedFolder(ExcludedFolder* _Arg)
     {
@@ -39,7 +39,7 @@ static partial class Module1
     }
     internal static unsafe void ConstructExcludedFolder(std.ExcludedFolderAllocator* _Allocator, ExcludedFolder* _Ptr, ExcludedFolder* _Val)
     {
-        mtz((ExcludedFolder*)@new(72, _Ptr), ForwardExcludedFolder(_Val));
+        CopyConstructExcludedFolder((ExcludedFolder*)@new(72, _Ptr), ForwardExcludedFolder(_Val));
     }
     internal static unsafe IncludedFolder* ForwardIncludedFolder(IncludedFolder* _Arg)
     {
@@ -48,7 +48,7 @@ static partial class Module1
     }
     internal static unsafe void ConstructIncludedFolder(std.IncludedFolderAllocator* _Allocator, IncludedFolder* _Ptr, IncludedFolder* _Val)
     {
-        msq((IncludedFolder*)@new(80, _Ptr), ForwardIncludedFolder(_Val));
+        CopyConstructIncludedFolder((IncludedFolder*)@new(80, _Ptr), ForwardIncludedFolder(_Val));
     }
     internal static unsafe std.StringAllocator* UnwrapIterator(std.StringAllocator* _Arg)
     {
