@@ -139,7 +139,7 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static int nql(char* _Str)
+    internal unsafe static int SafeStringLength(char* _Str)
     {
         int result = MemoryMarshal.CreateReadOnlySpanFromNullTerminated(_Str).Length;
         return result;

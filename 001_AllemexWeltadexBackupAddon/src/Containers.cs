@@ -66,7 +66,7 @@ partial class Module1
         std.FolderParamsAllocator* al = FolderParamsAllocator((std.FolderParamsVectorAlloc*)c);
         ulong size = FolderParamsSize(c);
         if (size == FolderParamsMaxSize(c))
-            mzh();
+            ThrowVectorTooLong();
         ulong newcap = CalculateFolderParamsGrowth(c, size + 1);
         FolderParams* newvec = AllocateFolderParams(al, newcap);
         FolderParams* result = (FolderParams*)((byte*)newvec + off * 64);
@@ -156,7 +156,7 @@ partial class Module1
         std.ExcludedFolderAllocator* al = ExcludedFolderAllocator((std.ExcludedFolderVectorAlloc*)c);
         ulong size = ExcludedFolderSize(c);
         if (size == ExcludedFolderMaxSize(c))
-            mzh();
+            ThrowVectorTooLong();
         ulong newcap = CalculateExcludedFolderGrowth(c, size + 1);
         ExcludedFolder* newvec = AllocateExcludedFolders(al, newcap);
         ExcludedFolder* result = (ExcludedFolder*)((byte*)newvec + off * 72);
@@ -246,7 +246,7 @@ partial class Module1
         std.IncludedFolderAllocator* al = IncludedFolderAllocator((std.IncludedFolderVectorAlloc*)c);
         ulong size = IncludedFolderSize(c);
         if (size == IncludedFolderMaxSize(c))
-            mzh();
+            ThrowVectorTooLong();
         ulong newcap = CalculateIncludedFolderGrowth(c, size + 1);
         IncludedFolder* newvec = AllocateIncludedFolders(al, newcap);
         IncludedFolder* result = (IncludedFolder*)((byte*)newvec + off * 80);
@@ -275,86 +275,86 @@ partial class Module1
     {
     }
 
-    internal unsafe static std.wstring** oto(std.StringVectorAlloc* c)
+    internal unsafe static std.wstring** StringLast(std.StringVectorAlloc* c)
     {
-        std.wstring** result = (std.wstring**)((byte*)mxu(c) + 8);
+        std.wstring** result = (std.wstring**)((byte*)StringVectorData(c) + 8);
         return result;
     }
 
-    internal unsafe static std.wstring** oud(std.StringVectorAlloc* c)
+    internal unsafe static std.wstring** StringEnd(std.StringVectorAlloc* c)
     {
-        std.wstring** result = (std.wstring**)((byte*)mxu(c) + 16);
+        std.wstring** result = (std.wstring**)((byte*)StringVectorData(c) + 16);
         return result;
     }
 
-    internal unsafe static std.wstring** mxs(std.StringVectorAlloc* c)
+    internal unsafe static std.wstring** StringLastConst(std.StringVectorAlloc* c)
     {
-        std.wstring** result = (std.wstring**)((byte*)otq(c) + 8);
+        std.wstring** result = (std.wstring**)((byte*)StringVectorDataConst(c) + 8);
         return result;
     }
 
-    internal unsafe static std.wstring** mzf(std.StringVectorAlloc* c)
+    internal unsafe static std.wstring** StringEndConst(std.StringVectorAlloc* c)
     {
-        std.wstring** result = (std.wstring**)((byte*)otq(c) + 16);
+        std.wstring** result = (std.wstring**)((byte*)StringVectorDataConst(c) + 16);
         return result;
     }
 
-    internal unsafe static std.StringVectorData* ncm(std.StringVectorData* c)
+    internal unsafe static std.StringVectorData* InitStringVectorData(std.StringVectorData* c)
     {
         NativeMemory.Clear(c, 24);
         std.StringVectorData* result = c;
         return result;
     }
 
-    internal unsafe static ulong mzk(std.StringVector* c)
+    internal unsafe static ulong StringMaxSize(std.StringVector* c)
     {
-        ulong result = Math.Min((ulong)long.MaxValue, mzx(mxv((std.StringVectorAlloc*)c)));
+        ulong result = Math.Min((ulong)long.MaxValue, StringAllocatorMaxSize(StringAllocatorConst((std.StringVectorAlloc*)c)));
         return result;
     }
 
-    internal unsafe static void nbh(std.wstring* _First, std.wstring* _Last, std.StringAllocator* _Al)
+    internal unsafe static void DestroyStrings(std.wstring* _First, std.wstring* _Last, std.StringAllocator* _Al)
     {
         for (; _First != _Last; _First = (std.wstring*)((byte*)_First + 32))
-            nar(_Al, naq(_First));
+            DestroyString(_Al, UnfancyString(_First));
     }
 
-    internal unsafe static std.wstring* ndy(std.wstring* _First, std.wstring* _Last, std.wstring* _Dest, std.StringAllocator* _Al)
+    internal unsafe static std.wstring* UninitializedMoveStrings(std.wstring* _First, std.wstring* _Last, std.wstring* _Dest, std.StringAllocator* _Al)
     {
-        std.wstring* first = ndf(_First);
-        std.wstring* last = ndf(_Last);
-        std.wstring* dest = nem(_Dest, ndk(&first, &last));
+        std.wstring* first = UnwrapStringPointer(_First);
+        std.wstring* last = UnwrapStringPointer(_Last);
+        std.wstring* dest = UncheckedString(_Dest, StringPointerDistance(&first, &last));
         for (; first != last; first = (std.wstring*)((byte*)first + 32), dest = (std.wstring*)((byte*)dest + 32))
-            nav(_Al, naq(dest), nau(first));
-        neq(&_Dest, dest);
+            ConstructStringFromRvalue(_Al, UnfancyString(dest), ForwardStringRvalue(first));
+        SeekStringIterator(&_Dest, dest);
         std.wstring* result = _Dest;
         return result;
     }
 
-    internal unsafe static std.wstring* naw(std.StringVector* c, std.wstring* _Whereptr, std.wstring* _Val)
+    internal unsafe static std.wstring* EmplaceStringReallocate(std.StringVector* c, std.wstring* _Whereptr, std.wstring* _Val)
     {
-        long off = ((long)_Whereptr - (long)*otp((std.StringVectorAlloc*)c)) / 32;
-        std.StringAllocator* al = otr((std.StringVectorAlloc*)c);
-        ulong size = mvm(c);
-        if (size == mzk(c))
-            mzh();
-        ulong newcap = nco(c, size + 1);
-        std.wstring* newvec = mzl(al, newcap);
+        long off = ((long)_Whereptr - (long)*StringFirst((std.StringVectorAlloc*)c)) / 32;
+        std.StringAllocator* al = StringAllocator((std.StringVectorAlloc*)c);
+        ulong size = StringSize(c);
+        if (size == StringMaxSize(c))
+            ThrowVectorTooLong();
+        ulong newcap = CalculateStringGrowth(c, size + 1);
+        std.wstring* newvec = AllocateStrings(al, newcap);
         std.wstring* result = (std.wstring*)((byte*)newvec + off * 32);
-        nav(al, naq(result), nau(_Val));
-        ncz(c, *otp((std.StringVectorAlloc*)c), *oto((std.StringVectorAlloc*)c), newvec, default(std.true_type));
-        mzg((std.StringVectorAlloc*)c);
-        if (*otp((std.StringVectorAlloc*)c) != null)
+        ConstructStringFromRvalue(al, UnfancyString(result), ForwardStringRvalue(_Val));
+        UMoveStringsIfNoexcept(c, *StringFirst((std.StringVectorAlloc*)c), *StringLast((std.StringVectorAlloc*)c), newvec, default(std.true_type));
+        OrphanStringIterators((std.StringVectorAlloc*)c);
+        if (*StringFirst((std.StringVectorAlloc*)c) != null)
         {
-            mzi(c, *otp((std.StringVectorAlloc*)c), *oto((std.StringVectorAlloc*)c));
-            mzm(al, *otp((std.StringVectorAlloc*)c), mzj(c));
+            DestroyStringRange(c, *StringFirst((std.StringVectorAlloc*)c), *StringLast((std.StringVectorAlloc*)c));
+            DeallocateStrings(al, *StringFirst((std.StringVectorAlloc*)c), StringCapacity(c));
         }
-        *otp((std.StringVectorAlloc*)c) = newvec;
-        *oto((std.StringVectorAlloc*)c) = (std.wstring*)((byte*)newvec + (long)(size + 1) * 32);
-        *oud((std.StringVectorAlloc*)c) = (std.wstring*)((byte*)newvec + (long)newcap * 32);
+        *StringFirst((std.StringVectorAlloc*)c) = newvec;
+        *StringLast((std.StringVectorAlloc*)c) = (std.wstring*)((byte*)newvec + (long)(size + 1) * 32);
+        *StringEnd((std.StringVectorAlloc*)c) = (std.wstring*)((byte*)newvec + (long)newcap * 32);
         return result;
     }
 
-    internal unsafe static std.wstring* osq(std.wstring* c, std.wstring* _Right)
+    internal unsafe static std.wstring* MoveConstructString(std.wstring* c, std.wstring* _Right)
     {
         Buffer.MemoryCopy(_Right, c, 32, 32);
         NativeMemory.Clear(_Right, 32);
@@ -362,10 +362,10 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static void mas(std.wstring* c)
+    internal unsafe static void DestructString(std.wstring* c)
     {
         if (*(char**)c != null)
-            mdp(*(char**)c, (*(ulong*)((byte*)c + 24) + 1) * 2);
+            DeallocateBytes(*(char**)c, (*(ulong*)((byte*)c + 24) + 1) * 2);
         *(char**)c = null;
         *(ulong*)((byte*)c + 16) = 0;
         *(ulong*)((byte*)c + 24) = 0;
@@ -373,7 +373,7 @@ partial class Module1
 
     internal unsafe static std.wstring* ConstructStringFromChars(std.wstring* c, char* _Ptr, ulong _Count)
     {
-        char* p = (char*)mdo((_Count + 1) * 2);
+        char* p = (char*)AllocateBytes((_Count + 1) * 2);
         Buffer.MemoryCopy(_Ptr, p, _Count * 2, _Count * 2);
         p[_Count] = '\0';
         *(char**)c = p;
@@ -384,44 +384,44 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static bool ncs(std.wstring* _Left, std.wstring* _Right)
+    internal unsafe static bool StringEqualTo(std.wstring* _Left, std.wstring* _Right)
     {
-        bool result = ndz(*(char**)_Left, *(ulong*)((byte*)_Left + 16), *(char**)_Right, *(ulong*)((byte*)_Right + 16));
+        bool result = TraitsEqual(*(char**)_Left, *(ulong*)((byte*)_Left + 16), *(char**)_Right, *(ulong*)((byte*)_Right + 16));
         return result;
     }
 
-    internal unsafe static bool ncs(std.wstring* _Left, char* _Right)
+    internal unsafe static bool StringEqualTo(std.wstring* _Left, char* _Right)
     {
-        bool result = ndz(*(char**)_Left, *(ulong*)((byte*)_Left + 16), _Right, (ulong)nql(_Right));
+        bool result = TraitsEqual(*(char**)_Left, *(ulong*)((byte*)_Left + 16), _Right, (ulong)SafeStringLength(_Right));
         return result;
     }
 
-    internal static ulong lwx(ulong _Len)
+    internal static ulong ConvertSize(ulong _Len)
     {
         ulong result = _Len;
         return result;
     }
 
-    internal unsafe static long ngj(std.wstring* _First, std.wstring* _Last, std.random_access_iterator_tag t)
+    internal unsafe static long StringDistanceRandom(std.wstring* _First, std.wstring* _Last, std.random_access_iterator_tag t)
     {
         long result = (long)_Last - (long)_First >> 5;
         return result;
     }
 
-    internal unsafe static std.wstring* nej(std.wstring* _First, long _Off)
+    internal unsafe static std.wstring* NextString(std.wstring* _First, long _Off)
     {
         Advance(&_First, _Off);
         std.wstring* result = _First;
         return result;
     }
 
-    internal unsafe static std.wstring* nek(std.wstring* _First, std.wstring* _Last, std.wstring* _Dest)
+    internal unsafe static std.wstring* CopyStrings(std.wstring* _First, std.wstring* _Last, std.wstring* _Dest)
     {
         for (; _First != _Last; _First = (std.wstring*)((byte*)_First + 32), _Dest = (std.wstring*)((byte*)_Dest + 32))
         {
             if (_Dest != _First)
             {
-                mas(_Dest);
+                DestructString(_Dest);
                 ConstructStringFromChars(_Dest, *(char**)_First, *(ulong*)((byte*)_First + 16));
             }
         }
@@ -429,66 +429,66 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static std.wstring* ndj(std.wstring* _First, std.wstring* _Last, std.wstring* _Dest, std.StringAllocator* _Al)
+    internal unsafe static std.wstring* UninitializedCopyStrings(std.wstring* _First, std.wstring* _Last, std.wstring* _Dest, std.StringAllocator* _Al)
     {
-        std.wstring* first = ndf(_First);
-        std.wstring* last = ndf(_Last);
-        std.wstring* dest = nem(_Dest, ndk(&first, &last));
+        std.wstring* first = UnwrapStringPointer(_First);
+        std.wstring* last = UnwrapStringPointer(_Last);
+        std.wstring* dest = UncheckedString(_Dest, StringPointerDistance(&first, &last));
         for (; first != last; first = (std.wstring*)((byte*)first + 32), dest = (std.wstring*)((byte*)dest + 32))
             ConstructStringFromChars(dest, *(char**)first, *(ulong*)((byte*)first + 16));
-        neq(&_Dest, dest);
+        SeekStringIterator(&_Dest, dest);
         std.wstring* result = _Dest;
         return result;
     }
 
-    internal unsafe static void nat(std.StringVector* c, std.wstring* _First, std.wstring* _Last)
+    internal unsafe static void AssignStrings(std.StringVector* c, std.wstring* _First, std.wstring* _Last)
     {
-        ndg(c, _First, _Last, default(std.forward_iterator_tag));
+        AssignStringRange(c, _First, _Last, default(std.forward_iterator_tag));
     }
 
-    internal unsafe static ulong** nmn(std.ULongVectorAlloc* c)
+    internal unsafe static ulong** ULongLast(std.ULongVectorAlloc* c)
     {
         ulong** result = (ulong**)((byte*)ULongVectorData(c) + 8);
         return result;
     }
 
-    internal unsafe static ulong** ouq(std.ULongVectorAlloc* c)
+    internal unsafe static ulong** ULongEnd(std.ULongVectorAlloc* c)
     {
         ulong** result = (ulong**)((byte*)ULongVectorData(c) + 16);
         return result;
     }
 
-    internal unsafe static ulong** ouh(std.ULongVectorAlloc* c)
+    internal unsafe static ulong** ULongLastConst(std.ULongVectorAlloc* c)
     {
         ulong** result = (ulong**)((byte*)ULongVectorDataConst(c) + 8);
         return result;
     }
 
-    internal unsafe static ulong** nnk(std.ULongVectorAlloc* c)
+    internal unsafe static ulong** ULongEndConst(std.ULongVectorAlloc* c)
     {
         ulong** result = (ulong**)((byte*)ULongVectorDataConst(c) + 16);
         return result;
     }
 
-    internal unsafe static std.ULongVectorPair* nsl(std.ULongVectorPair* c, std._Zero_then_variadic_args_t a)
+    internal unsafe static std.ULongVectorPair* InitULongPair(std.ULongVectorPair* c, std._Zero_then_variadic_args_t a)
     {
         NativeMemory.Clear(c, 24);
         std.ULongVectorPair* result = c;
         return result;
     }
 
-    internal unsafe static ulong nop(std.ULongVector* c)
+    internal unsafe static ulong ULongMaxSize(std.ULongVector* c)
     {
         ulong result = Math.Min((ulong)long.MaxValue, ULongAllocatorMaxSize(ULongAllocatorConst((std.ULongVectorAlloc*)c)));
         return result;
     }
 
-    internal unsafe static void nof(ulong* _First, ulong* _Last, std.ULongAllocator* _Al)
+    internal unsafe static void DestroyULongs(ulong* _First, ulong* _Last, std.ULongAllocator* _Al)
     {
         DestroyULongsTrivial(_First, _Last, _Al, default(std.true_type));
     }
 
-    internal unsafe static ulong* nqi(ulong* _First, ulong* _Last, ulong* _Dest)
+    internal unsafe static ulong* CopyMemmoveULongs(ulong* _First, ulong* _Last, ulong* _Dest)
     {
         long n = (long)_Last - (long)_First;
         Buffer.MemoryCopy(_First, _Dest, n, n);
@@ -496,7 +496,7 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static ulong* npm(ulong* _First, ulong* _Last, ulong* _Dest, std.ULongAllocator* _Al)
+    internal unsafe static ulong* UninitializedMoveULongRange(ulong* _First, ulong* _Last, ulong* _Dest, std.ULongAllocator* _Al)
     {
         ulong* first = UnwrapULongPointer(_First);
         ulong* last = UnwrapULongPointer(_Last);
@@ -507,67 +507,67 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static ulong* nny(std.ULongVector* c, ulong* _Whereptr, ulong* _Val)
+    internal unsafe static ulong* EmplaceULongReallocate(std.ULongVector* c, ulong* _Whereptr, ulong* _Val)
     {
         long off = _Whereptr - *ULongFirst((std.ULongVectorAlloc*)c);
         std.ULongAllocator* al = ULongAllocator((std.ULongVectorAlloc*)c);
         ulong size = ULongSize(c);
-        if (size == nop(c))
-            mzh();
+        if (size == ULongMaxSize(c))
+            ThrowVectorTooLong();
         ulong newcap = CalculateULongGrowth(c, size + 1);
         ulong* newvec = AllocateULongs(al, newcap);
         ulong* result = newvec + off;
         ConstructULong(al, UnfancyULong(result), ForwardULong(_Val));
-        UMoveULongsIfNoexcept(c, *ULongFirst((std.ULongVectorAlloc*)c), *nmn((std.ULongVectorAlloc*)c), newvec, default(std.true_type));
+        UMoveULongsIfNoexcept(c, *ULongFirst((std.ULongVectorAlloc*)c), *ULongLast((std.ULongVectorAlloc*)c), newvec, default(std.true_type));
         OrphanULongIterators((std.ULongVectorAlloc*)c);
         if (*ULongFirst((std.ULongVectorAlloc*)c) != null)
         {
-            DestroyULongRange(c, *ULongFirst((std.ULongVectorAlloc*)c), *nmn((std.ULongVectorAlloc*)c));
+            DestroyULongRange(c, *ULongFirst((std.ULongVectorAlloc*)c), *ULongLast((std.ULongVectorAlloc*)c));
             DeallocateULongs(al, *ULongFirst((std.ULongVectorAlloc*)c), ULongCapacity(c));
         }
         *ULongFirst((std.ULongVectorAlloc*)c) = newvec;
-        *nmn((std.ULongVectorAlloc*)c) = newvec + size + 1;
-        *ouq((std.ULongVectorAlloc*)c) = newvec + newcap;
+        *ULongLast((std.ULongVectorAlloc*)c) = newvec + size + 1;
+        *ULongEnd((std.ULongVectorAlloc*)c) = newvec + newcap;
         return result;
     }
 
-    internal unsafe static uint** nmu(std.UIntVectorAlloc* c)
+    internal unsafe static uint** UIntLast(std.UIntVectorAlloc* c)
     {
         uint** result = (uint**)((byte*)UIntVectorData(c) + 8);
         return result;
     }
 
-    internal unsafe static uint** ouk(std.UIntVectorAlloc* c)
+    internal unsafe static uint** UIntLastConst(std.UIntVectorAlloc* c)
     {
         uint** result = (uint**)((byte*)UIntVectorDataConst(c) + 8);
         return result;
     }
 
-    internal unsafe static uint** nnn(std.UIntVectorAlloc* c)
+    internal unsafe static uint** UIntEndConst(std.UIntVectorAlloc* c)
     {
         uint** result = (uint**)((byte*)UIntVectorDataConst(c) + 16);
         return result;
     }
 
-    internal unsafe static std.UIntVectorPair* nsm(std.UIntVectorPair* c, std._Zero_then_variadic_args_t a)
+    internal unsafe static std.UIntVectorPair* InitUIntPair(std.UIntVectorPair* c, std._Zero_then_variadic_args_t a)
     {
         NativeMemory.Clear(c, 24);
         std.UIntVectorPair* result = c;
         return result;
     }
 
-    internal unsafe static ulong noz(std.UIntVector* c)
+    internal unsafe static ulong UIntMaxSize(std.UIntVector* c)
     {
         ulong result = Math.Min((ulong)long.MaxValue, UIntAllocatorMaxSize(UIntAllocatorConst((std.UIntVectorAlloc*)c)));
         return result;
     }
 
-    internal unsafe static void nog(uint* _First, uint* _Last, std.UIntAllocator* _Al)
+    internal unsafe static void DestroyUInts(uint* _First, uint* _Last, std.UIntAllocator* _Al)
     {
         DestroyUIntsTrivial(_First, _Last, _Al, default(std.true_type));
     }
 
-    internal unsafe static uint* nqj(uint* _First, uint* _Last, uint* _Dest)
+    internal unsafe static uint* CopyMemmoveUInts(uint* _First, uint* _Last, uint* _Dest)
     {
         long n = (long)_Last - (long)_First;
         Buffer.MemoryCopy(_First, _Dest, n, n);
@@ -575,7 +575,7 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static uint* npp(uint* _First, uint* _Last, uint* _Dest, std.UIntAllocator* _Al)
+    internal unsafe static uint* UninitializedMoveUIntRange(uint* _First, uint* _Last, uint* _Dest, std.UIntAllocator* _Al)
     {
         uint* first = UnwrapUIntPointer(_First);
         uint* last = UnwrapUIntPointer(_Last);
@@ -586,75 +586,75 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static uint* nod(std.UIntVector* c, uint* _Whereptr, uint* _Val)
+    internal unsafe static uint* EmplaceUIntReallocate(std.UIntVector* c, uint* _Whereptr, uint* _Val)
     {
         long off = _Whereptr - *UIntFirst((std.UIntVectorAlloc*)c);
         std.UIntAllocator* al = UIntAllocator((std.UIntVectorAlloc*)c);
         ulong size = UIntSize(c);
-        if (size == noz(c))
-            mzh();
+        if (size == UIntMaxSize(c))
+            ThrowVectorTooLong();
         ulong newcap = CalculateUIntGrowth(c, size + 1);
         uint* newvec = AllocateUInts(al, newcap);
         uint* result = newvec + off;
         ConstructUInt(al, UnfancyUInt(result), ForwardUInt(_Val));
-        UMoveUIntsIfNoexcept(c, *UIntFirst((std.UIntVectorAlloc*)c), *nmu((std.UIntVectorAlloc*)c), newvec, default(std.true_type));
+        UMoveUIntsIfNoexcept(c, *UIntFirst((std.UIntVectorAlloc*)c), *UIntLast((std.UIntVectorAlloc*)c), newvec, default(std.true_type));
         OrphanUIntIterators((std.UIntVectorAlloc*)c);
         if (*UIntFirst((std.UIntVectorAlloc*)c) != null)
         {
-            DestroyUIntRange(c, *UIntFirst((std.UIntVectorAlloc*)c), *nmu((std.UIntVectorAlloc*)c));
+            DestroyUIntRange(c, *UIntFirst((std.UIntVectorAlloc*)c), *UIntLast((std.UIntVectorAlloc*)c));
             DeallocateUInts(al, *UIntFirst((std.UIntVectorAlloc*)c), UIntCapacity(c));
         }
         *UIntFirst((std.UIntVectorAlloc*)c) = newvec;
-        *nmu((std.UIntVectorAlloc*)c) = newvec + size + 1;
-        *nnn((std.UIntVectorAlloc*)c) = newvec + newcap;
+        *UIntLast((std.UIntVectorAlloc*)c) = newvec + size + 1;
+        *UIntEndConst((std.UIntVectorAlloc*)c) = newvec + newcap;
         return result;
     }
 
-    internal unsafe static void nsg(std.UIntVector* c)
+    internal unsafe static void TidyUIntVector(std.UIntVector* c)
     {
         OrphanUIntIterators((std.UIntVectorAlloc*)c);
         if (*UIntFirst((std.UIntVectorAlloc*)c) != null)
         {
-            DestroyUIntRange(c, *UIntFirst((std.UIntVectorAlloc*)c), *nmu((std.UIntVectorAlloc*)c));
+            DestroyUIntRange(c, *UIntFirst((std.UIntVectorAlloc*)c), *UIntLast((std.UIntVectorAlloc*)c));
             DeallocateUInts(UIntAllocator((std.UIntVectorAlloc*)c), *UIntFirst((std.UIntVectorAlloc*)c), UIntCapacity(c));
             *UIntFirst((std.UIntVectorAlloc*)c) = null;
-            *nmu((std.UIntVectorAlloc*)c) = null;
-            *nnn((std.UIntVectorAlloc*)c) = null;
+            *UIntLast((std.UIntVectorAlloc*)c) = null;
+            *UIntEndConst((std.UIntVectorAlloc*)c) = null;
         }
     }
 
-    internal unsafe static FileInfoForRestore2** nnc(std.FileInfoVectorAlloc* c)
+    internal unsafe static FileInfoForRestore2** FileInfoLast(std.FileInfoVectorAlloc* c)
     {
         FileInfoForRestore2** result = (FileInfoForRestore2**)((byte*)FileInfoVectorData(c) + 8);
         return result;
     }
 
-    internal unsafe static FileInfoForRestore2** nnb(std.FileInfoVectorAlloc* c)
+    internal unsafe static FileInfoForRestore2** FileInfoEnd(std.FileInfoVectorAlloc* c)
     {
         FileInfoForRestore2** result = (FileInfoForRestore2**)((byte*)FileInfoVectorData(c) + 16);
         return result;
     }
 
-    internal unsafe static FileInfoForRestore2** oun(std.FileInfoVectorAlloc* c)
+    internal unsafe static FileInfoForRestore2** FileInfoEndConst(std.FileInfoVectorAlloc* c)
     {
         FileInfoForRestore2** result = (FileInfoForRestore2**)((byte*)FileInfoVectorDataConst(c) + 16);
         return result;
     }
 
-    internal unsafe static std.FileInfoVectorData* noi(std.FileInfoVectorData* c)
+    internal unsafe static std.FileInfoVectorData* InitFileInfoVectorData(std.FileInfoVectorData* c)
     {
         NativeMemory.Clear(c, 24);
         std.FileInfoVectorData* result = c;
         return result;
     }
 
-    internal unsafe static void noh(FileInfoForRestore2* _First, FileInfoForRestore2* _Last, std.FileInfoAllocator* _Al)
+    internal unsafe static void DestroyFileInfos(FileInfoForRestore2* _First, FileInfoForRestore2* _Last, std.FileInfoAllocator* _Al)
     {
         for (; _First != _Last; _First = (FileInfoForRestore2*)((byte*)_First + 40))
             DestroyFileInfo(_Al, UnfancyFileInfo(_First));
     }
 
-    internal unsafe static void nqh(FileInfoForRestore2* c)
+    internal unsafe static void DestructFileInfo(FileInfoForRestore2* c)
     {
     }
 }

@@ -5,13 +5,13 @@ using System.Runtime.InteropServices;
 
 partial class Module1
 {
-    internal unsafe static void* mdo(ulong _Bytes)
+    internal unsafe static void* AllocateBytes(ulong _Bytes)
     {
         void* result = _Bytes == 0 ? null : NativeMemory.Alloc((nuint)_Bytes);
         return result;
     }
 
-    internal unsafe static void mdp(void* _Ptr, ulong _Bytes)
+    internal unsafe static void DeallocateBytes(void* _Ptr, ulong _Bytes)
     {
         NativeMemory.Free(_Ptr);
     }
@@ -27,11 +27,11 @@ partial class Module1
         NativeMemory.Free(_Block);
     }
 
-    internal unsafe static void lwu(std._Container_base0* c)
+    internal unsafe static void OrphanAll(std._Container_base0* c)
     {
     }
 
-    internal static void mzh()
+    internal static void ThrowVectorTooLong()
     {
         throw new InvalidOperationException("vector<T> too long");
     }

@@ -89,90 +89,90 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static std.StringIterator* mxp(std.StringIterator* c, long _Off)
+    internal unsafe static std.StringIterator* AdvanceStringIterator(std.StringIterator* c, long _Off)
     {
-        mzd((std.StringConstIterator*)c, _Off);
+        AdvanceStringConstIterator((std.StringConstIterator*)c, _Off);
         std.StringIterator* result = c;
         return result;
     }
 
-    internal unsafe static std.StringIterator* mxq(std.StringIterator* c, std.wstring* _Parg, std._Container_base0* _Pvector)
+    internal unsafe static std.StringIterator* InitStringIterator(std.StringIterator* c, std.wstring* _Parg, std._Container_base0* _Pvector)
     {
-        mze((std.StringConstIterator*)c, _Parg, _Pvector);
+        InitStringConstIterator((std.StringConstIterator*)c, _Parg, _Pvector);
         return c;
     }
 
-    internal unsafe static std.StringAllocator* mxr(std.StringAllocator* c, std.StringAllocator* _Al)
+    internal unsafe static std.StringAllocator* InitStringAllocator(std.StringAllocator* c, std.StringAllocator* _Al)
     {
         std.StringAllocator* result = c;
         return result;
     }
 
-    internal unsafe static std.wstring** mxt(std.StringVectorAlloc* c)
+    internal unsafe static std.wstring** StringFirstConst(std.StringVectorAlloc* c)
     {
-        std.wstring** result = (std.wstring**)otq(c);
+        std.wstring** result = (std.wstring**)StringVectorDataConst(c);
         return result;
     }
 
-    internal unsafe static std.wstring** otp(std.StringVectorAlloc* c)
+    internal unsafe static std.wstring** StringFirst(std.StringVectorAlloc* c)
     {
-        std.wstring** result = (std.wstring**)mxu(c);
+        std.wstring** result = (std.wstring**)StringVectorData(c);
         return result;
     }
 
-    internal unsafe static std.StringVectorData* mxu(std.StringVectorAlloc* c)
+    internal unsafe static std.StringVectorData* StringVectorData(std.StringVectorAlloc* c)
     {
-        std.StringVectorData* result = mzb((std.StringVectorPair*)c);
+        std.StringVectorData* result = StringPairSecond((std.StringVectorPair*)c);
         return result;
     }
 
-    internal unsafe static std.StringAllocator* mxv(std.StringVectorAlloc* c)
+    internal unsafe static std.StringAllocator* StringAllocatorConst(std.StringVectorAlloc* c)
     {
-        std.StringAllocator* result = mzc((std.StringVectorPair*)c);
+        std.StringAllocator* result = StringPairAllocatorConst((std.StringVectorPair*)c);
         return result;
     }
 
-    internal unsafe static std.StringAllocator* otr(std.StringVectorAlloc* c)
+    internal unsafe static std.StringAllocator* StringAllocator(std.StringVectorAlloc* c)
     {
-        std.StringAllocator* result = ouc((std.StringVectorPair*)c);
+        std.StringAllocator* result = StringPairAllocator((std.StringVectorPair*)c);
         return result;
     }
 
-    internal unsafe static void mxw(std.StringVectorAlloc* c, std.StringAllocator* _Al)
+    internal unsafe static void CopyStringAllocator(std.StringVectorAlloc* c, std.StringAllocator* _Al)
     {
-        nbc(otr(c), _Al);
+        PropagateStringAllocatorOnCopy(StringAllocator(c), _Al);
     }
 
-    internal unsafe static std.StringVectorAlloc* mxx(std.StringVectorAlloc* c)
+    internal unsafe static std.StringVectorAlloc* InitStringVectorVal(std.StringVectorAlloc* c)
     {
         std._Zero_then_variadic_args_t __unnamed000 = default(std._Zero_then_variadic_args_t);
-        nbd((std.StringVectorPair*)c, __unnamed000);
+        InitStringPair((std.StringVectorPair*)c, __unnamed000);
         return c;
     }
 
-    internal unsafe static void mxy(std.StringVector* c, std.wstring* A_0, std.wstring* A_1)
+    internal unsafe static void OrphanStringRange(std.StringVector* c, std.wstring* A_0, std.wstring* A_1)
     {
     }
 
-    internal unsafe static void mxz(std.StringVector* c)
+    internal unsafe static void TidyStringVector(std.StringVector* c)
     {
-        mzg((std.StringVectorAlloc*)c);
-        if (*(long*)otp((std.StringVectorAlloc*)c) != 0L)
+        OrphanStringIterators((std.StringVectorAlloc*)c);
+        if (*(long*)StringFirst((std.StringVectorAlloc*)c) != 0L)
         {
-            mzi(c, *(std.wstring**)otp((std.StringVectorAlloc*)c), *(std.wstring**)oto((std.StringVectorAlloc*)c));
-            mzm(otr((std.StringVectorAlloc*)c), *(std.wstring**)otp((std.StringVectorAlloc*)c), mzj(c));
-            *(long*)otp((std.StringVectorAlloc*)c) = 0L;
-            *(long*)oto((std.StringVectorAlloc*)c) = 0L;
-            *(long*)oud((std.StringVectorAlloc*)c) = 0L;
+            DestroyStringRange(c, *(std.wstring**)StringFirst((std.StringVectorAlloc*)c), *(std.wstring**)StringLast((std.StringVectorAlloc*)c));
+            DeallocateStrings(StringAllocator((std.StringVectorAlloc*)c), *(std.wstring**)StringFirst((std.StringVectorAlloc*)c), StringCapacity(c));
+            *(long*)StringFirst((std.StringVectorAlloc*)c) = 0L;
+            *(long*)StringLast((std.StringVectorAlloc*)c) = 0L;
+            *(long*)StringEnd((std.StringVectorAlloc*)c) = 0L;
         }
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool mya(std.StringVector* c, ulong _Newcapacity)
+    internal unsafe static bool BuyStringCapacity(std.StringVector* c, ulong _Newcapacity)
     {
-        *(long*)otp((std.StringVectorAlloc*)c) = 0L;
-        *(long*)oto((std.StringVectorAlloc*)c) = 0L;
-        *(long*)oud((std.StringVectorAlloc*)c) = 0L;
+        *(long*)StringFirst((std.StringVectorAlloc*)c) = 0L;
+        *(long*)StringLast((std.StringVectorAlloc*)c) = 0L;
+        *(long*)StringEnd((std.StringVectorAlloc*)c) = 0L;
         bool result;
         if (_Newcapacity == 0uL)
         {
@@ -180,23 +180,23 @@ internal partial class Module1
         }
         else
         {
-            if (_Newcapacity > mzk(c))
+            if (_Newcapacity > StringMaxSize(c))
             {
-                mzh();
+                ThrowVectorTooLong();
             }
-            *(std.wstring**)otp((std.StringVectorAlloc*)c) = mzl(otr((std.StringVectorAlloc*)c), _Newcapacity);
-            *(long*)oto((std.StringVectorAlloc*)c) = *(long*)otp((std.StringVectorAlloc*)c);
-            *(long*)oud((std.StringVectorAlloc*)c) = *(long*)otp((std.StringVectorAlloc*)c) + (long)_Newcapacity * 32L;
+            *(std.wstring**)StringFirst((std.StringVectorAlloc*)c) = AllocateStrings(StringAllocator((std.StringVectorAlloc*)c), _Newcapacity);
+            *(long*)StringLast((std.StringVectorAlloc*)c) = *(long*)StringFirst((std.StringVectorAlloc*)c);
+            *(long*)StringEnd((std.StringVectorAlloc*)c) = *(long*)StringFirst((std.StringVectorAlloc*)c) + (long)_Newcapacity * 32L;
             result = true;
         }
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool myb(std.StringVector* c)
+    internal unsafe static bool StringHasUnusedCapacity(std.StringVector* c)
     {
         int num;
-        if (*(long*)mzf((std.StringVectorAlloc*)c) != *(long*)mxs((std.StringVectorAlloc*)c))
+        if (*(long*)StringEndConst((std.StringVectorAlloc*)c) != *(long*)StringLastConst((std.StringVectorAlloc*)c))
         {
             num = 1;
         }
@@ -231,7 +231,7 @@ internal partial class Module1
     internal unsafe static std.FolderParamsConstIterator* InitFolderParamsConstIterator(std.FolderParamsConstIterator* c, FolderParams* _Parg, std._Container_base0* _Pvector)
     {
         *(long*)c = (long)_Parg;
-        mrt((std._Iterator_base0*)c, (void*)_Pvector);
+        Adopt((std._Iterator_base0*)c, (void*)_Pvector);
         return c;
     }
 
@@ -243,7 +243,7 @@ internal partial class Module1
 
     internal unsafe static void OrphanFolderParamsIterators(std.FolderParamsVectorAlloc* c)
     {
-        lwu((std._Container_base0*)FolderParamsVectorData(c));
+        OrphanAll((std._Container_base0*)FolderParamsVectorData(c));
     }
 
     internal unsafe static void DestroyFolderParamsRange(std.FolderParamsVector* c, FolderParams* _First, FolderParams* _Last)
@@ -259,7 +259,7 @@ internal partial class Module1
 
     internal unsafe static void DeallocateFolderParams(std.FolderParamsAllocator* c, FolderParams* _Ptr, ulong _Count)
     {
-        mdp((void*)_Ptr, _Count * 64uL);
+        DeallocateBytes((void*)_Ptr, _Count * 64uL);
     }
 
     internal unsafe static std.ExcludedFolderAllocator* ExcludedFolderPairAllocator(std.ExcludedFolderVectorPair* c)
@@ -282,7 +282,7 @@ internal partial class Module1
 
     internal unsafe static void OrphanExcludedFolderIterators(std.ExcludedFolderVectorAlloc* c)
     {
-        lwu((std._Container_base0*)ExcludedFolderVectorData(c));
+        OrphanAll((std._Container_base0*)ExcludedFolderVectorData(c));
     }
 
     internal unsafe static void DestroyExcludedFolderRange(std.ExcludedFolderVector* c, ExcludedFolder* _First, ExcludedFolder* _Last)
@@ -298,7 +298,7 @@ internal partial class Module1
 
     internal unsafe static void DeallocateExcludedFolders(std.ExcludedFolderAllocator* c, ExcludedFolder* _Ptr, ulong _Count)
     {
-        mdp((void*)_Ptr, _Count * 72uL);
+        DeallocateBytes((void*)_Ptr, _Count * 72uL);
     }
 
     internal unsafe static std.IncludedFolderAllocator* IncludedFolderPairAllocator(std.IncludedFolderVectorPair* c)
@@ -321,7 +321,7 @@ internal partial class Module1
 
     internal unsafe static void OrphanIncludedFolderIterators(std.IncludedFolderVectorAlloc* c)
     {
-        lwu((std._Container_base0*)IncludedFolderVectorData(c));
+        OrphanAll((std._Container_base0*)IncludedFolderVectorData(c));
     }
 
     internal unsafe static void DestroyIncludedFolderRange(std.IncludedFolderVector* c, IncludedFolder* _First, IncludedFolder* _Last)
@@ -337,73 +337,73 @@ internal partial class Module1
 
     internal unsafe static void DeallocateIncludedFolders(std.IncludedFolderAllocator* c, IncludedFolder* _Ptr, ulong _Count)
     {
-        mdp((void*)_Ptr, _Count * 80uL);
+        DeallocateBytes((void*)_Ptr, _Count * 80uL);
     }
 
-    internal unsafe static std.StringVectorData* mzb(std.StringVectorPair* c)
+    internal unsafe static std.StringVectorData* StringPairSecond(std.StringVectorPair* c)
     {
         std.StringVectorData* result = (std.StringVectorData*)c;
         return result;
     }
 
-    internal unsafe static std.StringAllocator* mzc(std.StringVectorPair* c)
+    internal unsafe static std.StringAllocator* StringPairAllocatorConst(std.StringVectorPair* c)
     {
         std.StringAllocator* result = (std.StringAllocator*)c;
         return result;
     }
 
-    internal unsafe static std.StringAllocator* ouc(std.StringVectorPair* c)
+    internal unsafe static std.StringAllocator* StringPairAllocator(std.StringVectorPair* c)
     {
         std.StringAllocator* result = (std.StringAllocator*)c;
         return result;
     }
 
-    internal unsafe static std.StringConstIterator* mzd(std.StringConstIterator* c, long _Off)
+    internal unsafe static std.StringConstIterator* AdvanceStringConstIterator(std.StringConstIterator* c, long _Off)
     {
-        mzw(c, _Off);
+        VerifyStringOffset(c, _Off);
         *(long*)c = *(long*)c + _Off * 32L;
         std.StringConstIterator* result = c;
         return result;
     }
 
-    internal unsafe static std.StringConstIterator* mze(std.StringConstIterator* c, std.wstring* _Parg, std._Container_base0* _Pvector)
+    internal unsafe static std.StringConstIterator* InitStringConstIterator(std.StringConstIterator* c, std.wstring* _Parg, std._Container_base0* _Pvector)
     {
         *(long*)c = (long)_Parg;
-        mrt((std._Iterator_base0*)c, (void*)_Pvector);
+        Adopt((std._Iterator_base0*)c, (void*)_Pvector);
         return c;
     }
 
-    internal unsafe static std.StringVectorData* otq(std.StringVectorAlloc* c)
+    internal unsafe static std.StringVectorData* StringVectorDataConst(std.StringVectorAlloc* c)
     {
-        std.StringVectorData* result = oub((std.StringVectorPair*)c);
+        std.StringVectorData* result = StringPairSecondConst((std.StringVectorPair*)c);
         return result;
     }
 
-    internal unsafe static void mzg(std.StringVectorAlloc* c)
+    internal unsafe static void OrphanStringIterators(std.StringVectorAlloc* c)
     {
-        lwu((std._Container_base0*)mxu(c));
+        OrphanAll((std._Container_base0*)StringVectorData(c));
     }
 
-    internal unsafe static void mzi(std.StringVector* c, std.wstring* _First, std.wstring* _Last)
+    internal unsafe static void DestroyStringRange(std.StringVector* c, std.wstring* _First, std.wstring* _Last)
     {
-        nbh(_First, _Last, otr((std.StringVectorAlloc*)c));
+        DestroyStrings(_First, _Last, StringAllocator((std.StringVectorAlloc*)c));
     }
 
-    internal unsafe static ulong mzj(std.StringVector* c)
+    internal unsafe static ulong StringCapacity(std.StringVector* c)
     {
-        ulong result = (ulong)(*(long*)mzf((std.StringVectorAlloc*)c) - *(long*)mxt((std.StringVectorAlloc*)c) >> 5);
+        ulong result = (ulong)(*(long*)StringEndConst((std.StringVectorAlloc*)c) - *(long*)StringFirstConst((std.StringVectorAlloc*)c) >> 5);
         return result;
     }
 
-    internal unsafe static std.wstring* mzl(std.StringAllocator* c, ulong _Count)
+    internal unsafe static std.wstring* AllocateStrings(std.StringAllocator* c, ulong _Count)
     {
-        std.wstring* result = (std.wstring*)mdo(nbi(_Count));
+        std.wstring* result = (std.wstring*)AllocateBytes(StringBytes(_Count));
         return result;
     }
 
-    internal unsafe static void mzm(std.StringAllocator* c, std.wstring* _Ptr, ulong _Count)
+    internal unsafe static void DeallocateStrings(std.StringAllocator* c, std.wstring* _Ptr, ulong _Count)
     {
-        mdp((void*)_Ptr, _Count * 32uL);
+        DeallocateBytes((void*)_Ptr, _Count * 32uL);
     }
 
     internal unsafe static void mzp(WTL.CFolderDialogImpl* c, IUnknown* A_0)
@@ -458,26 +458,26 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static std.StringVectorData* oub(std.StringVectorPair* c)
+    internal unsafe static std.StringVectorData* StringPairSecondConst(std.StringVectorPair* c)
     {
         std.StringVectorData* result = (std.StringVectorData*)c;
         return result;
     }
 
-    internal unsafe static void mzw(std.StringConstIterator* c, long _Off)
+    internal unsafe static void VerifyStringOffset(std.StringConstIterator* c, long _Off)
     {
     }
 
-    internal unsafe static ulong mzx(std.StringAllocator* A_0)
+    internal unsafe static ulong StringAllocatorMaxSize(std.StringAllocator* A_0)
     {
         ulong result = checked(576460752303423487uL);
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool mzy(std.wstring* _Left, std.wstring* _Right)
+    internal unsafe static bool StringEqual(std.wstring* _Left, std.wstring* _Right)
     {
-        bool result = ncs(_Left, _Right);
+        bool result = StringEqualTo(_Left, _Right);
         return result;
     }
 
@@ -543,50 +543,50 @@ internal partial class Module1
         CopyConstructIncludedFolder((IncludedFolder*)@new(80uL, (void*)_Ptr), ForwardConstIncludedFolder(__unnamed002));
     }
 
-    internal unsafe static std.StringVectorData* nao(std.StringVectorData* _Val)
+    internal unsafe static std.StringVectorData* AddressOfStringVectorData(std.StringVectorData* _Val)
     {
         std.StringVectorData* result = _Val;
         return result;
     }
 
-    internal unsafe static std.wstring* naq(std.wstring* _Ptr)
+    internal unsafe static std.wstring* UnfancyString(std.wstring* _Ptr)
     {
         std.wstring* result = _Ptr;
         return result;
     }
 
-    internal unsafe static void nar(std.StringAllocator* __unnamed000, std.wstring* _Ptr)
+    internal unsafe static void DestroyString(std.StringAllocator* __unnamed000, std.wstring* _Ptr)
     {
-        nbk(_Ptr, 0u);
+        DeleteString(_Ptr, 0u);
     }
 
-    internal unsafe static std.StringVector* nas(std.StringVector* _Val)
+    internal unsafe static std.StringVector* AddressOfConstStringVector(std.StringVector* _Val)
     {
         std.StringVector* result = _Val;
         return result;
     }
 
-    internal unsafe static std.wstring* nau(std.wstring* _Arg)
+    internal unsafe static std.wstring* ForwardStringRvalue(std.wstring* _Arg)
     {
         std.wstring* result = _Arg;
         return result;
     }
 
-    internal unsafe static void nav(std.StringAllocator* __unnamed000, std.wstring* _Ptr, std.wstring* __unnamed002)
+    internal unsafe static void ConstructStringFromRvalue(std.StringAllocator* __unnamed000, std.wstring* _Ptr, std.wstring* __unnamed002)
     {
-        osq((std.wstring*)@new(32uL, (void*)_Ptr), nau(__unnamed002));
+        MoveConstructString((std.wstring*)@new(32uL, (void*)_Ptr), ForwardStringRvalue(__unnamed002));
     }
 
-    internal unsafe static std.StringVectorAlloc* nax(std.StringVectorAlloc* c, std.StringAllocator* _Al)
+    internal unsafe static std.StringVectorAlloc* InitStringVectorVal(std.StringVectorAlloc* c, std.StringAllocator* _Al)
     {
         std._One_then_variadic_args_t __unnamed000 = default(std._One_then_variadic_args_t);
-        ndi((std.StringVectorPair*)c, __unnamed000, ndh(_Al));
+        InitStringPair((std.StringVectorPair*)c, __unnamed000, ForwardStringAllocator(_Al));
         return c;
     }
 
-    internal unsafe static std.wstring* nay(std.StringVector* c, std.wstring* _First, std.wstring* _Last, std.wstring* _Dest)
+    internal unsafe static std.wstring* UCopyStrings(std.StringVector* c, std.wstring* _First, std.wstring* _Last, std.wstring* _Dest)
     {
-        std.wstring* result = ndj(_First, _Last, _Dest, otr((std.StringVectorAlloc*)c));
+        std.wstring* result = UninitializedCopyStrings(_First, _Last, _Dest, StringAllocator((std.StringVectorAlloc*)c));
         return result;
     }
 
@@ -611,20 +611,20 @@ internal partial class Module1
         return c;
     }
 
-    internal unsafe static void nbc(std.StringAllocator* _Left, std.StringAllocator* _Right)
+    internal unsafe static void PropagateStringAllocatorOnCopy(std.StringAllocator* _Left, std.StringAllocator* _Right)
     {
         std.false_type __unnamed002 = default(std.false_type);
-        nbc(_Left, _Right, __unnamed002);
+        PropagateStringAllocatorOnCopy(_Left, _Right, __unnamed002);
     }
 
-    internal unsafe static std.StringVectorPair* nbd(std.StringVectorPair* c, std._Zero_then_variadic_args_t A_1)
+    internal unsafe static std.StringVectorPair* InitStringPair(std.StringVectorPair* c, std._Zero_then_variadic_args_t A_1)
     {
-        ncr((std.StringAllocator*)c);
-        ncm((std.StringVectorData*)c);
+        InitStringAllocator((std.StringAllocator*)c);
+        InitStringVectorData((std.StringVectorData*)c);
         return c;
     }
 
-    internal static ulong nbi(ulong _Count)
+    internal static ulong StringBytes(ulong _Count)
     {
         ulong num;
         ulong result = checked(576460752303423487uL);
@@ -648,9 +648,9 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void* nbk(std.wstring* c, uint A_1)
+    internal unsafe static void* DeleteString(std.wstring* c, uint A_1)
     {
-        mas(c);
+        DestructString(c);
         if ((A_1 & 1u) != 0u)
         {
             delete((void*)c, 32uL);
@@ -690,7 +690,7 @@ internal partial class Module1
 
     internal unsafe static FolderParams* AllocateFolderParams(std.FolderParamsAllocator* c, ulong _Count)
     {
-        FolderParams* result = (FolderParams*)mdo(FolderParamsBytes(_Count));
+        FolderParams* result = (FolderParams*)AllocateBytes(FolderParamsBytes(_Count));
         return result;
     }
 
@@ -730,7 +730,7 @@ internal partial class Module1
 
     internal unsafe static ExcludedFolder* AllocateExcludedFolders(std.ExcludedFolderAllocator* c, ulong _Count)
     {
-        ExcludedFolder* result = (ExcludedFolder*)mdo(ExcludedFolderBytes(_Count));
+        ExcludedFolder* result = (ExcludedFolder*)AllocateBytes(ExcludedFolderBytes(_Count));
         return result;
     }
 
@@ -770,7 +770,7 @@ internal partial class Module1
 
     internal unsafe static IncludedFolder* AllocateIncludedFolders(std.IncludedFolderAllocator* c, ulong _Count)
     {
-        IncludedFolder* result = (IncludedFolder*)mdo(IncludedFolderBytes(_Count));
+        IncludedFolder* result = (IncludedFolder*)AllocateBytes(IncludedFolderBytes(_Count));
         return result;
     }
 
@@ -779,11 +779,11 @@ internal partial class Module1
         return c;
     }
 
-    internal unsafe static ulong nco(std.StringVector* c, ulong _Newsize)
+    internal unsafe static ulong CalculateStringGrowth(std.StringVector* c, ulong _Newsize)
     {
         ulong result2;
-        ulong num = mzj(c);
-        if (num > mzk(c) - num / 2uL)
+        ulong num = StringCapacity(c);
+        if (num > StringMaxSize(c) - num / 2uL)
         {
             result2 = _Newsize;
         }
@@ -802,13 +802,13 @@ internal partial class Module1
         return result2;
     }
 
-    internal unsafe static std.wstring* ncq(std.StringVector* c, std.wstring* _First, std.wstring* _Last, std.wstring* _Dest)
+    internal unsafe static std.wstring* UMoveStrings(std.StringVector* c, std.wstring* _First, std.wstring* _Last, std.wstring* _Dest)
     {
-        std.wstring* result = ndy(_First, _Last, _Dest, otr((std.StringVectorAlloc*)c));
+        std.wstring* result = UninitializedMoveStrings(_First, _Last, _Dest, StringAllocator((std.StringVectorAlloc*)c));
         return result;
     }
 
-    internal unsafe static std.StringAllocator* ncr(std.StringAllocator* c)
+    internal unsafe static std.StringAllocator* InitStringAllocator(std.StringAllocator* c)
     {
         return c;
     }
@@ -864,9 +864,9 @@ internal partial class Module1
         UninitializedMoveIncludedFolders(_First, _Last, _Dest, IncludedFolderAllocator((std.IncludedFolderVectorAlloc*)c));
     }
 
-    internal unsafe static void ncz(std.StringVector* c, std.wstring* _First, std.wstring* _Last, std.wstring* _Dest, std.true_type __unnamed003)
+    internal unsafe static void UMoveStringsIfNoexcept(std.StringVector* c, std.wstring* _First, std.wstring* _Last, std.wstring* _Dest, std.true_type __unnamed003)
     {
-        ndy(_First, _Last, _Dest, otr((std.StringVectorAlloc*)c));
+        UninitializedMoveStrings(_First, _Last, _Dest, StringAllocator((std.StringVectorAlloc*)c));
     }
 
     internal unsafe static std.FolderParamsAllocator* FolderParamsPairAllocatorConst(std.FolderParamsVectorPair* c)
@@ -887,72 +887,72 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static std.wstring* ndf(std.wstring* _Ptr)
+    internal unsafe static std.wstring* UnwrapStringPointer(std.wstring* _Ptr)
     {
         std.wstring* result = _Ptr;
         return result;
     }
 
-    internal unsafe static void ndg(std.StringVector* c, std.wstring* _First, std.wstring* _Last, std.forward_iterator_tag __unnamed002)
+    internal unsafe static void AssignStringRange(std.StringVector* c, std.wstring* _First, std.wstring* _Last, std.forward_iterator_tag __unnamed002)
     {
-        ulong num = lwx((ulong)nei(_First, _Last));
-        mzg((std.StringVectorAlloc*)c);
-        ulong num2 = mvm(c);
-        ulong num3 = mzj(c);
+        ulong num = ConvertSize((ulong)StringDistance(_First, _Last));
+        OrphanStringIterators((std.StringVectorAlloc*)c);
+        ulong num2 = StringSize(c);
+        ulong num3 = StringCapacity(c);
         std.wstring* ptr;
         if (num > num3)
         {
-            if (num > mzk(c))
+            if (num > StringMaxSize(c))
             {
-                mzh();
+                ThrowVectorTooLong();
             }
-            ulong result = nco(c, num);
-            if (*(long*)otp((std.StringVectorAlloc*)c) != 0L)
+            ulong result = CalculateStringGrowth(c, num);
+            if (*(long*)StringFirst((std.StringVectorAlloc*)c) != 0L)
             {
-                mzi(c, *(std.wstring**)otp((std.StringVectorAlloc*)c), *(std.wstring**)oto((std.StringVectorAlloc*)c));
-                mzm(otr((std.StringVectorAlloc*)c), *(std.wstring**)otp((std.StringVectorAlloc*)c), num3);
+                DestroyStringRange(c, *(std.wstring**)StringFirst((std.StringVectorAlloc*)c), *(std.wstring**)StringLast((std.StringVectorAlloc*)c));
+                DeallocateStrings(StringAllocator((std.StringVectorAlloc*)c), *(std.wstring**)StringFirst((std.StringVectorAlloc*)c), num3);
             }
-            mya(c, result);
-            *(std.wstring**)oto((std.StringVectorAlloc*)c) = nay(c, _First, _Last, *(std.wstring**)otp((std.StringVectorAlloc*)c));
+            BuyStringCapacity(c, result);
+            *(std.wstring**)StringLast((std.StringVectorAlloc*)c) = UCopyStrings(c, _First, _Last, *(std.wstring**)StringFirst((std.StringVectorAlloc*)c));
         }
         else if (num > num2)
         {
             std.wstring* cursor;
-            cursor = nej(_First, (long)num2);
-            nek(_First, cursor, *(std.wstring**)otp((std.StringVectorAlloc*)c));
-            *(std.wstring**)oto((std.StringVectorAlloc*)c) = nay(c, cursor, _Last, *(std.wstring**)oto((std.StringVectorAlloc*)c));
+            cursor = NextString(_First, (long)num2);
+            CopyStrings(_First, cursor, *(std.wstring**)StringFirst((std.StringVectorAlloc*)c));
+            *(std.wstring**)StringLast((std.StringVectorAlloc*)c) = UCopyStrings(c, cursor, _Last, *(std.wstring**)StringLast((std.StringVectorAlloc*)c));
         }
         else
         {
-            ptr = (std.wstring*)(*(long*)otp((std.StringVectorAlloc*)c) + (long)(num * 32uL));
-            nek(_First, _Last, *(std.wstring**)otp((std.StringVectorAlloc*)c));
-            mzi(c, ptr, *(std.wstring**)oto((std.StringVectorAlloc*)c));
-            *(std.wstring**)oto((std.StringVectorAlloc*)c) = ptr;
+            ptr = (std.wstring*)(*(long*)StringFirst((std.StringVectorAlloc*)c) + (long)(num * 32uL));
+            CopyStrings(_First, _Last, *(std.wstring**)StringFirst((std.StringVectorAlloc*)c));
+            DestroyStringRange(c, ptr, *(std.wstring**)StringLast((std.StringVectorAlloc*)c));
+            *(std.wstring**)StringLast((std.StringVectorAlloc*)c) = ptr;
         }
     }
 
-    internal unsafe static std.StringAllocator* ndh(std.StringAllocator* _Arg)
+    internal unsafe static std.StringAllocator* ForwardStringAllocator(std.StringAllocator* _Arg)
     {
         std.StringAllocator* result = _Arg;
         return result;
     }
 
-    internal unsafe static std.StringVectorPair* ndi(std.StringVectorPair* c, std._One_then_variadic_args_t __unnamed001, std.StringAllocator* _Val1)
+    internal unsafe static std.StringVectorPair* InitStringPair(std.StringVectorPair* c, std._One_then_variadic_args_t __unnamed001, std.StringAllocator* _Val1)
     {
-        ndh(_Val1);
-        ncm((std.StringVectorData*)c);
+        ForwardStringAllocator(_Val1);
+        InitStringVectorData((std.StringVectorData*)c);
         return c;
     }
 
-    internal unsafe static long ndk(std.wstring** _First, std.wstring** _Last)
+    internal unsafe static long StringPointerDistance(std.wstring** _First, std.wstring** _Last)
     {
         long result;
         std.random_access_iterator_tag __unnamed002 = default(std.random_access_iterator_tag);
-        result = nel(_First, _Last, __unnamed002);
+        result = StringPointerDistanceRandom(_First, _Last, __unnamed002);
         return result;
     }
 
-    internal unsafe static void nbc(std.StringAllocator* A_0, std.StringAllocator* A_1, std.false_type A_2)
+    internal unsafe static void PropagateStringAllocatorOnCopy(std.StringAllocator* A_0, std.StringAllocator* A_1, std.false_type A_2)
     {
     }
 
@@ -1020,10 +1020,10 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ndz(char* _Left, ulong _Left_size, char* _Right, ulong _Right_size)
+    internal unsafe static bool TraitsEqual(char* _Left, ulong _Left_size, char* _Right, ulong _Right_size)
     {
         int num;
-        if (_Left_size == _Right_size && neb(_Left, _Right, _Left_size) == 0)
+        if (_Left_size == _Right_size && CompareChars(_Left, _Right, _Left_size) == 0)
         {
             num = 1;
         }
@@ -1035,31 +1035,31 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static int neb(char* _First1, char* _First2, ulong _Count)
+    internal unsafe static int CompareChars(char* _First1, char* _First2, ulong _Count)
     {
         int result = wmemcmp(_First1, _First2, _Count);
         return result;
     }
 
-    internal unsafe static void nec(std.StringVectorAlloc* c, std.StringAllocator* _Al)
+    internal unsafe static void MoveStringAllocator(std.StringVectorAlloc* c, std.StringAllocator* _Al)
     {
-        nfo(otr(c), _Al);
+        PropagateStringAllocatorOnMove(StringAllocator(c), _Al);
     }
 
-    internal unsafe static void nee(std.StringVector* c, std.StringVector* _Right, std.true_type __unnamed001)
+    internal unsafe static void MoveFromStringVector(std.StringVector* c, std.StringVector* _Right, std.true_type __unnamed001)
     {
-        nef((std.StringVectorAlloc*)c, (std.StringVectorAlloc*)_Right);
-        *(long*)otp((std.StringVectorAlloc*)c) = *(long*)otp((std.StringVectorAlloc*)_Right);
-        *(long*)oto((std.StringVectorAlloc*)c) = *(long*)oto((std.StringVectorAlloc*)_Right);
-        *(long*)oud((std.StringVectorAlloc*)c) = *(long*)oud((std.StringVectorAlloc*)_Right);
-        *(long*)otp((std.StringVectorAlloc*)_Right) = 0L;
-        *(long*)oto((std.StringVectorAlloc*)_Right) = 0L;
-        *(long*)oud((std.StringVectorAlloc*)_Right) = 0L;
+        SwapStringIterators((std.StringVectorAlloc*)c, (std.StringVectorAlloc*)_Right);
+        *(long*)StringFirst((std.StringVectorAlloc*)c) = *(long*)StringFirst((std.StringVectorAlloc*)_Right);
+        *(long*)StringLast((std.StringVectorAlloc*)c) = *(long*)StringLast((std.StringVectorAlloc*)_Right);
+        *(long*)StringEnd((std.StringVectorAlloc*)c) = *(long*)StringEnd((std.StringVectorAlloc*)_Right);
+        *(long*)StringFirst((std.StringVectorAlloc*)_Right) = 0L;
+        *(long*)StringLast((std.StringVectorAlloc*)_Right) = 0L;
+        *(long*)StringEnd((std.StringVectorAlloc*)_Right) = 0L;
     }
 
-    internal unsafe static void nef(std.StringVectorAlloc* c, std.StringVectorAlloc* _Right)
+    internal unsafe static void SwapStringIterators(std.StringVectorAlloc* c, std.StringVectorAlloc* _Right)
     {
-        mrs((std._Container_base0*)mxu(c), (std._Container_base0*)mxu(_Right));
+        SwapAll((std._Container_base0*)StringVectorData(c), (std._Container_base0*)StringVectorData(_Right));
     }
 
     internal unsafe static FolderParams* MoveFolderParams(FolderParams* _Arg)
@@ -1068,36 +1068,36 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void neh(std.wstring** A_0, std.wstring** A_1, std.false_type A_2)
+    internal unsafe static void VerifyStringRange(std.wstring** A_0, std.wstring** A_1, std.false_type A_2)
     {
     }
 
-    internal unsafe static long nei(std.wstring* _First, std.wstring* _Last)
+    internal unsafe static long StringDistance(std.wstring* _First, std.wstring* _Last)
     {
         long result;
         std.random_access_iterator_tag __unnamed002 = default(std.random_access_iterator_tag);
-        result = ngj(_First, _Last, __unnamed002);
+        result = StringDistanceRandom(_First, _Last, __unnamed002);
         return result;
     }
 
-    internal unsafe static long nel(std.wstring** _First, std.wstring** _Last, std.random_access_iterator_tag __unnamed002)
+    internal unsafe static long StringPointerDistanceRandom(std.wstring** _First, std.wstring** _Last, std.random_access_iterator_tag __unnamed002)
     {
         long result = *(long*)_Last - *(long*)_First >> 5;
         return result;
     }
 
-    internal unsafe static std.wstring* nem(std.wstring* _Src, long __unnamed001)
+    internal unsafe static std.wstring* UncheckedString(std.wstring* _Src, long __unnamed001)
     {
         std.wstring* result = _Src;
         return result;
     }
 
-    internal unsafe static std._Unused_parameter* nep(std._Unused_parameter* c, std.true_type* A_1)
+    internal unsafe static std._Unused_parameter* InitUnusedParameter(std._Unused_parameter* c, std.true_type* A_1)
     {
         return c;
     }
 
-    internal unsafe static void neq(std.wstring** _It, std.wstring* _UIt)
+    internal unsafe static void SeekStringIterator(std.wstring** _It, std.wstring* _UIt)
     {
         *(long*)_It = (long)_UIt;
     }
@@ -1181,19 +1181,19 @@ internal partial class Module1
         *(long*)_It = (long)_UIt;
     }
 
-    internal unsafe static std.StringVector* nfm(std.StringVector* _Val)
+    internal unsafe static std.StringVector* AddressOfStringVector(std.StringVector* _Val)
     {
         std.StringVector* result = _Val;
         return result;
     }
 
-    internal unsafe static std.StringVector* nfn(std.StringVector* _Arg)
+    internal unsafe static std.StringVector* MoveStringVector(std.StringVector* _Arg)
     {
         std.StringVector* result = _Arg;
         return result;
     }
 
-    internal unsafe static void nfo(std.StringAllocator* _Left, std.StringAllocator* _Right)
+    internal unsafe static void PropagateStringAllocatorOnMove(std.StringAllocator* _Left, std.StringAllocator* _Right)
     {
         std.true_type __unnamed002 = default(std.true_type);
         SeekWrapped(_Left, _Right, __unnamed002);

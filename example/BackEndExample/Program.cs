@@ -24,28 +24,28 @@ static unsafe class Program
         *(HWND__**)&listBox = Create("ListBox", page, 102);
 
         std.StringVector list;
-        Module1.mvu(&list);
+        Module1.InitStringVector(&list);
         Module1.SetRange32(&progress, 0, folders.Length);
         for (int i = 0; i < folders.Length; i++)
             fixed (char* text = folders[i])
             {
                 std.wstring folder;
                 Module1.ConstructStringFromChars(&folder, text, (ulong)folders[i].Length);
-                Module1.mvq(&list, &folder);
+                Module1.PushBackString(&list, &folder);
                 Module1.mwd(&listBox, text);
                 Module1.InsertItem(&listView, i, text);
                 Module1.SetPos(&progress, i + 1);
             }
         char* buffer = stackalloc char[folders.Max(folder => folder.Length) + 1];
-        for (ulong i = 0; i < Module1.mvm(&list); i++)
+        for (ulong i = 0; i < Module1.StringSize(&list); i++)
         {
-            std.wstring* folder = Module1.mvl(&list, i);
+            std.wstring* folder = Module1.StringVectorAt(&list, i);
             Module1.mwe(&listBox, (int)i, buffer);
             Console.WriteLine($"folder {i}: {new string(*(char**)folder, 0, (int)*(ulong*)((byte*)folder + 16))} (list box: {new string(buffer)})");
         }
         int position = Module1.SetPos(&progress, folders.Length);
-        Console.WriteLine($"strings {Module1.mvm(&list)}, list box {Module1.mwg(&listBox)}, list view {Module1.GetItemCount(&listView)}, progress {position} of {folders.Length}");
-        Module1.mvt(&list);
+        Console.WriteLine($"strings {Module1.StringSize(&list)}, list box {Module1.mwg(&listBox)}, list view {Module1.GetItemCount(&listView)}, progress {position} of {folders.Length}");
+        Module1.DestroyStringVector(&list);
 
         int handled = 1;
         byte pageData = 0;

@@ -46,7 +46,7 @@ namespace BackEnd.Tests
         {
             std.wstring tmp;
             fixed (char* p = s) Module1.ConstructStringFromChars(&tmp, p, (ulong)s.Length);
-            Module1.mvq(v, &tmp);
+            Module1.PushBackString(v, &tmp);
         }
 
         static bool Eq(std.wstring* s, string t)
@@ -59,41 +59,41 @@ namespace BackEnd.Tests
         {
             string[] words = { "alpha", "beta", "gamma", "alphabet" };
             std.StringVector a, b; std.StringIterator it;
-            Module1.mvu(&a); Module1.mvu(&b);
+            Module1.InitStringVector(&a); Module1.InitStringVector(&b);
             foreach (string w in words) Push(&a, w);
             Push(&b, "x");
-            Assert.Equal(4ul, Module1.mvm(&a));
-            Assert.True(*(std.wstring**)Module1.mvn(&a, &it) == Module1.mvl(&a, 0));
-            Module1.mvp(&b, &a);
-            for (int i = 0; i < 4; i++) Assert.True(Eq(Module1.mvl(&b, (ulong)i), words[i]));
+            Assert.Equal(4ul, Module1.StringSize(&a));
+            Assert.True(*(std.wstring**)Module1.StringVectorBegin(&a, &it) == Module1.StringVectorAt(&a, 0));
+            Module1.CopyAssignStringVector(&b, &a);
+            for (int i = 0; i < 4; i++) Assert.True(Eq(Module1.StringVectorAt(&b, (ulong)i), words[i]));
             Module1.ClearStringVector(&b);
-            Assert.Equal(0ul, Module1.mvm(&b));
+            Assert.Equal(0ul, Module1.StringSize(&b));
             Push(&b, "y");
-            Module1.mvp(&b, &a);
-            Assert.Equal(4ul, Module1.mvm(&b));
+            Module1.CopyAssignStringVector(&b, &a);
+            Assert.Equal(4ul, Module1.StringSize(&b));
             for (int i = 0; i < 4; i++)
             {
-                Assert.True(Eq(Module1.mvl(&a, (ulong)i), words[i]));
-                Assert.True(Module1.mzy(Module1.mvl(&a, (ulong)i), Module1.mvl(&b, (ulong)i)));
-                Assert.False(Module1.StringNotEqual(Module1.mvl(&a, (ulong)i), Module1.mvl(&b, (ulong)i)));
+                Assert.True(Eq(Module1.StringVectorAt(&a, (ulong)i), words[i]));
+                Assert.True(Module1.StringEqual(Module1.StringVectorAt(&a, (ulong)i), Module1.StringVectorAt(&b, (ulong)i)));
+                Assert.False(Module1.StringNotEqual(Module1.StringVectorAt(&a, (ulong)i), Module1.StringVectorAt(&b, (ulong)i)));
             }
-            Assert.False(Module1.mzy(Module1.mvl(&a, 0), Module1.mvl(&a, 3)));
-            Assert.True(Module1.StringNotEqual(Module1.mvl(&a, 0), Module1.mvl(&b, 3)));
+            Assert.False(Module1.StringEqual(Module1.StringVectorAt(&a, 0), Module1.StringVectorAt(&a, 3)));
+            Assert.True(Module1.StringNotEqual(Module1.StringVectorAt(&a, 0), Module1.StringVectorAt(&b, 3)));
             fixed (char* p = "alph", q = "beta")
             {
-                Assert.True(Module1.StringNotEqual(Module1.mvl(&a, 0), p));
-                Assert.False(Module1.StringNotEqual(Module1.mvl(&b, 1), q));
+                Assert.True(Module1.StringNotEqual(Module1.StringVectorAt(&a, 0), p));
+                Assert.False(Module1.StringNotEqual(Module1.StringVectorAt(&b, 1), q));
             }
-            Module1.mvt(&a); Module1.mvt(&b);
-            Assert.Equal(0ul, Module1.mvm(&a) + Module1.mvm(&b));
+            Module1.DestroyStringVector(&a); Module1.DestroyStringVector(&b);
+            Assert.Equal(0ul, Module1.StringSize(&a) + Module1.StringSize(&b));
         }
 
         [Fact]
         public void StringListTooLongThrows()
         {
             std.StringVector* a = (std.StringVector*)NativeMemory.AllocZeroed(24);
-            Module1.mvu(a);
-            Assert.Throws<InvalidOperationException>(() => Module1.mya(a, ulong.MaxValue));
+            Module1.InitStringVector(a);
+            Assert.Throws<InvalidOperationException>(() => Module1.BuyStringCapacity(a, ulong.MaxValue));
             NativeMemory.Free(a);
         }
 

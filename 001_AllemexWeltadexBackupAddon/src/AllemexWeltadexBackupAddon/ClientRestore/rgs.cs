@@ -911,11 +911,11 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe void mrs(std._Container_base0* c, std._Container_base0* A_0)
+    internal static unsafe void SwapAll(std._Container_base0* c, std._Container_base0* A_0)
     {
     }
 
-    internal static unsafe void mrt(std._Iterator_base0* c, void* A_0)
+    internal static unsafe void Adopt(std._Iterator_base0* c, void* A_0)
     {
     }
     internal static unsafe char* T2CW(char* lp)
@@ -1379,26 +1379,26 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe std.wstring* mvl(std.StringVector* c, ulong _Pos)
+    internal static unsafe std.wstring* StringVectorAt(std.StringVector* c, ulong _Pos)
     {
-        std.wstring* h = (std.wstring*)((byte*)(*(std.wstring**)(otp((std.StringVectorAlloc*)(c)))) + ((long)(_Pos) * 32));
+        std.wstring* h = (std.wstring*)((byte*)(*(std.wstring**)(StringFirst((std.StringVectorAlloc*)(c)))) + ((long)(_Pos) * 32));
 
 
         return h;
     }
 
-    internal static unsafe ulong mvm(std.StringVector* c)
+    internal static unsafe ulong StringSize(std.StringVector* c)
     {
-        ulong h = (ulong)((long)(*(std.wstring**)(mxs((std.StringVectorAlloc*)(c)))) - (long)(*(std.wstring**)(mxt((std.StringVectorAlloc*)(c)))) >> 5);
+        ulong h = (ulong)((long)(*(std.wstring**)(StringLastConst((std.StringVectorAlloc*)(c)))) - (long)(*(std.wstring**)(StringFirstConst((std.StringVectorAlloc*)(c)))) >> 5);
 
 
         return h;
     }
 
-    internal static unsafe std.StringIterator* mvn(std.StringVector* c, std.StringIterator* h)
+    internal static unsafe std.StringIterator* StringVectorBegin(std.StringVector* c, std.StringIterator* h)
     {
 
-        mxq(h, *(std.wstring**)(otp((std.StringVectorAlloc*)(c))), (std._Container_base0*)(nao(mxu((std.StringVectorAlloc*)(c)))));
+        InitStringIterator(h, *(std.wstring**)(StringFirst((std.StringVectorAlloc*)(c))), (std._Container_base0*)(AddressOfStringVectorData(StringVectorData((std.StringVectorAlloc*)(c)))));
 
 
         std.StringIterator* n = h;
@@ -1407,15 +1407,15 @@ partial class Module1
         return n;
     }
 
-    internal static unsafe std.StringVector* mvp(std.StringVector* c, std.StringVector* _Right)
+    internal static unsafe std.StringVector* CopyAssignStringVector(std.StringVector* c, std.StringVector* _Right)
     {
-        if (c != nas(_Right))
+        if (c != AddressOfConstStringVector(_Right))
         {
 
-            mxw((std.StringVectorAlloc*)(c), mxv((std.StringVectorAlloc*)(_Right)));
+            CopyStringAllocator((std.StringVectorAlloc*)(c), StringAllocatorConst((std.StringVectorAlloc*)(_Right)));
 
 
-            nat(c, *(std.wstring**)(mxt((std.StringVectorAlloc*)(_Right))), *(std.wstring**)(mxs((std.StringVectorAlloc*)(_Right))));
+            AssignStrings(c, *(std.wstring**)(StringFirstConst((std.StringVectorAlloc*)(_Right))), *(std.wstring**)(StringLastConst((std.StringVectorAlloc*)(_Right))));
 
 
         }
@@ -1425,57 +1425,57 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe void mvq(std.StringVector* c, std.wstring* _Val)
+    internal static unsafe void PushBackString(std.StringVector* c, std.wstring* _Val)
     {
 
-        mvr(c, nau(_Val));
+        EmplaceBackString(c, ForwardStringRvalue(_Val));
 
     }
 
-    internal static unsafe void mvr(std.StringVector* c, std.wstring* h)
+    internal static unsafe void EmplaceBackString(std.StringVector* c, std.wstring* h)
     {
-        if (myb(c))
+        if (StringHasUnusedCapacity(c))
         {
 
-            mvs(c, nau(h));
+            EmplaceStringInCapacity(c, ForwardStringRvalue(h));
 
         }
         else
         {
 
-            std.wstring* n = naw(c, *(std.wstring**)(oto((std.StringVectorAlloc*)(c))), nau(h));
+            std.wstring* n = EmplaceStringReallocate(c, *(std.wstring**)(StringLast((std.StringVectorAlloc*)(c))), ForwardStringRvalue(h));
 
         }
     }
 
-    internal static unsafe void mvs(std.StringVector* c, std.wstring* h)
+    internal static unsafe void EmplaceStringInCapacity(std.StringVector* c, std.wstring* h)
     {
 
-        nav(otr((std.StringVectorAlloc*)(c)), naq(*(std.wstring**)(oto((std.StringVectorAlloc*)(c)))), nau(h));
+        ConstructStringFromRvalue(StringAllocator((std.StringVectorAlloc*)(c)), UnfancyString(*(std.wstring**)(StringLast((std.StringVectorAlloc*)(c)))), ForwardStringRvalue(h));
 
 
-        mxy(c, *(std.wstring**)(oto((std.StringVectorAlloc*)(c))), *(std.wstring**)(oto((std.StringVectorAlloc*)(c))));
+        OrphanStringRange(c, *(std.wstring**)(StringLast((std.StringVectorAlloc*)(c))), *(std.wstring**)(StringLast((std.StringVectorAlloc*)(c))));
 
 
-        std.wstring* n = *(std.wstring**)(oto((std.StringVectorAlloc*)(c)));
-        std.wstring** p = oto((std.StringVectorAlloc*)(c));
+        std.wstring* n = *(std.wstring**)(StringLast((std.StringVectorAlloc*)(c)));
+        std.wstring** p = StringLast((std.StringVectorAlloc*)(c));
 
 
         *(std.wstring**)(p) = (std.wstring*)((byte*)(*(std.wstring**)(p)) + 32);
 
     }
 
-    internal static unsafe void mvt(std.StringVector* c)
+    internal static unsafe void DestroyStringVector(std.StringVector* c)
     {
 
-        mxz(c);
+        TidyStringVector(c);
 
     }
 
-    internal static unsafe std.StringVector* mvu(std.StringVector* c)
+    internal static unsafe std.StringVector* InitStringVector(std.StringVector* c)
     {
 
-        mxx((std.StringVectorAlloc*)(c));
+        InitStringVectorVal((std.StringVectorAlloc*)(c));
 
 
         return c;

@@ -21,7 +21,7 @@ static partial class Module1
     }
     internal static unsafe void ConstructString(std.StringAllocator* _Allocator, std.wstring* _Ptr, std.wstring* _Val)
     {
-        osq((std.wstring*)@new(32, _Ptr), ForwardString(_Val));
+        MoveConstructString((std.wstring*)@new(32, _Ptr), ForwardString(_Val));
     }
     internal static unsafe FolderParams* ForwardFolderParams(FolderParams* _Arg)
     {
@@ -100,7 +100,7 @@ static partial class Module1
     internal static unsafe bool StringNotEqual(std.wstring* _Left, std.wstring* _Right)
     {
         bool result;
-        if (mzy(_Left, _Right))
+        if (StringEqual(_Left, _Right))
             result = false;
         else
             result = true;
@@ -109,7 +109,7 @@ static partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool StringEqual(std.wstring* _Left, char* _Right)
     {
-        bool _Result = ncs(_Left, _Right);
+        bool _Result = StringEqualTo(_Left, _Right);
         return _Result;
     }
     internal static int abs(int _X)
@@ -286,8 +286,8 @@ static partial class Module1
     internal static unsafe void ClearULongVector(std.ULongVector* _This)
     {
         OrphanULongIterators((std.ULongVectorAlloc*)_This);
-        DestroyULongRange(_This, *ULongFirst((std.ULongVectorAlloc*)_This), *nmn((std.ULongVectorAlloc*)_This));
-        *nmn((std.ULongVectorAlloc*)_This) = *ULongFirst((std.ULongVectorAlloc*)_This);
+        DestroyULongRange(_This, *ULongFirst((std.ULongVectorAlloc*)_This), *ULongLast((std.ULongVectorAlloc*)_This));
+        *ULongLast((std.ULongVectorAlloc*)_This) = *ULongFirst((std.ULongVectorAlloc*)_This);
     }
     internal static unsafe void PushBackULong(std.ULongVector* _This, ulong* _Val)
     {
@@ -298,13 +298,13 @@ static partial class Module1
         if (ULongHasUnusedCapacity(_This))
             EmplaceULongInCapacity(_This, ForwardULong(_Val));
         else
-            nny(_This, *nmn((std.ULongVectorAlloc*)_This), ForwardULong(_Val));
+            EmplaceULongReallocate(_This, *ULongLast((std.ULongVectorAlloc*)_This), ForwardULong(_Val));
     }
     internal static unsafe void EmplaceULongInCapacity(std.ULongVector* _This, ulong* _Val)
     {
-        ConstructULong(ULongAllocator((std.ULongVectorAlloc*)_This), UnfancyULong(*nmn((std.ULongVectorAlloc*)_This)), ForwardULong(_Val));
-        OrphanULongRange(_This, *nmn((std.ULongVectorAlloc*)_This), *nmn((std.ULongVectorAlloc*)_This));
-        ulong** _Last = nmn((std.ULongVectorAlloc*)_This);
+        ConstructULong(ULongAllocator((std.ULongVectorAlloc*)_This), UnfancyULong(*ULongLast((std.ULongVectorAlloc*)_This)), ForwardULong(_Val));
+        OrphanULongRange(_This, *ULongLast((std.ULongVectorAlloc*)_This), *ULongLast((std.ULongVectorAlloc*)_This));
+        ulong** _Last = ULongLast((std.ULongVectorAlloc*)_This);
         *_Last = *_Last + 1;
     }
     internal static unsafe uint* UIntVectorAt(std.UIntVector* _This, ulong _Pos)
@@ -315,8 +315,8 @@ static partial class Module1
     internal static unsafe void ClearUIntVector(std.UIntVector* _This)
     {
         OrphanUIntIterators((std.UIntVectorAlloc*)_This);
-        DestroyUIntRange(_This, *UIntFirst((std.UIntVectorAlloc*)_This), *nmu((std.UIntVectorAlloc*)_This));
-        *nmu((std.UIntVectorAlloc*)_This) = *UIntFirst((std.UIntVectorAlloc*)_This);
+        DestroyUIntRange(_This, *UIntFirst((std.UIntVectorAlloc*)_This), *UIntLast((std.UIntVectorAlloc*)_This));
+        *UIntLast((std.UIntVectorAlloc*)_This) = *UIntFirst((std.UIntVectorAlloc*)_This);
     }
     internal static unsafe void PushBackUInt(std.UIntVector* _This, uint* _Val)
     {
@@ -327,20 +327,20 @@ static partial class Module1
         if (UIntHasUnusedCapacity(_This))
             EmplaceUIntInCapacity(_This, ForwardUInt(_Val));
         else
-            nod(_This, *nmu((std.UIntVectorAlloc*)_This), ForwardUInt(_Val));
+            EmplaceUIntReallocate(_This, *UIntLast((std.UIntVectorAlloc*)_This), ForwardUInt(_Val));
     }
     internal static unsafe void EmplaceUIntInCapacity(std.UIntVector* _This, uint* _Val)
     {
-        ConstructUInt(UIntAllocator((std.UIntVectorAlloc*)_This), UnfancyUInt(*nmu((std.UIntVectorAlloc*)_This)), ForwardUInt(_Val));
-        OrphanUIntRange(_This, *nmu((std.UIntVectorAlloc*)_This), *nmu((std.UIntVectorAlloc*)_This));
-        uint** _Last = nmu((std.UIntVectorAlloc*)_This);
+        ConstructUInt(UIntAllocator((std.UIntVectorAlloc*)_This), UnfancyUInt(*UIntLast((std.UIntVectorAlloc*)_This)), ForwardUInt(_Val));
+        OrphanUIntRange(_This, *UIntLast((std.UIntVectorAlloc*)_This), *UIntLast((std.UIntVectorAlloc*)_This));
+        uint** _Last = UIntLast((std.UIntVectorAlloc*)_This);
         *_Last = *_Last + 1;
     }
     internal static unsafe void ClearStringVector(std.StringVector* _This)
     {
-        mzg((std.StringVectorAlloc*)_This);
-        mzi(_This, *otp((std.StringVectorAlloc*)_This), *oto((std.StringVectorAlloc*)_This));
-        *oto((std.StringVectorAlloc*)_This) = *otp((std.StringVectorAlloc*)_This);
+        OrphanStringIterators((std.StringVectorAlloc*)_This);
+        DestroyStringRange(_This, *StringFirst((std.StringVectorAlloc*)_This), *StringLast((std.StringVectorAlloc*)_This));
+        *StringLast((std.StringVectorAlloc*)_This) = *StringFirst((std.StringVectorAlloc*)_This);
     }
     internal static unsafe std.FileInfoVectorAlloc* InitFileInfoVectorVal(std.FileInfoVectorAlloc* _This)
     {
@@ -351,11 +351,11 @@ static partial class Module1
     {
         OrphanFileInfoIterators((std.FileInfoVectorAlloc*)_This);
         if (*FileInfoFirst((std.FileInfoVectorAlloc*)_This) != null) {
-            DestroyFileInfoRange(_This, *FileInfoFirst((std.FileInfoVectorAlloc*)_This), *nnc((std.FileInfoVectorAlloc*)_This));
+            DestroyFileInfoRange(_This, *FileInfoFirst((std.FileInfoVectorAlloc*)_This), *FileInfoLast((std.FileInfoVectorAlloc*)_This));
             DeallocateFileInfos(FileInfoAllocator((std.FileInfoVectorAlloc*)_This), *FileInfoFirst((std.FileInfoVectorAlloc*)_This), FileInfoCapacity(_This));
             *FileInfoFirst((std.FileInfoVectorAlloc*)_This) = null;
-            *nnc((std.FileInfoVectorAlloc*)_This) = null;
-            *nnb((std.FileInfoVectorAlloc*)_This) = null;
+            *FileInfoLast((std.FileInfoVectorAlloc*)_This) = null;
+            *FileInfoEnd((std.FileInfoVectorAlloc*)_This) = null;
         }
     }
     internal static unsafe ulong** ULongFirst(std.ULongVectorAlloc* _This)
@@ -370,20 +370,20 @@ static partial class Module1
     }
     internal static unsafe void OrphanULongIterators(std.ULongVectorAlloc* _This)
     {
-        lwu((std._Container_base0*)ULongVectorData(_This));
+        OrphanAll((std._Container_base0*)ULongVectorData(_This));
     }
     internal static unsafe void OrphanULongRange(std.ULongVector* _This, ulong* _First, ulong* _Last)
     {
     }
     internal static unsafe void DestroyULongRange(std.ULongVector* _This, ulong* _First, ulong* _Last)
     {
-        nof(_First, _Last, ULongAllocator((std.ULongVectorAlloc*)_This));
+        DestroyULongs(_First, _Last, ULongAllocator((std.ULongVectorAlloc*)_This));
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool ULongHasUnusedCapacity(std.ULongVector* _This)
     {
         bool result;
-        if (*(long*)nnk((std.ULongVectorAlloc*)_This) != *(long*)ouh((std.ULongVectorAlloc*)_This))
+        if (*(long*)ULongEndConst((std.ULongVectorAlloc*)_This) != *(long*)ULongLastConst((std.ULongVectorAlloc*)_This))
             result = true;
         else
             result = false;
@@ -401,20 +401,20 @@ static partial class Module1
     }
     internal static unsafe void OrphanUIntIterators(std.UIntVectorAlloc* _This)
     {
-        lwu((std._Container_base0*)UIntVectorData(_This));
+        OrphanAll((std._Container_base0*)UIntVectorData(_This));
     }
     internal static unsafe void OrphanUIntRange(std.UIntVector* _This, uint* _First, uint* _Last)
     {
     }
     internal static unsafe void DestroyUIntRange(std.UIntVector* _This, uint* _First, uint* _Last)
     {
-        nog(_First, _Last, UIntAllocator((std.UIntVectorAlloc*)_This));
+        DestroyUInts(_First, _Last, UIntAllocator((std.UIntVectorAlloc*)_This));
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool UIntHasUnusedCapacity(std.UIntVector* _This)
     {
         bool result;
-        if (*(long*)nnn((std.UIntVectorAlloc*)_This) != *(long*)ouk((std.UIntVectorAlloc*)_This))
+        if (*(long*)UIntEndConst((std.UIntVectorAlloc*)_This) != *(long*)UIntLastConst((std.UIntVectorAlloc*)_This))
             result = true;
         else
             result = false;
@@ -432,20 +432,20 @@ static partial class Module1
     }
     internal static unsafe void OrphanFileInfoIterators(std.FileInfoVectorAlloc* _This)
     {
-        lwu((std._Container_base0*)FileInfoVectorData(_This));
+        OrphanAll((std._Container_base0*)FileInfoVectorData(_This));
     }
     internal static unsafe void DestroyFileInfoRange(std.FileInfoVector* _This, FileInfoForRestore2* _First, FileInfoForRestore2* _Last)
     {
-        noh(_First, _Last, FileInfoAllocator((std.FileInfoVectorAlloc*)_This));
+        DestroyFileInfos(_First, _Last, FileInfoAllocator((std.FileInfoVectorAlloc*)_This));
     }
     internal static unsafe ulong FileInfoCapacity(std.FileInfoVector* _This)
     {
-        ulong result = (ulong)((*(long*)oun((std.FileInfoVectorAlloc*)_This) - (long)*FileInfoFirstConst((std.FileInfoVectorAlloc*)_This)) / 40);
+        ulong result = (ulong)((*(long*)FileInfoEndConst((std.FileInfoVectorAlloc*)_This) - (long)*FileInfoFirstConst((std.FileInfoVectorAlloc*)_This)) / 40);
         return result;
     }
     internal static unsafe void DeallocateFileInfos(std.FileInfoAllocator* _This, FileInfoForRestore2* _Ptr, ulong _Count)
     {
-        mdp((void*)_Ptr, _Count * 40);
+        DeallocateBytes((void*)_Ptr, _Count * 40);
     }
     internal static unsafe std.ULongAllocator* ULongPairAllocator(std.ULongVectorPair* _This)
     {
@@ -568,7 +568,7 @@ static partial class Module1
     internal static unsafe std.FileInfoVectorPair* InitFileInfoPair(std.FileInfoVectorPair* _This, std._Zero_then_variadic_args_t _Tag)
     {
         InitFileInfoAllocator((std.FileInfoAllocator*)_This);
-        noi((std.FileInfoVectorData*)_This);
+        InitFileInfoVectorData((std.FileInfoVectorData*)_This);
         return _This;
     }
     internal static unsafe std.FileInfoAllocator* InitFileInfoAllocator(std.FileInfoAllocator* _This)
@@ -580,7 +580,7 @@ static partial class Module1
         ulong _Oldcapacity = ULongCapacity(_This);
         ulong result;
 
-        if (_Oldcapacity > nop(_This) - _Oldcapacity / 2)
+        if (_Oldcapacity > ULongMaxSize(_This) - _Oldcapacity / 2)
             result = _Newsize;
         else {
             ulong _Grown = _Oldcapacity + _Oldcapacity / 2;
@@ -593,29 +593,29 @@ static partial class Module1
     }
     internal static unsafe ulong* UMoveULongs(std.ULongVector* _This, ulong* _First, ulong* _Last, ulong* _Dest)
     {
-        ulong* result = npm(_First, _Last, _Dest, ULongAllocator((std.ULongVectorAlloc*)_This));
+        ulong* result = UninitializedMoveULongRange(_First, _Last, _Dest, ULongAllocator((std.ULongVectorAlloc*)_This));
         return result;
     }
     internal static unsafe ulong ULongSize(std.ULongVector* _This)
     {
-        ulong result = (ulong)(*(long*)ouh((std.ULongVectorAlloc*)_This) - (long)*ULongFirstConst((std.ULongVectorAlloc*)_This) >> 3);
+        ulong result = (ulong)(*(long*)ULongLastConst((std.ULongVectorAlloc*)_This) - (long)*ULongFirstConst((std.ULongVectorAlloc*)_This) >> 3);
         return result;
     }
     internal static unsafe ulong* AllocateULongs(std.ULongAllocator* _This, ulong _Count)
     {
-        ulong* result = (ulong*)mdo(ULongBytes(_Count));
+        ulong* result = (ulong*)AllocateBytes(ULongBytes(_Count));
         return result;
     }
     internal static unsafe void DeallocateULongs(std.ULongAllocator* _This, ulong* _Ptr, ulong _Count)
     {
-        mdp((void*)_Ptr, _Count * 8);
+        DeallocateBytes((void*)_Ptr, _Count * 8);
     }
     internal static unsafe ulong CalculateUIntGrowth(std.UIntVector* _This, ulong _Newsize)
     {
         ulong _Oldcapacity = UIntCapacity(_This);
         ulong result;
 
-        if (_Oldcapacity > noz(_This) - _Oldcapacity / 2)
+        if (_Oldcapacity > UIntMaxSize(_This) - _Oldcapacity / 2)
             result = _Newsize;
         else {
             ulong _Grown = _Oldcapacity + _Oldcapacity / 2;
@@ -628,22 +628,22 @@ static partial class Module1
     }
     internal static unsafe uint* UMoveUInts(std.UIntVector* _This, uint* _First, uint* _Last, uint* _Dest)
     {
-        uint* result = npp(_First, _Last, _Dest, UIntAllocator((std.UIntVectorAlloc*)_This));
+        uint* result = UninitializedMoveUIntRange(_First, _Last, _Dest, UIntAllocator((std.UIntVectorAlloc*)_This));
         return result;
     }
     internal static unsafe ulong UIntSize(std.UIntVector* _This)
     {
-        ulong result = (ulong)(*(long*)ouk((std.UIntVectorAlloc*)_This) - (long)*UIntFirstConst((std.UIntVectorAlloc*)_This) >> 2);
+        ulong result = (ulong)(*(long*)UIntLastConst((std.UIntVectorAlloc*)_This) - (long)*UIntFirstConst((std.UIntVectorAlloc*)_This) >> 2);
         return result;
     }
     internal static unsafe uint* AllocateUInts(std.UIntAllocator* _This, ulong _Count)
     {
-        uint* result = (uint*)mdo(UIntBytes(_Count));
+        uint* result = (uint*)AllocateBytes(UIntBytes(_Count));
         return result;
     }
     internal static unsafe void DeallocateUInts(std.UIntAllocator* _This, uint* _Ptr, ulong _Count)
     {
-        mdp((void*)_Ptr, _Count * 4);
+        DeallocateBytes((void*)_Ptr, _Count * 4);
     }
     internal static unsafe ulong ULongAllocatorMaxSize(std.ULongAllocator* _Allocator)
     {
@@ -662,11 +662,11 @@ static partial class Module1
     }
     internal static unsafe void UMoveULongsIfNoexcept(std.ULongVector* _This, ulong* _First, ulong* _Last, ulong* _Dest, std.true_type _Tag)
     {
-        npm(_First, _Last, _Dest, ULongAllocator((std.ULongVectorAlloc*)_This));
+        UninitializedMoveULongRange(_First, _Last, _Dest, ULongAllocator((std.ULongVectorAlloc*)_This));
     }
     internal static unsafe ulong ULongCapacity(std.ULongVector* _This)
     {
-        ulong result = (ulong)(*(long*)nnk((std.ULongVectorAlloc*)_This) - (long)*ULongFirstConst((std.ULongVectorAlloc*)_This) >> 3);
+        ulong result = (ulong)(*(long*)ULongEndConst((std.ULongVectorAlloc*)_This) - (long)*ULongFirstConst((std.ULongVectorAlloc*)_This) >> 3);
         return result;
     }
     internal static unsafe ulong UIntAllocatorMaxSize(std.UIntAllocator* _Allocator)
@@ -686,11 +686,11 @@ static partial class Module1
     }
     internal static unsafe void UMoveUIntsIfNoexcept(std.UIntVector* _This, uint* _First, uint* _Last, uint* _Dest, std.true_type _Tag)
     {
-        npp(_First, _Last, _Dest, UIntAllocator((std.UIntVectorAlloc*)_This));
+        UninitializedMoveUIntRange(_First, _Last, _Dest, UIntAllocator((std.UIntVectorAlloc*)_This));
     }
     internal static unsafe ulong UIntCapacity(std.UIntVector* _This)
     {
-        ulong result = (ulong)(*(long*)nnn((std.UIntVectorAlloc*)_This) - (long)*UIntFirstConst((std.UIntVectorAlloc*)_This) >> 2);
+        ulong result = (ulong)(*(long*)UIntEndConst((std.UIntVectorAlloc*)_This) - (long)*UIntFirstConst((std.UIntVectorAlloc*)_This) >> 2);
         return result;
     }
     internal static unsafe std.ULongAllocator* ULongPairAllocatorConst(std.ULongVectorPair* _This)
@@ -766,7 +766,7 @@ static partial class Module1
     }
     internal static unsafe ulong* UninitializedMoveULongs(ulong* _First, ulong* _Last, ulong* _Dest, std.ULongAllocator* _Allocator, std._Really_trivial_ptr_iterator_tag _Category, std.true_type _Tag)
     {
-        ulong* _Result = nqi(_First, _Last, _Dest);
+        ulong* _Result = CopyMemmoveULongs(_First, _Last, _Dest);
         return _Result;
     }
     internal static unsafe void SeekULongIterator(ulong** _It, ulong* _UIt)
@@ -795,7 +795,7 @@ static partial class Module1
     }
     internal static unsafe uint* UninitializedMoveUInts(uint* _First, uint* _Last, uint* _Dest, std.UIntAllocator* _Allocator, std._Really_trivial_ptr_iterator_tag _Category, std.true_type _Tag)
     {
-        uint* _Result = nqj(_First, _Last, _Dest);
+        uint* _Result = CopyMemmoveUInts(_First, _Last, _Dest);
         return _Result;
     }
     internal static unsafe void SeekUIntIterator(uint** _It, uint* _UIt)
@@ -804,7 +804,7 @@ static partial class Module1
     }
     internal static unsafe void* DeleteFileInfo(FileInfoForRestore2* _This, uint _Flags)
     {
-        nqh(_This);
+        DestructFileInfo(_This);
         if ((_Flags & 1u) != 0u) {
             delete((void*)_This, 40);
         }
@@ -846,7 +846,7 @@ static partial class Module1
     }
     internal static unsafe int StringLength(char* pszSrc)
     {
-        int result = nql(pszSrc);
+        int result = SafeStringLength(pszSrc);
         return result;
     }
     internal static unsafe int StringLength(char* pszSrc, int nLength)
@@ -909,7 +909,7 @@ static partial class Module1
     }
     internal static unsafe void DestroyUIntVector(std.UIntVector* _This)
     {
-        nsg(_This);
+        TidyUIntVector(_This);
     }
     internal static unsafe std.UIntVector* InitUIntVector(std.UIntVector* _This)
     {
@@ -928,23 +928,23 @@ static partial class Module1
     }
     internal static unsafe std.ULongVectorAlloc* InitULongVectorVal(std.ULongVectorAlloc* _This)
     {
-        nsl((std.ULongVectorPair*)_This, default(std._Zero_then_variadic_args_t));
+        InitULongPair((std.ULongVectorPair*)_This, default(std._Zero_then_variadic_args_t));
         return _This;
     }
     internal static unsafe void TidyULongVector(std.ULongVector* _This)
     {
         OrphanULongIterators((std.ULongVectorAlloc*)_This);
         if (*ULongFirst((std.ULongVectorAlloc*)_This) != null) {
-            DestroyULongRange(_This, *ULongFirst((std.ULongVectorAlloc*)_This), *nmn((std.ULongVectorAlloc*)_This));
+            DestroyULongRange(_This, *ULongFirst((std.ULongVectorAlloc*)_This), *ULongLast((std.ULongVectorAlloc*)_This));
             DeallocateULongs(ULongAllocator((std.ULongVectorAlloc*)_This), *ULongFirst((std.ULongVectorAlloc*)_This), ULongCapacity(_This));
             *ULongFirst((std.ULongVectorAlloc*)_This) = null;
-            *nmn((std.ULongVectorAlloc*)_This) = null;
-            *ouq((std.ULongVectorAlloc*)_This) = null;
+            *ULongLast((std.ULongVectorAlloc*)_This) = null;
+            *ULongEnd((std.ULongVectorAlloc*)_This) = null;
         }
     }
     internal static unsafe std.UIntVectorAlloc* InitUIntVectorVal(std.UIntVectorAlloc* _This)
     {
-        nsm((std.UIntVectorPair*)_This, default(std._Zero_then_variadic_args_t));
+        InitUIntPair((std.UIntVectorPair*)_This, default(std._Zero_then_variadic_args_t));
         return _This;
     }
 }
