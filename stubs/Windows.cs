@@ -91,7 +91,7 @@ partial class Module1
                 case 1074 when w.Kind == "tooltip": result = ((tagTOOLINFOW*)lParam)->cbSize is 56 or 64 or 72 ? 1 : 0; break;
                 case 203 when w.Kind == "edit": result = 1; break;
                 case 1136 when w.Kind == "dialog": w.WizButtons = lParam; break;
-                default: if (w.Kind == "dialog" && msg == mqo()) result = w.Font; break;
+                default: if (w.Kind == "dialog" && msg == GetMessageGetExteriorPageTitleFont()) result = w.Font; break;
             }
         return result;
     }

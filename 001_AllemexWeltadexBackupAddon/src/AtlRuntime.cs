@@ -5,14 +5,14 @@ using System.Runtime.InteropServices;
 
 partial class Module1
 {
-    internal static bool apw;
+    internal static bool AtlRegisterPerUser;
 
-    internal static void lxc(int hr)
+    internal static void AtlThrow(int hr)
     {
         throw Marshal.GetExceptionForHR(hr);
     }
 
-    internal unsafe static void* mja(ulong nBytes)
+    internal unsafe static void* CrtMalloc(ulong nBytes)
     {
         void* result;
         try { result = NativeMemory.Alloc((nuint)nBytes); }
@@ -20,71 +20,71 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static void mjb(void* p)
+    internal unsafe static void CrtFree(void* p)
     {
         NativeMemory.Free(p);
     }
 
-    internal unsafe static void ohm(void* p)
+    internal unsafe static void CrtAllocatorFree(void* p)
     {
         NativeMemory.Free(p);
     }
 
-    internal static ulong mpm(ulong n, ulong size)
+    internal static ulong AtlMultiplyThrow(ulong n, ulong size)
     {
         if (Math.BigMul(n, size, out ulong result) != 0)
-            lxc(unchecked((int)0x80070057));
+            AtlThrow(unchecked((int)0x80070057));
         return result;
     }
 
-    internal unsafe static byte* mox(ATL.CTempBufferByte* c, ulong nBytes)
+    internal unsafe static byte* AllocateTempBufferByteBytes(ATL.CTempBufferByte* c, ulong nBytes)
     {
-        mpi(c, nBytes);
+        AllocateTempBufferByteOnHeap(c, nBytes);
         byte* result = *(byte**)c;
         return result;
     }
 
-    internal unsafe static char* moz(ATL.CTempBufferChar* c, ulong nBytes)
+    internal unsafe static char* AllocateTempBufferCharBytes(ATL.CTempBufferChar* c, ulong nBytes)
     {
-        mpj(c, nBytes);
+        AllocateTempBufferCharOnHeap(c, nBytes);
         char* result = *(char**)c;
         return result;
     }
 
-    internal unsafe static char* mpb(ATL.CTempBufferChar2* c, ulong nBytes)
+    internal unsafe static char* AllocateTempBufferChar2Bytes(ATL.CTempBufferChar2* c, ulong nBytes)
     {
-        mpk(c, nBytes);
+        AllocateTempBufferChar2OnHeap(c, nBytes);
         char* result = *(char**)c;
         return result;
     }
 
-    internal static int mje(int err)
+    internal static int AtlCrtErrorCheck(int err)
     {
         if (err == 12)
-            lxc(unchecked((int)0x8007000E));
+            AtlThrow(unchecked((int)0x8007000E));
         else if (err == 22 || err == 34)
-            lxc(unchecked((int)0x80070057));
+            AtlThrow(unchecked((int)0x80070057));
         else if (err != 0 && err != 80)
-            lxc(unchecked((int)0x80004005));
+            AtlThrow(unchecked((int)0x80004005));
         int result = err;
         return result;
     }
 
-    internal unsafe static ATL.CSimpleMap* moq(ATL.CSimpleMap* c)
+    internal unsafe static ATL.CSimpleMap* InitSimpleMap(ATL.CSimpleMap* c)
     {
         NativeMemory.Clear(c, 24);
         ATL.CSimpleMap* result = c;
         return result;
     }
 
-    internal unsafe static void mom(ATL.CSimpleMap* c)
+    internal unsafe static void ClearSimpleMap(ATL.CSimpleMap* c)
     {
-        mjb(*(char***)c);
-        mjb(*(char***)((byte*)c + 8));
-        moq(c);
+        CrtFree(*(char***)c);
+        CrtFree(*(char***)((byte*)c + 8));
+        InitSimpleMap(c);
     }
 
-    internal unsafe static int mpe(ATL.CSimpleMap* c, char** key)
+    internal unsafe static int FindSimpleMapKey(ATL.CSimpleMap* c, char** key)
     {
         int result = -1;
         for (int i = 0; result == -1 && i < *(int*)((byte*)c + 16); i++)
@@ -93,20 +93,20 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static char** moj(ATL.CSimpleMap* c, int n)
+    internal unsafe static char** SimpleMapValueAt(ATL.CSimpleMap* c, int n)
     {
         char** result = *(char***)((byte*)c + 8) + n;
         return result;
     }
 
-    internal unsafe static ATL.CComSafeDeleteCriticalSection* mjh(ATL.CComSafeDeleteCriticalSection* c)
+    internal unsafe static ATL.CComSafeDeleteCriticalSection* InitSafeDeleteCriticalSection(ATL.CComSafeDeleteCriticalSection* c)
     {
         NativeMemory.Clear(c, 48);
         ATL.CComSafeDeleteCriticalSection* result = c;
         return result;
     }
 
-    internal unsafe static int miu(ATL.CComCritSecLock* c)
+    internal unsafe static int LockCritSec(ATL.CComCritSecLock* c)
     {
         EnterCriticalSection(*(void**)c);
         *((byte*)c + 8) = 1;
@@ -114,19 +114,19 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static void miv(ATL.CComCritSecLock* c)
+    internal unsafe static void UnlockCritSec(ATL.CComCritSecLock* c)
     {
         LeaveCriticalSection(*(void**)c);
         *((byte*)c + 8) = 0;
     }
 
-    internal unsafe static void mit(ATL.CComCritSecLock* c)
+    internal unsafe static void DestroyCritSecLock(ATL.CComCritSecLock* c)
     {
         if (*((byte*)c + 8) != 0)
-            miv(c);
+            UnlockCritSec(c);
     }
 
-    internal unsafe static char* osy(char* s, char ch)
+    internal unsafe static char* CrtWcsrchr(char* s, char ch)
     {
         char* result = null;
         for (char* p = s; ; p++)
@@ -145,25 +145,25 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static char* mhu(ATL.CSimpleString* c, int nMinBufferLength)
+    internal unsafe static char* GetBuffer(ATL.CSimpleString* c, int nMinBufferLength)
     {
         if (nMinBufferLength < 0)
-            lxc(unchecked((int)0x80070057));
+            AtlThrow(unchecked((int)0x80070057));
         char* data = *(char**)c;
         int length = data == null ? 0 : *(int*)((byte*)data - 8);
         int capacity = Math.Max(nMinBufferLength, length);
         if (data == null || *(int*)((byte*)data - 4) < capacity)
         {
-            byte* block = (byte*)mja((ulong)capacity * 2 + 10);
+            byte* block = (byte*)CrtMalloc((ulong)capacity * 2 + 10);
             if (block == null)
-                lxc(unchecked((int)0x8007000E));
+                AtlThrow(unchecked((int)0x8007000E));
             *(int*)block = length;
             *(int*)(block + 4) = capacity;
             *(char*)(block + 8) = '\0';
             if (data != null)
             {
                 Buffer.MemoryCopy(data, block + 8, (length + 1) * 2L, (length + 1) * 2L);
-                mjb((byte*)data - 8);
+                CrtFree((byte*)data - 8);
             }
             *(char**)c = (char*)(block + 8);
         }
@@ -171,14 +171,14 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static void mil(ATL.CSimpleString* c, int nNewLength)
+    internal unsafe static void ReleaseBuffer(ATL.CSimpleString* c, int nNewLength)
     {
         char* data = *(char**)c;
         int capacity = data == null ? 0 : *(int*)((byte*)data - 4);
         if (nNewLength == -1)
             for (nNewLength = 0; nNewLength < capacity && data[nNewLength] != 0; nNewLength++) { }
         if (nNewLength < 0 || nNewLength > capacity)
-            lxc(unchecked((int)0x80070057));
+            AtlThrow(unchecked((int)0x80070057));
         if (data != null)
         {
             *(int*)((byte*)data - 8) = nNewLength;
@@ -186,13 +186,13 @@ partial class Module1
         }
     }
 
-    internal unsafe static int nsi(ATL.CString* c, char* psz)
+    internal unsafe static int Compare(ATL.CString* c, char* psz)
     {
         int result = string.CompareOrdinal(new string(*(char**)c), new string(psz));
         return result;
     }
 
-    internal unsafe static ATL.ATLSTRINGRESOURCEIMAGE* nqn(HINSTANCE__* h, HRSRC__* r, uint id)
+    internal unsafe static ATL.ATLSTRINGRESOURCEIMAGE* GetStringResourceImage(HINSTANCE__* h, HRSRC__* r, uint id)
     {
         ATL.ATLSTRINGRESOURCEIMAGE* result = null;
         void* g = LoadResource(h, r);
@@ -208,19 +208,19 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static void mov(ATL.dp* c)
+    internal unsafe static void DestroyAtlObject24Base(ATL.dp* c)
     {
     }
 
-    internal unsafe static void mpp(ATL.dq* c)
+    internal unsafe static void DestroyAtlObject16Base(ATL.dq* c)
     {
     }
 
-    internal unsafe static void mkb(ATL.CComModule* c)
+    internal unsafe static void DestroyComModule(ATL.CComModule* c)
     {
     }
 
-    internal unsafe static void nqy(CWizardInfo* c)
+    internal unsafe static void DestroyWizardInfo(CWizardInfo* c)
     {
     }
 }

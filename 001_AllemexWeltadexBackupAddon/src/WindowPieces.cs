@@ -14,11 +14,11 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static void msl(WTL.CToolInfo* c, uint nFlags, HWND__* hWnd, uint nIDTool, tagRECT* lpRect, char* lpstrText, long lUserParam)
+    internal unsafe static void CToolInfoInit(WTL.CToolInfo* c, uint nFlags, HWND__* hWnd, uint nIDTool, tagRECT* lpRect, char* lpstrText, long lUserParam)
     {
         tagTOOLINFOW* ti = (tagTOOLINFOW*)c;
         *ti = default;
-        ti->cbSize = (uint)mrx();
+        ti->cbSize = (uint)SizeOfToolInfo();
         ti->uFlags = nFlags;
         if (nIDTool == 0)
         {
@@ -37,7 +37,7 @@ partial class Module1
         ti->lParam = lUserParam;
     }
 
-    internal unsafe static int msp(WTL.CWaitCursor* c)
+    internal unsafe static int RestoreWaitCursor(WTL.CWaitCursor* c)
     {
         int result = 0;
         if (*((byte*)c + 16) != 0)
@@ -49,7 +49,7 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static WTL.CFolderDialogImpl* mwn(WTL.CFolderDialogImpl* c, HWND__* hWndParent, char* lpstrTitle, uint uFlags)
+    internal unsafe static WTL.CFolderDialogImpl* InitFolderDialogImpl(WTL.CFolderDialogImpl* c, HWND__* hWndParent, char* lpstrTitle, uint uFlags)
     {
         *c = default;
         *(HWND__**)c = hWndParent;
@@ -61,7 +61,7 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static void mwm(WTL.CFolderDialogImpl* c)
+    internal unsafe static void DestroyFolderDialogImpl(WTL.CFolderDialogImpl* c)
     {
         void** pidl = (void**)((byte*)c + 1128);
         if (*pidl != null)
@@ -71,7 +71,7 @@ partial class Module1
         }
     }
 
-    internal unsafe static uint mqo()
+    internal unsafe static uint GetMessageGetExteriorPageTitleFont()
     {
         fixed (char* name = "CWizard97Sheet.GetExteriorPageTitleFont")
         {
@@ -80,20 +80,20 @@ partial class Module1
         }
     }
 
-    internal unsafe static int nkv(WTL.CListViewCtrl* c, uint nMask, int nItem, char* lpszItem, uint nState, uint nStateMask, int nImage, long lParam)
+    internal unsafe static int InsertItem(WTL.CListViewCtrl* c, uint nMask, int nItem, char* lpszItem, uint nState, uint nStateMask, int nImage, long lParam)
     {
         tagLVITEMW item = new tagLVITEMW { mask = nMask, iItem = nItem, state = nState, stateMask = nStateMask, pszText = lpszItem, iImage = nImage, lParam = lParam };
         int result = InsertItem(c, &item);
         return result;
     }
 
-    internal unsafe static long nkt(ATL.CWindowImplBase* c)
+    internal unsafe static long CWindowImplBaseDefWindowProc(ATL.CWindowImplBase* c)
     {
         long result = DefWindowProcW(*(HWND__**)c, 1, 0, 0);
         return result;
     }
 
-    internal unsafe static int nlb(ATL.CWindowImplBase* c, HWND__* hWnd)
+    internal unsafe static int SubclassWindow(ATL.CWindowImplBase* c, HWND__* hWnd)
     {
         int result = 0;
         if (*(HWND__**)c == null && IsWindow(hWnd) != 0)
@@ -104,42 +104,42 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static HWND__* nlc(ATL.CWindowImplBase* c, int bForce)
+    internal unsafe static HWND__* UnsubclassWindow(ATL.CWindowImplBase* c, int bForce)
     {
         HWND__* result = *(HWND__**)c;
         *(HWND__**)c = null;
         return result;
     }
 
-    internal unsafe static void nin(CWizardFileROPage* c)
+    internal unsafe static void HandleROPageCommand(CWizardFileROPage* c)
     {
     }
 
-    internal unsafe static void mqv(CWizardCompletionPage* c)
+    internal unsafe static void InitCompletionPage(CWizardCompletionPage* c)
     {
     }
 
-    internal unsafe static void mtd(CWizardFileBOPage* c)
+    internal unsafe static void HandleBOPageCommand1(CWizardFileBOPage* c)
     {
     }
 
-    internal unsafe static void mtg(CWizardFileBOPage* c)
+    internal unsafe static void HandleBOPageCommand2(CWizardFileBOPage* c)
     {
     }
 
-    internal unsafe static void mtj(CWizardFileBOPage* c)
+    internal unsafe static void HandleBOPageCommand3(CWizardFileBOPage* c)
     {
     }
 
-    internal unsafe static void nkj(CWizardFileROPage2* c)
+    internal unsafe static void HandleROPage2Message(CWizardFileROPage2* c)
     {
     }
 
-    internal unsafe static void njw(CFileRestoreListViewCtrl* c)
+    internal unsafe static void InitListView(CFileRestoreListViewCtrl* c)
     {
     }
 
-    internal unsafe static void njy(CFileRestoreListViewCtrl* c)
+    internal unsafe static void TermListView(CFileRestoreListViewCtrl* c)
     {
     }
 }

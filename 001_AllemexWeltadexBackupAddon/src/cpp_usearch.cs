@@ -406,21 +406,21 @@ internal partial class Module1
         DeallocateBytes((void*)_Ptr, _Count * 32uL);
     }
 
-    internal unsafe static void mzp(WTL.CFolderDialogImpl* c, IUnknown* A_0)
+    internal unsafe static void OnFolderDialogIUnknown(WTL.CFolderDialogImpl* c, IUnknown* A_0)
     {
     }
 
-    internal unsafe static int mzq(WTL.CFolderDialogImpl* c, char* A_0)
+    internal unsafe static int OnFolderDialogValidateFailed(WTL.CFolderDialogImpl* c, char* A_0)
     {
         int result = 1;
         return result;
     }
 
-    internal unsafe static void mzr(WTL.CFolderDialogImpl* c, _ITEMIDLIST* A_0)
+    internal unsafe static void OnFolderDialogSelChanged(WTL.CFolderDialogImpl* c, _ITEMIDLIST* A_0)
     {
     }
 
-    internal unsafe static void mzs(WTL.CFolderDialogImpl* c)
+    internal unsafe static void OnFolderDialogInitialized(WTL.CFolderDialogImpl* c)
     {
     }
 

@@ -32,7 +32,7 @@ static unsafe class Program
                 std.wstring folder;
                 Module1.ConstructStringFromChars(&folder, text, (ulong)folders[i].Length);
                 Module1.PushBackString(&list, &folder);
-                Module1.mwd(&listBox, text);
+                Module1.AddString(&listBox, text);
                 Module1.InsertItem(&listView, i, text);
                 Module1.SetPos(&progress, i + 1);
             }
@@ -40,11 +40,11 @@ static unsafe class Program
         for (ulong i = 0; i < Module1.StringSize(&list); i++)
         {
             std.wstring* folder = Module1.StringVectorAt(&list, i);
-            Module1.mwe(&listBox, (int)i, buffer);
+            Module1.GetText(&listBox, (int)i, buffer);
             Console.WriteLine($"folder {i}: {new string(*(char**)folder, 0, (int)*(ulong*)((byte*)folder + 16))} (list box: {new string(buffer)})");
         }
         int position = Module1.SetPos(&progress, folders.Length);
-        Console.WriteLine($"strings {Module1.StringSize(&list)}, list box {Module1.mwg(&listBox)}, list view {Module1.GetItemCount(&listView)}, progress {position} of {folders.Length}");
+        Console.WriteLine($"strings {Module1.StringSize(&list)}, list box {Module1.GetCount(&listBox)}, list view {Module1.GetItemCount(&listView)}, progress {position} of {folders.Length}");
         Module1.DestroyStringVector(&list);
 
         int handled = 1;
@@ -53,8 +53,8 @@ static unsafe class Program
         *(HWND__**)&restoreList = null;
         Console.WriteLine($"OnRestorePageMessage {Module1.OnRestorePageMessage((CWizardFileRestorePage*)&pageData, 0x110, 0, 0, &handled)} handled {handled}");
         Console.WriteLine($"OnROPageMessage {Module1.OnROPageMessage((CWizardFileROPage*)&pageData, 0x110, 0, 0, &handled)} handled {handled}");
-        Console.WriteLine($"mqr {Module1.mqr((CWizardCompletionPage*)&pageData, 0x110, 0, 0, &handled)}");
-        Console.WriteLine($"mtb {Module1.mtb((CWizardFileBOPage*)&pageData, 0x110, 0, 0, &handled)} handled {handled}");
+        Console.WriteLine($"OnCompletionPageInitDialog {Module1.OnCompletionPageInitDialog((CWizardCompletionPage*)&pageData, 0x110, 0, 0, &handled)}");
+        Console.WriteLine($"OnBOPageMessage {Module1.OnBOPageMessage((CWizardFileBOPage*)&pageData, 0x110, 0, 0, &handled)} handled {handled}");
         Console.WriteLine($"SubclassListView {Module1.SubclassListView(&restoreList, *(HWND__**)&listView)}, OnListViewCreate {Module1.OnListViewCreate(&restoreList, 1, 0, 0, &handled)}");
 
         var factory = new ChannelFactory<MBServerContracts.IClientTasks>(new BasicHttpBinding(), new EndpointAddress("http://127.0.0.1:8733/MBServer/ClientTasks"));

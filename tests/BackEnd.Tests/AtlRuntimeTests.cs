@@ -11,7 +11,7 @@ namespace BackEnd.Tests
         static ATL.CSimpleMap* Map(char* k1, char* v1, char* k2, char* v2)
         {
             byte* m = (byte*)NativeMemory.Alloc(24);
-            mmo((ATL.CExpansionVector*)m);
+            InitExpansionVector((ATL.CExpansionVector*)m);
             char** keys = (char**)NativeMemory.Alloc(16), values = (char**)NativeMemory.Alloc(16);
             keys[0] = k1; keys[1] = k2; values[0] = v1; values[1] = v2;
             *(char***)m = keys; *(char***)(m + 8) = values; *(int*)(m + 16) = 2;
@@ -21,61 +21,61 @@ namespace BackEnd.Tests
         [Fact]
         public void RegistrarScriptHelpers()
         {
-            Assert.Equal(new byte[] { 0, 9, 10, 15, 10, 15 }, Array.ConvertAll("09AFaf".ToCharArray(), mlr));
+            Assert.Equal(new byte[] { 0, 9, 10, 15, 10, 15 }, Array.ConvertAll("09AFaf".ToCharArray(), ChToByte));
             fixed (char* s = "key=value", k1 = "Module", v1 = "C:\\a.dll", k2 = "CLSID", v2 = "{1}", q = "MODULE")
             {
-                Assert.True(mlt(s, '=') == s + 3);
-                Assert.True(mlt(s, '#') == null);
-                Assert.Equal(new[] { 1, 1, 1, 0 }, Array.ConvertAll(" \t\rx".ToCharArray(), ch => mlv(null, ch)));
+                Assert.True(StrChr(s, '=') == s + 3);
+                Assert.True(StrChr(s, '#') == null);
+                Assert.Equal(new[] { 1, 1, 1, 0 }, Array.ConvertAll(" \t\rx".ToCharArray(), ch => IsSpace(null, ch)));
 
                 ATL.CSimpleMap* map = Map(k1, v1, k2, v2);
                 char* key = q;
-                Assert.True(mol(map, &key) == v1);
+                Assert.True(LookupSimpleMapValue(map, &key) == v1);
                 key = k2;
-                Assert.Equal("{1}", new string(mol(map, &key)));
-                mop(map);
-                Assert.True(mol(map, &key) == null);
+                Assert.Equal("{1}", new string(LookupSimpleMapValue(map, &key)));
+                DestroySimpleMap(map);
+                Assert.True(LookupSimpleMapValue(map, &key) == null);
                 NativeMemory.Free(map);
             }
 
             ATL.CTempBufferByte bytes; ATL.CTempBufferChar chars; ATL.CTempBufferChar2 chars2;
-            mnw(&bytes); moa(&chars); moe(&chars2);
-            byte* b = mnt(&bytes, 3);
-            char* c = mnx(&chars, 4), c2 = mob(&chars2, 4);
+            InitTempBufferByte(&bytes); InitTempBufferChar(&chars); InitTempBufferChar2(&chars2);
+            byte* b = AllocateTempBufferByte(&bytes, 3);
+            char* c = AllocateTempBufferChar(&chars, 4), c2 = AllocateTempBufferChar2(&chars2, 4);
             b[0] = 7; b[2] = 9;
             "abc\0".AsSpan().CopyTo(new Span<char>(c, 4));
             "xyz\0".AsSpan().CopyTo(new Span<char>(c2, 4));
-            Assert.True(mnu(&bytes) == b && b[0] + b[2] == 16);
-            Assert.Equal("abc", new string(mny(&chars)));
-            Assert.Equal("xyz", new string(moc(&chars2)));
-            mow(&bytes); moy(&chars); mpa(&chars2);
+            Assert.True(TempBufferBytePointer(&bytes) == b && b[0] + b[2] == 16);
+            Assert.Equal("abc", new string(TempBufferCharPointer(&chars)));
+            Assert.Equal("xyz", new string(TempBufferChar2Pointer(&chars2)));
+            DestroyTempBufferByte(&bytes); DestroyTempBufferChar(&chars); DestroyTempBufferChar2(&chars2);
 
             ATL.CHeapPtrChar heap;
-            moi(&heap);
+            InitHeapPtrChar(&heap);
             char* p = (char*)NativeMemory.Alloc(8);
-            mog(&heap, p);
-            Assert.True(mof(&heap) == p);
-            Assert.True(mof(&heap) == null);
-            mog(&heap, p);
-            moh(&heap);
-            Assert.True(mof(&heap) == null);
+            AttachHeapPtrChar(&heap, p);
+            Assert.True(DetachHeapPtrChar(&heap) == p);
+            Assert.True(DetachHeapPtrChar(&heap) == null);
+            AttachHeapPtrChar(&heap, p);
+            DestroyHeapPtrChar(&heap);
+            Assert.True(DetachHeapPtrChar(&heap) == null);
         }
 
         [Fact]
         public void RegistrarScriptHelperErrors()
         {
-            Assert.Equal(0, mlr('g'));
+            Assert.Equal(0, ChToByte('g'));
             fixed (char* k1 = "Module", v1 = "x", k2 = "CLSID", v2 = "y", q = "ProgID")
             {
                 ATL.CSimpleMap* map = Map(k1, v1, k2, v2);
                 char* key = q;
-                Assert.True(mol(map, &key) == null);
-                mop(map);
+                Assert.True(LookupSimpleMapValue(map, &key) == null);
+                DestroySimpleMap(map);
                 NativeMemory.Free(map);
             }
             ATL.CTempBufferChar* chars = stackalloc ATL.CTempBufferChar[1];
-            moa(chars);
-            Assert.Throws<ArgumentException>(() => mnx(chars, ulong.MaxValue / 2 + 1));
+            InitTempBufferChar(chars);
+            Assert.Throws<ArgumentException>(() => AllocateTempBufferChar(chars, ulong.MaxValue / 2 + 1));
         }
 
         [Fact]
@@ -86,13 +86,13 @@ namespace BackEnd.Tests
             fixed (char* fmt = "%s: %d [%08X] %c %%", name = "disk", fmt2 = "%-5s|%3.2s|%lld", dir = "C:\\data\\file.txt")
             {
                 (args[0], args[1], args[2], args[3]) = ((ulong)name, unchecked((ulong)-42), 0xBEEFul, 'Z');
-                mrr((ATL.CString*)&str, fmt, (sbyte*)args);
+                FormatV((ATL.CString*)&str, fmt, (sbyte*)args);
                 fixed (char* e = "disk: -42 [0000BEEF] Z %", e2 = "disk | di|-5000000000")
                 {
                     Assert.True(CStringEquals((ATL.CString*)&str, e));
                     Assert.False(CStringEquals((ATL.CString*)&str, name));
                     (args[1], args[2], args[3]) = ((ulong)name, (ulong)name, unchecked((ulong)-5000000000L));
-                    mrr((ATL.CString*)&str, fmt2, (sbyte*)(args + 1));
+                    FormatV((ATL.CString*)&str, fmt2, (sbyte*)(args + 1));
                     Assert.True(CStringEquals((ATL.CString*)&str, e2));
                 }
                 NativeMemory.Free((byte*)str - 8);
@@ -115,7 +115,7 @@ namespace BackEnd.Tests
         {
             ATL.CString* str = stackalloc ATL.CString[1];
             sbyte* args = stackalloc sbyte[8];
-            Assert.Throws<ArgumentException>(() => mrr(str, null, args));
+            Assert.Throws<ArgumentException>(() => FormatV(str, null, args));
             fixed (char* s = "backup")
             {
                 char* d = stackalloc char[4];
@@ -156,7 +156,7 @@ namespace BackEnd.Tests
         static bool OtherThreadLocks(WTL.CStaticDataInitCriticalSectionLock* l, int ms)
         {
             long cs = *(long*)l;
-            var t = new Thread(() => { long o = cs; var ol = (WTL.CStaticDataInitCriticalSectionLock*)&o; mmw(ol); mmx(ol); }) { IsBackground = true };
+            var t = new Thread(() => { long o = cs; var ol = (WTL.CStaticDataInitCriticalSectionLock*)&o; LockStaticDataInit(ol); UnlockStaticDataInit(ol); }) { IsBackground = true };
             t.Start();
             return t.Join(ms);
         }
@@ -165,19 +165,19 @@ namespace BackEnd.Tests
         public void StaticDataInitLock()
         {
             byte* cs = stackalloc byte[48];
-            mmn((ATL.CComAutoDeleteCriticalSection*)cs);
+            InitAutoDeleteCriticalSection((ATL.CComAutoDeleteCriticalSection*)cs);
             byte* l = stackalloc byte[16];
             *(byte**)l = cs;
             var lk = (WTL.CStaticDataInitCriticalSectionLock*)l;
-            Assert.Equal(0, mmw(lk));
+            Assert.Equal(0, LockStaticDataInit(lk));
             Assert.False(OtherThreadLocks(lk, 100));
-            mmx(lk);
+            UnlockStaticDataInit(lk);
             Assert.True(OtherThreadLocks(lk, 5000));
-            mmw(lk);
+            LockStaticDataInit(lk);
             Assert.False(OtherThreadLocks(lk, 100));
-            mnd(lk);
+            DestroyStaticDataInitLock(lk);
             Assert.True(OtherThreadLocks(lk, 5000));
-            mnd(lk);
+            DestroyStaticDataInitLock(lk);
         }
     }
 }

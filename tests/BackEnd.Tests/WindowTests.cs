@@ -56,24 +56,24 @@ namespace BackEnd.Tests
         {
             HWND__* page = Create("Page", null, 0);
             WTL.CListBox box; WTL.CButton check;
-            Module1.mwh(&box, Create("ListBox", page, 102));
+            Module1.AttachListBox(&box, Create("ListBox", page, 102));
             char* buffer = stackalloc char[16];
             fixed (char* a = "alpha", b = "beta")
             {
-                Assert.Equal(0, Module1.mwd(&box, a));
-                Assert.Equal(1, Module1.mwd(&box, b));
+                Assert.Equal(0, Module1.AddString(&box, a));
+                Assert.Equal(1, Module1.AddString(&box, b));
             }
-            Assert.Equal(4, Module1.mwe(&box, 1, buffer));
+            Assert.Equal(4, Module1.GetText(&box, 1, buffer));
             Assert.Equal("beta", new string(buffer));
-            Assert.Equal(0, Module1.mwf(&box, 0));
-            Assert.Equal(1, Module1.mwc(&box, 0));
-            Assert.Equal(1, Module1.mwg(&box));
-            Assert.Equal(-1, Module1.mwe(&box, -1, buffer));
-            Assert.Equal(-1, Module1.mwf(&box, 1));
-            Assert.Equal(-1, Module1.mwc(&box, 5));
-            Module1.mwk(&check, Create("Button", page, 103));
-            Module1.mwi(&check, 1);
-            Assert.Equal(1, Module1.mwj(&check));
+            Assert.Equal(0, Module1.GetSel(&box, 0));
+            Assert.Equal(1, Module1.DeleteString(&box, 0));
+            Assert.Equal(1, Module1.GetCount(&box));
+            Assert.Equal(-1, Module1.GetText(&box, -1, buffer));
+            Assert.Equal(-1, Module1.GetSel(&box, 1));
+            Assert.Equal(-1, Module1.DeleteString(&box, 5));
+            Module1.AttachButton(&check, Create("Button", page, 103));
+            Module1.SetCheck(&check, 1);
+            Assert.Equal(1, Module1.GetCheck(&check));
         }
 
         [Fact]
@@ -94,47 +94,47 @@ namespace BackEnd.Tests
         public void WindowMembers()
         {
             ATL.CWindow page, edit, found;
-            Module1.mpt(&page, Create("Page", null, 0, "Restore"));
-            Module1.mpt(&edit, Create("Edit", Module1.mpu(&page), 7));
+            Module1.AttachWindow(&page, Create("Page", null, 0, "Restore"));
+            Module1.AttachWindow(&edit, Create("Edit", Module1.CWindowToHwnd(&page), 7));
             char* buffer = stackalloc char[8];
-            Assert.Equal(4, Module1.mse(&page, buffer, 5));
+            Assert.Equal(4, Module1.CWindowGetWindowText(&page, buffer, 5));
             Assert.Equal("Rest", new string(buffer));
-            Assert.Equal(WS_CHILD | WS_VISIBLE, Module1.msd(&edit));
-            Assert.Equal(0, Module1.mpz(&edit, 0));
-            Assert.Equal(WS_DISABLED, Module1.msd(&edit) & WS_DISABLED);
-            Assert.Equal(1, Module1.mpz(&edit, 1));
-            Assert.Equal(1, Module1.msf(&edit, 0));
-            Assert.Equal(0, Module1.msf(&edit, 5));
-            Assert.True(Module1.mpu(Module1.mqa(&edit, &found)) == Module1.mpu(&page));
-            Assert.True(Module1.mpu(Module1.mqb(&page, &found, 7)) == Module1.mpu(&edit));
+            Assert.Equal(WS_CHILD | WS_VISIBLE, Module1.GetStyle(&edit));
+            Assert.Equal(0, Module1.CWindowEnableWindow(&edit, 0));
+            Assert.Equal(WS_DISABLED, Module1.GetStyle(&edit) & WS_DISABLED);
+            Assert.Equal(1, Module1.CWindowEnableWindow(&edit, 1));
+            Assert.Equal(1, Module1.CWindowShowWindow(&edit, 0));
+            Assert.Equal(0, Module1.CWindowShowWindow(&edit, 5));
+            Assert.True(Module1.CWindowToHwnd(Module1.CWindowGetParent(&edit, &found)) == Module1.CWindowToHwnd(&page));
+            Assert.True(Module1.CWindowToHwnd(Module1.CWindowGetDlgItem(&page, &found, 7)) == Module1.CWindowToHwnd(&edit));
             tagTOOLINFOW info; WTL.CToolTipCtrl tip;
-            *(HWND__**)&tip = Create("tooltips_class32", Module1.mpu(&page), 0);
-            Module1.msk((WTL.CToolInfo*)&info, 0x10, Module1.mpu(&edit), 0, null, null, 5);
-            Assert.Equal(1, Module1.mvw(&tip, &info));
-            Assert.True(info.hwnd == Module1.mpu(&page) && info.uId == (ulong)Module1.mpu(&edit) && info.uFlags == 0x11 && info.lParam == 5);
+            *(HWND__**)&tip = Create("tooltips_class32", Module1.CWindowToHwnd(&page), 0);
+            Module1.InitToolInfo((WTL.CToolInfo*)&info, 0x10, Module1.CWindowToHwnd(&edit), 0, null, null, 5);
+            Assert.Equal(1, Module1.AddTool(&tip, &info));
+            Assert.True(info.hwnd == Module1.CWindowToHwnd(&page) && info.uId == (ulong)Module1.CWindowToHwnd(&edit) && info.uFlags == 0x11 && info.lParam == 5);
             tagRECT rect;
             Assert.Equal(1, Module1.GetWindowClientRect(&page, &rect));
             Assert.Equal((400, 300), (rect.right, rect.bottom));
-            Assert.Equal(1, Module1.msc(&page));
-            Assert.True(Module1.mpu(&page) == null);
-            Assert.Equal(0, Module1.msh(&edit));
+            Assert.Equal(1, Module1.CWindowDestroyWindow(&page));
+            Assert.True(Module1.CWindowToHwnd(&page) == null);
+            Assert.Equal(0, Module1.CWindowIsWindow(&edit));
         }
 
         [Fact]
         public void FontMetrics()
         {
             var log = new tagLOGFONTW { lfWeight = 700, lfItalic = 1 };
-            Module1.mqf((WTL.CLogFont*)&log, 12, null);
+            Module1.SetHeight((WTL.CLogFont*)&log, 12, null);
             Assert.Equal(-16, log.lfHeight);
             WTL.CFontHandle font; WTL.CDC dc; tagTEXTMETRICW metrics;
-            Module1.mrp(&font, Module1.mqe((WTL.CLogFont*)&log));
-            Module1.mrk(&dc, Module1.GetDC(null));
-            Assert.True(Module1.mrg(&dc, Module1.mrn(&font)) == null);
-            Assert.Equal(1, Module1.mrf(&dc, &metrics));
+            Module1.AttachFontHandle(&font, Module1.CLogFontCreateFontIndirect((WTL.CLogFont*)&log));
+            Module1.AttachDC(&dc, Module1.GetDC(null));
+            Assert.True(Module1.SelectFont(&dc, Module1.CFontHandleToHfont(&font)) == null);
+            Assert.Equal(1, Module1.CDCGetTextMetrics(&dc, &metrics));
             Assert.Equal((16, 12, 4, 8, 16, 700, (byte)1), (metrics.tmHeight, metrics.tmAscent, metrics.tmDescent, metrics.tmAveCharWidth, metrics.tmMaxCharWidth, metrics.tmWeight, metrics.tmItalic));
-            Module1.mrj(&dc);
-            Assert.Equal(1, Module1.mrq(&font));
-            Assert.True(Module1.mrn(&font) == null);
+            Module1.DestroyDC(&dc);
+            Assert.Equal(1, Module1.CFontHandleDeleteObject(&font));
+            Assert.True(Module1.CFontHandleToHfont(&font) == null);
         }
 
         [Fact]
@@ -142,11 +142,11 @@ namespace BackEnd.Tests
         {
             HWND__* hWnd = Create("PropertySheet", null, 0);
             WTL.CWizard97SheetWindow sheet; WTL.CFont font;
-            Module1.mqm(&sheet, hWnd);
+            Module1.AttachWizard97Sheet(&sheet, hWnd);
             var log = new tagLOGFONTW { lfHeight = -20 };
-            Module1.mpv((ATL.CWindow*)&sheet, Module1.CreateFontFromLogFont(&font, &log), 1);
-            Assert.True(Module1.mqn(&sheet) == Module1.mrl(&font));
-            Module1.mqj((WTL.CPropertySheetWindow*)&sheet, 0x6);
+            Module1.SetFont((ATL.CWindow*)&sheet, Module1.CreateFontFromLogFont(&font, &log), 1);
+            Assert.True(Module1.GetExteriorPageTitleFont(&sheet) == Module1.CFontToHfont(&font));
+            Module1.SetWizardButtons((WTL.CPropertySheetWindow*)&sheet, 0x6);
             Assert.Equal(6L, Module1.StandIn.Windows[(long)hWnd].WizButtons);
         }
 
@@ -163,18 +163,18 @@ namespace BackEnd.Tests
                 Module1.OnROPageCommand((CWizardFileROPage*)&page, 0, 1, null, h + 2),
                 Module1.OnROPage2Message((CWizardFileROPage2*)&page, 0x110, 0, 0, h + 3),
                 Module1.OnROPage3Message((CWizardFileROPage3*)&page, 0x110, 0, 0, h + 4),
-                Module1.mqr((CWizardCompletionPage*)&page, 0x110, 0, 0, h + 5),
-                Module1.mtb((CWizardFileBOPage*)&page, 0x110, 0, 0, h + 6),
-                Module1.mtl((CWizardFileBOPage*)&page, 0, 1, null, h + 7),
-                Module1.mtm((CWizardFileBOPage*)&page, 0, 2, null, h + 8),
-                Module1.mtn((CWizardFileBOPage*)&page, 0, 3, null, h + 9),
+                Module1.OnCompletionPageInitDialog((CWizardCompletionPage*)&page, 0x110, 0, 0, h + 5),
+                Module1.OnBOPageMessage((CWizardFileBOPage*)&page, 0x110, 0, 0, h + 6),
+                Module1.OnBOPageCommand1((CWizardFileBOPage*)&page, 0, 1, null, h + 7),
+                Module1.OnBOPageCommand2((CWizardFileBOPage*)&page, 0, 2, null, h + 8),
+                Module1.OnBOPageCommand3((CWizardFileBOPage*)&page, 0, 3, null, h + 9),
             };
             Assert.Equal(new long[] { 0, 0, 0, 0, 0, 1, 0, 0, 0, 0 }, results);
             Assert.Equal(new[] { 0, 0, 1, 0, 0, 1, 0, 1, 1, 1 }, new Span<int>(h, 10).ToArray());
             void* dp = System.Runtime.InteropServices.NativeMemory.Alloc(24), dq = System.Runtime.InteropServices.NativeMemory.Alloc(16);
-            Module1.mnm((CWizard*)&page);
-            Module1.mnk((WTL.CAppModule*)&page);
-            Assert.True(Module1.mnc((ATL.dp*)dp, 1) == dp && Module1.mne((ATL.dq*)dq, 1) == dq);
+            Module1.DestroyWizard((CWizard*)&page);
+            Module1.DestroyAppModule((WTL.CAppModule*)&page);
+            Assert.True(Module1.DeleteAtlObject24((ATL.dp*)dp, 1) == dp && Module1.DeleteAtlObject16((ATL.dq*)dq, 1) == dq);
         }
 
         [Fact]
@@ -209,9 +209,9 @@ namespace BackEnd.Tests
             Assert.Equal((CommunicationState.Closed, CommunicationState.Closed), (created.State, faulted.State));
             Assert.Equal((true, true, false), (Module1.IsValidOutputType(0), Module1.IsValidOutputType(2), Module1.IsValidOutputType(3)));
             Assert.Equal((true, true, false), (Module1.IsValidOutputFileEncoding(0), Module1.IsValidOutputFileEncoding(2), Module1.IsValidOutputFileEncoding(3)));
-            Assert.Equal(72, Module1.mrx());
+            Assert.Equal(72, Module1.SizeOfToolInfo());
             bool perUser = true;
-            Assert.Equal((0, false, unchecked((int)0x80004003)), (Module1.mmp(&perUser), perUser, Module1.mmp(null)));
+            Assert.Equal((0, false, unchecked((int)0x80004003)), (Module1.GetPerUserRegistration(&perUser), perUser, Module1.GetPerUserRegistration(null)));
         }
     }
 }

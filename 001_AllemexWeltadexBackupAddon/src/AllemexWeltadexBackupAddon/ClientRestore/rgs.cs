@@ -1,6 +1,6 @@
 partial class Module1
 {
-    internal static byte mlr(char ch)
+    internal static byte ChToByte(char ch)
     {
         byte c;
 
@@ -44,7 +44,7 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe char* mlt(char* lpsz, char ch)
+    internal static unsafe char* StrChr(char* lpsz, char ch)
     {
         char* c;
 
@@ -72,7 +72,7 @@ partial class Module1
     }
 
 
-    internal static unsafe int mlv(ATL.CRegParser* c, char ch)
+    internal static unsafe int IsSpace(ATL.CRegParser* c, char ch)
     {
         int h = (int)(ch);
         int n;
@@ -88,10 +88,10 @@ partial class Module1
         return n;
     }
 
-    internal static unsafe IRegistrarBase* mmk(IRegistrarBase* c)
+    internal static unsafe IRegistrarBase* InitIRegistrarBase(IRegistrarBase* c)
     {
         IRegistrarBase* h;
-        mml((IUnknown*)(c));
+        InitIUnknown((IUnknown*)(c));
 
 
         h = c;
@@ -100,7 +100,7 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe IUnknown* mml(IUnknown* c)
+    internal static unsafe IUnknown* InitIUnknown(IUnknown* c)
     {
         IUnknown* FunctionResult;
 
@@ -112,10 +112,10 @@ partial class Module1
     }
 
 
-    internal static unsafe ATL.CComAutoDeleteCriticalSection* mmn(ATL.CComAutoDeleteCriticalSection* c)
+    internal static unsafe ATL.CComAutoDeleteCriticalSection* InitAutoDeleteCriticalSection(ATL.CComAutoDeleteCriticalSection* c)
     {
         ATL.CComAutoDeleteCriticalSection* h;
-        mjh((ATL.CComSafeDeleteCriticalSection*)(c));
+        InitSafeDeleteCriticalSection((ATL.CComSafeDeleteCriticalSection*)(c));
 
 
         h = c;
@@ -124,10 +124,10 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe ATL.CExpansionVector* mmo(ATL.CExpansionVector* c)
+    internal static unsafe ATL.CExpansionVector* InitExpansionVector(ATL.CExpansionVector* c)
     {
         ATL.CExpansionVector* h;
-        moq((ATL.CSimpleMap*)(c));
+        InitSimpleMap((ATL.CSimpleMap*)(c));
 
 
         h = c;
@@ -136,7 +136,7 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe int mmp(bool* pbEnabled)
+    internal static unsafe int GetPerUserRegistration(bool* pbEnabled)
     {
         int c;
         if (pbEnabled == null)
@@ -145,7 +145,7 @@ partial class Module1
         }
         else
         {
-            *pbEnabled = apw;
+            *pbEnabled = AtlRegisterPerUser;
 
 
             c = 0;
@@ -154,24 +154,24 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe int mmw(WTL.CStaticDataInitCriticalSectionLock* c)
+    internal static unsafe int LockStaticDataInit(WTL.CStaticDataInitCriticalSectionLock* c)
     {
-        int h = miu((ATL.CComCritSecLock*)(c));
+        int h = LockCritSec((ATL.CComCritSecLock*)(c));
 
 
         return h;
     }
 
-    internal static unsafe void mmx(WTL.CStaticDataInitCriticalSectionLock* c)
+    internal static unsafe void UnlockStaticDataInit(WTL.CStaticDataInitCriticalSectionLock* c)
     {
-        miv((ATL.CComCritSecLock*)(c));
+        UnlockCritSec((ATL.CComCritSecLock*)(c));
 
     }
 
-    internal static unsafe void* mnc(ATL.dp* c, uint A_0)
+    internal static unsafe void* DeleteAtlObject24(ATL.dp* c, uint A_0)
     {
         void* h;
-        mnr(c);
+        DestroyAtlObject24(c);
         if ((A_0 & 0x01) != 0)
         {
             delete((void*)(c), 24);
@@ -184,16 +184,16 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe void mnd(WTL.CStaticDataInitCriticalSectionLock* c)
+    internal static unsafe void DestroyStaticDataInitLock(WTL.CStaticDataInitCriticalSectionLock* c)
     {
-        mit((ATL.CComCritSecLock*)(c));
+        DestroyCritSecLock((ATL.CComCritSecLock*)(c));
 
     }
 
-    internal static unsafe void* mne(ATL.dq* c, uint A_0)
+    internal static unsafe void* DeleteAtlObject16(ATL.dq* c, uint A_0)
     {
         void* h;
-        mpl(c);
+        DestroyAtlObject16(c);
         if ((A_0 & 0x01) != 0)
         {
             delete((void*)(c), 16);
@@ -206,35 +206,35 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe void mnk(WTL.CAppModule* c)
+    internal static unsafe void DestroyAppModule(WTL.CAppModule* c)
     {
-        mkb((ATL.CComModule*)(c));
+        DestroyComModule((ATL.CComModule*)(c));
 
     }
 
-    internal static unsafe void mnm(CWizard* c)
+    internal static unsafe void DestroyWizard(CWizard* c)
     {
-        nqy((CWizardInfo*)(c));
+        DestroyWizardInfo((CWizardInfo*)(c));
 
     }
 
-    internal static unsafe void mnr(ATL.dp* c)
+    internal static unsafe void DestroyAtlObject24(ATL.dp* c)
     {
-        mov(c);
+        DestroyAtlObject24Base(c);
 
     }
 
-    internal static unsafe byte* mnt(ATL.CTempBufferByte* c, ulong nElements)
+    internal static unsafe byte* AllocateTempBufferByte(ATL.CTempBufferByte* c, ulong nElements)
     {
         byte* h;
 
-        h = mox(c, mpm(nElements, 1));
+        h = AllocateTempBufferByteBytes(c, AtlMultiplyThrow(nElements, 1));
 
 
         return h;
     }
 
-    internal static unsafe byte* mnu(ATL.CTempBufferByte* c)
+    internal static unsafe byte* TempBufferBytePointer(ATL.CTempBufferByte* c)
     {
         byte* h;
 
@@ -244,7 +244,7 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe ATL.CTempBufferByte* mnw(ATL.CTempBufferByte* c)
+    internal static unsafe ATL.CTempBufferByte* InitTempBufferByte(ATL.CTempBufferByte* c)
     {
 
 
@@ -254,47 +254,17 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe char* mnx(ATL.CTempBufferChar* c, ulong nElements)
+    internal static unsafe char* AllocateTempBufferChar(ATL.CTempBufferChar* c, ulong nElements)
     {
         char* h;
 
-        h = moz(c, mpm(nElements, 2));
+        h = AllocateTempBufferCharBytes(c, AtlMultiplyThrow(nElements, 2));
 
 
         return h;
     }
 
-    internal static unsafe char* mny(ATL.CTempBufferChar* c)
-    {
-        char* h;
-
-        h = *(char**)(c);
-
-
-        return h;
-    }
-
-    internal static unsafe ATL.CTempBufferChar* moa(ATL.CTempBufferChar* c)
-    {
-
-
-        *(char**)(c) = null;
-
-
-        return c;
-    }
-
-    internal static unsafe char* mob(ATL.CTempBufferChar2* c, ulong nElements)
-    {
-        char* h;
-
-        h = mpb(c, mpm(nElements, 2));
-
-
-        return h;
-    }
-
-    internal static unsafe char* moc(ATL.CTempBufferChar2* c)
+    internal static unsafe char* TempBufferCharPointer(ATL.CTempBufferChar* c)
     {
         char* h;
 
@@ -304,7 +274,7 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe ATL.CTempBufferChar2* moe(ATL.CTempBufferChar2* c)
+    internal static unsafe ATL.CTempBufferChar* InitTempBufferChar(ATL.CTempBufferChar* c)
     {
 
 
@@ -314,7 +284,37 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe char* mof(ATL.CHeapPtrChar* c)
+    internal static unsafe char* AllocateTempBufferChar2(ATL.CTempBufferChar2* c, ulong nElements)
+    {
+        char* h;
+
+        h = AllocateTempBufferChar2Bytes(c, AtlMultiplyThrow(nElements, 2));
+
+
+        return h;
+    }
+
+    internal static unsafe char* TempBufferChar2Pointer(ATL.CTempBufferChar2* c)
+    {
+        char* h;
+
+        h = *(char**)(c);
+
+
+        return h;
+    }
+
+    internal static unsafe ATL.CTempBufferChar2* InitTempBufferChar2(ATL.CTempBufferChar2* c)
+    {
+
+
+        *(char**)(c) = null;
+
+
+        return c;
+    }
+
+    internal static unsafe char* DetachHeapPtrChar(ATL.CHeapPtrChar* c)
     {
         char* h;
         char* n = *(char**)(c);
@@ -329,20 +329,20 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe void mog(ATL.CHeapPtrChar* c, char* p)
+    internal static unsafe void AttachHeapPtrChar(ATL.CHeapPtrChar* c, char* p)
     {
 
         *(char**)(c) = p;
 
     }
 
-    internal static unsafe void moh(ATL.CHeapPtrChar* c)
+    internal static unsafe void DestroyHeapPtrChar(ATL.CHeapPtrChar* c)
     {
-        mpc(c);
+        FreeHeapPtrChar(c);
 
     }
 
-    internal static unsafe ATL.CHeapPtrChar* moi(ATL.CHeapPtrChar* c)
+    internal static unsafe ATL.CHeapPtrChar* InitHeapPtrChar(ATL.CHeapPtrChar* c)
     {
 
 
@@ -352,10 +352,10 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe char* mol(ATL.CSimpleMap* c, char** key)
+    internal static unsafe char* LookupSimpleMapValue(ATL.CSimpleMap* c, char** key)
     {
         char* h;
-        int n = mpe(c, key);
+        int n = FindSimpleMapKey(c, key);
 
 
         if (n == -1)
@@ -364,19 +364,19 @@ partial class Module1
         }
         else
         {
-            h = *(char**)(moj(c, n));
+            h = *(char**)(SimpleMapValueAt(c, n));
         }
 
         return h;
     }
 
-    internal static unsafe void mop(ATL.CSimpleMap* c)
+    internal static unsafe void DestroySimpleMap(ATL.CSimpleMap* c)
     {
-        mom(c);
+        ClearSimpleMap(c);
 
     }
 
-    internal static unsafe ATL._ATL_SAFE_ALLOCA_IMPL.CAtlSafeAllocBufferManager* mou(ATL._ATL_SAFE_ALLOCA_IMPL.CAtlSafeAllocBufferManager* c)
+    internal static unsafe ATL._ATL_SAFE_ALLOCA_IMPL.CAtlSafeAllocBufferManager* InitSafeAllocBufferManager(ATL._ATL_SAFE_ALLOCA_IMPL.CAtlSafeAllocBufferManager* c)
     {
 
 
@@ -386,27 +386,27 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe void mow(ATL.CTempBufferByte* c)
+    internal static unsafe void DestroyTempBufferByte(ATL.CTempBufferByte* c)
     {
-        mjb(*(byte**)(c));
+        CrtFree(*(byte**)(c));
 
     }
 
-    internal static unsafe void moy(ATL.CTempBufferChar* c)
+    internal static unsafe void DestroyTempBufferChar(ATL.CTempBufferChar* c)
     {
-        mjb(*(char**)(c));
+        CrtFree(*(char**)(c));
 
     }
 
-    internal static unsafe void mpa(ATL.CTempBufferChar2* c)
+    internal static unsafe void DestroyTempBufferChar2(ATL.CTempBufferChar2* c)
     {
-        mjb(*(char**)(c));
+        CrtFree(*(char**)(c));
 
     }
 
-    internal static unsafe void mpc(ATL.CHeapPtrChar* c)
+    internal static unsafe void FreeHeapPtrChar(ATL.CHeapPtrChar* c)
     {
-        ohm(*(char**)(c));
+        CrtAllocatorFree(*(char**)(c));
 
 
         *(char**)(c) = null;
@@ -417,7 +417,7 @@ partial class Module1
     {
     }
 
-    internal static unsafe ATL.CSimpleMap.Wrapper* mph(ATL.CSimpleMap.Wrapper* c, char** _t)
+    internal static unsafe ATL.CSimpleMap.Wrapper* InitSimpleMapWrapper(ATL.CSimpleMap.Wrapper* c, char** _t)
     {
 
 
@@ -427,55 +427,55 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe void mpi(ATL.CTempBufferByte* c, ulong nBytes)
+    internal static unsafe void AllocateTempBufferByteOnHeap(ATL.CTempBufferByte* c, ulong nBytes)
     {
-        byte* h = (byte*)(mja(nBytes));
+        byte* h = (byte*)(CrtMalloc(nBytes));
 
 
         if (h == null)
         {
-            lxc(unchecked((int)(0x8007000E)));
+            AtlThrow(unchecked((int)(0x8007000E)));
         }
 
         *(byte**)(c) = h;
 
     }
 
-    internal static unsafe void mpj(ATL.CTempBufferChar* c, ulong nBytes)
+    internal static unsafe void AllocateTempBufferCharOnHeap(ATL.CTempBufferChar* c, ulong nBytes)
     {
-        char* h = (char*)(mja(nBytes));
+        char* h = (char*)(CrtMalloc(nBytes));
 
 
         if (h == null)
         {
-            lxc(unchecked((int)(0x8007000E)));
+            AtlThrow(unchecked((int)(0x8007000E)));
         }
 
         *(char**)(c) = h;
 
     }
 
-    internal static unsafe void mpk(ATL.CTempBufferChar2* c, ulong nBytes)
+    internal static unsafe void AllocateTempBufferChar2OnHeap(ATL.CTempBufferChar2* c, ulong nBytes)
     {
-        char* h = (char*)(mja(nBytes));
+        char* h = (char*)(CrtMalloc(nBytes));
 
 
         if (h == null)
         {
-            lxc(unchecked((int)(0x8007000E)));
+            AtlThrow(unchecked((int)(0x8007000E)));
         }
 
         *(char**)(c) = h;
 
     }
 
-    internal static unsafe void mpl(ATL.dq* c)
+    internal static unsafe void DestroyAtlObject16(ATL.dq* c)
     {
-        mpp(c);
+        DestroyAtlObject16Base(c);
 
     }
 
-    internal static unsafe void* mpn(ulong __unnamed000, char** p)
+    internal static unsafe void* NewSimpleMapWrapper(ulong __unnamed000, char** p)
     {
         void* c;
 
@@ -485,7 +485,7 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe void mpo(void* A_0, char** A_1)
+    internal static unsafe void DeleteSimpleMapWrapper(void* A_0, char** A_1)
     {
     }
 
@@ -510,7 +510,7 @@ partial class Module1
 
         return c;
     }
-    internal static unsafe int mpq(char* pszFormat, sbyte* args)
+    internal static unsafe int GetFormattedLength(char* pszFormat, sbyte* args)
     {
         int c;
 
@@ -536,7 +536,7 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe int mpr(char* pszBuffer, ulong nLength, char* pszFormat, sbyte* args)
+    internal static unsafe int Format(char* pszBuffer, ulong nLength, char* pszFormat, sbyte* args)
     {
         int c;
 
@@ -562,7 +562,7 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe ATL.CWindow* mpt(ATL.CWindow* c, HWND__* hWnd)
+    internal static unsafe ATL.CWindow* AttachWindow(ATL.CWindow* c, HWND__* hWnd)
     {
 
 
@@ -572,7 +572,7 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe HWND__* mpu(ATL.CWindow* c)
+    internal static unsafe HWND__* CWindowToHwnd(ATL.CWindow* c)
     {
         HWND__* h;
 
@@ -582,43 +582,43 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe void mpv(ATL.CWindow* c, HFONT__* hFont, int bRedraw)
+    internal static unsafe void SetFont(ATL.CWindow* c, HFONT__* hFont, int bRedraw)
     {
         SendMessage(*(HWND__**)(c), 48, (ulong)(hFont), (uint)((ushort)(bRedraw)));
 
     }
 
-    internal static unsafe int mpw(ATL.CWindow* c)
+    internal static unsafe int CWindowUpdateWindow(ATL.CWindow* c)
     {
         int h = UpdateWindow(*(HWND__**)(c));
 
         return h;
     }
 
-    internal static unsafe void mpx(ATL.CWindow* c, int bRedraw)
+    internal static unsafe void SetRedraw(ATL.CWindow* c, int bRedraw)
     {
         SendMessage(*(HWND__**)(c), 11, (ulong)(bRedraw), (long)(0));
 
     }
 
-    internal static unsafe int mpy(ATL.CWindow* c, int bErase)
+    internal static unsafe int Invalidate(ATL.CWindow* c, int bErase)
     {
         int h = InvalidateRect(*(HWND__**)(c), null, bErase);
 
         return h;
     }
 
-    internal static unsafe int mpz(ATL.CWindow* c, int bEnable)
+    internal static unsafe int CWindowEnableWindow(ATL.CWindow* c, int bEnable)
     {
         int h = EnableWindow(*(HWND__**)(c), bEnable);
 
         return h;
     }
 
-    internal static unsafe ATL.CWindow* mqa(ATL.CWindow* c, ATL.CWindow* h)
+    internal static unsafe ATL.CWindow* CWindowGetParent(ATL.CWindow* c, ATL.CWindow* h)
     {
 
-        mpt(h, GetParent(*(HWND__**)(c)));
+        AttachWindow(h, GetParent(*(HWND__**)(c)));
 
 
         ATL.CWindow* n = h;
@@ -627,10 +627,10 @@ partial class Module1
         return n;
     }
 
-    internal static unsafe ATL.CWindow* mqb(ATL.CWindow* c, ATL.CWindow* h, int nID)
+    internal static unsafe ATL.CWindow* CWindowGetDlgItem(ATL.CWindow* c, ATL.CWindow* h, int nID)
     {
 
-        mpt(h, GetDlgItem(*(HWND__**)(c), nID));
+        AttachWindow(h, GetDlgItem(*(HWND__**)(c), nID));
 
 
         ATL.CWindow* n = h;
@@ -639,7 +639,7 @@ partial class Module1
         return n;
     }
 
-    internal static unsafe HFONT__* mqe(WTL.CLogFont* c)
+    internal static unsafe HFONT__* CLogFontCreateFontIndirect(WTL.CLogFont* c)
     {
         HFONT__* h = CreateFontIndirectW((tagLOGFONTW*)(c));
 
@@ -647,7 +647,7 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe void mqf(WTL.CLogFont* c, int nPointSize, HDC__* hDC)
+    internal static unsafe void SetHeight(WTL.CLogFont* c, int nPointSize, HDC__* hDC)
     {
         HDC__* n;
         if (hDC != null)
@@ -669,44 +669,44 @@ partial class Module1
         }
     }
 
-    internal static unsafe WTL.CPropertySheetWindow* mqi(WTL.CPropertySheetWindow* c, HWND__* hWnd)
+    internal static unsafe WTL.CPropertySheetWindow* AttachPropertySheet(WTL.CPropertySheetWindow* c, HWND__* hWnd)
     {
 
-        mpt((ATL.CWindow*)(c), hWnd);
+        AttachWindow((ATL.CWindow*)(c), hWnd);
 
 
         return c;
     }
 
-    internal static unsafe void mqj(WTL.CPropertySheetWindow* c, uint dwFlags)
+    internal static unsafe void SetWizardButtons(WTL.CPropertySheetWindow* c, uint dwFlags)
     {
         PostMessageW(*(HWND__**)(c), 1136, (ulong)(0), dwFlags);
 
     }
 
-    internal static unsafe WTL.CWizard97SheetWindow* mqm(WTL.CWizard97SheetWindow* c, HWND__* hWnd)
+    internal static unsafe WTL.CWizard97SheetWindow* AttachWizard97Sheet(WTL.CWizard97SheetWindow* c, HWND__* hWnd)
     {
 
-        mqi((WTL.CPropertySheetWindow*)(c), hWnd);
+        AttachPropertySheet((WTL.CPropertySheetWindow*)(c), hWnd);
 
 
         return c;
     }
 
-    internal static unsafe HFONT__* mqn(WTL.CWizard97SheetWindow* c)
+    internal static unsafe HFONT__* GetExteriorPageTitleFont(WTL.CWizard97SheetWindow* c)
     {
-        HFONT__* h = (HFONT__*)SendMessage(*(HWND__**)(c), mqo(), (ulong)(0), (long)(0));
+        HFONT__* h = (HFONT__*)SendMessage(*(HWND__**)(c), GetMessageGetExteriorPageTitleFont(), (ulong)(0), (long)(0));
 
         return h;
     }
 
-    internal static unsafe long mqr(CWizardCompletionPage* c, uint uMsg, ulong wParam, long lParam, int* bHandled)
+    internal static unsafe long OnCompletionPageInitDialog(CWizardCompletionPage* c, uint uMsg, ulong wParam, long lParam, int* bHandled)
     {
 
-        mqv(c);
+        InitCompletionPage(c);
 
 
-        mqw(c);
+        HandleCompletionPageInitDialog(c);
 
 
         long h = 1;
@@ -714,7 +714,7 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe void mqw(CWizardCompletionPage* c)
+    internal static unsafe void HandleCompletionPageInitDialog(CWizardCompletionPage* c)
     {
 
     }
@@ -726,20 +726,20 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe int mrb(WTL.CEdit* c, int* cxEachStop)
+    internal static unsafe int SetTabStops(WTL.CEdit* c, int* cxEachStop)
     {
         int h = (int)SendMessage(*(HWND__**)(c), 203, (ulong)(1), (long)(cxEachStop));
 
         return h;
     }
 
-    internal static unsafe void mrc(WTL.CEdit* c)
+    internal static unsafe void Clear(WTL.CEdit* c)
     {
         SendMessage(*(HWND__**)(c), 771, (ulong)(0), (long)(0));
 
     }
 
-    internal static unsafe WTL.CEdit* mrd(WTL.CEdit* c, HWND__* hWnd)
+    internal static unsafe WTL.CEdit* AttachEdit(WTL.CEdit* c, HWND__* hWnd)
     {
 
 
@@ -765,21 +765,21 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe int mrf(WTL.CDC* c, tagTEXTMETRICW* lpMetrics)
+    internal static unsafe int CDCGetTextMetrics(WTL.CDC* c, tagTEXTMETRICW* lpMetrics)
     {
         int h = GetTextMetrics(*(HDC__**)(c), lpMetrics);
 
         return h;
     }
 
-    internal static unsafe HFONT__* mrg(WTL.CDC* c, HFONT__* hFont)
+    internal static unsafe HFONT__* SelectFont(WTL.CDC* c, HFONT__* hFont)
     {
         HFONT__* h = (HFONT__*)SelectObject(*(HDC__**)(c), hFont);
 
         return h;
     }
 
-    internal static unsafe HDC__* mrh(WTL.CDC* c)
+    internal static unsafe HDC__* CDCToHdc(WTL.CDC* c)
     {
         HDC__* h;
 
@@ -789,7 +789,7 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe HDC__* mri(WTL.CDC* c)
+    internal static unsafe HDC__* DetachDC(WTL.CDC* c)
     {
         HDC__* h;
         HDC__* n = *(HDC__**)(c);
@@ -804,16 +804,16 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe void mrj(WTL.CDC* c)
+    internal static unsafe void DestroyDC(WTL.CDC* c)
     {
         if (*(HDC__**)(c) != null)
         {
-            DeleteDC(mri(c));
+            DeleteDC(DetachDC(c));
         }
 
     }
 
-    internal static unsafe WTL.CDC* mrk(WTL.CDC* c, HDC__* hDC)
+    internal static unsafe WTL.CDC* AttachDC(WTL.CDC* c, HDC__* hDC)
     {
 
 
@@ -823,7 +823,7 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe HFONT__* mrl(WTL.CFont* c)
+    internal static unsafe HFONT__* CFontToHfont(WTL.CFont* c)
     {
         HFONT__* h;
 
@@ -833,7 +833,7 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe HFONT__* mrn(WTL.CFontHandle* c)
+    internal static unsafe HFONT__* CFontHandleToHfont(WTL.CFontHandle* c)
     {
         HFONT__* h;
 
@@ -843,11 +843,11 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe void mro(WTL.CFontHandle* c)
+    internal static unsafe void DestroyFontHandle(WTL.CFontHandle* c)
     {
     }
 
-    internal static unsafe WTL.CFontHandle* mrp(WTL.CFontHandle* c, HFONT__* hFont)
+    internal static unsafe WTL.CFontHandle* AttachFontHandle(WTL.CFontHandle* c, HFONT__* hFont)
     {
 
 
@@ -857,7 +857,7 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe int mrq(WTL.CFontHandle* c)
+    internal static unsafe int CFontHandleDeleteObject(WTL.CFontHandle* c)
     {
         int h = DeleteObject(*(HFONT__**)(c));
 
@@ -877,35 +877,35 @@ partial class Module1
         return n;
     }
 
-    internal static unsafe void mrr(ATL.CString* c, char* pszFormat, sbyte* args)
+    internal static unsafe void FormatV(ATL.CString* c, char* pszFormat, sbyte* args)
     {
 
         if (pszFormat == null)
         {
-            lxc(unchecked((int)(0x80070057)));
+            AtlThrow(unchecked((int)(0x80070057)));
         }
 
-        int h = mpq(pszFormat, args);
+        int h = GetFormattedLength(pszFormat, args);
 
 
         if (h < 0)
         {
-            lxc(unchecked((int)(0x80004005)));
+            AtlThrow(unchecked((int)(0x80004005)));
         }
 
-        char* n = mhu((ATL.CSimpleString*)(c), h);
+        char* n = GetBuffer((ATL.CSimpleString*)(c), h);
 
 
-        mpr(n, (ulong)(h + 1), pszFormat, args);
+        Format(n, (ulong)(h + 1), pszFormat, args);
 
 
-        mil((ATL.CSimpleString*)(c), h);
+        ReleaseBuffer((ATL.CSimpleString*)(c), h);
 
     }
 
     internal static unsafe char* wcsrchr(char* _String, char _C)
     {
-        char* c = osy(_String, _C);
+        char* c = CrtWcsrchr(_String, _C);
 
 
         return c;
@@ -940,7 +940,7 @@ partial class Module1
     }
 
 
-    internal static bool mrw()
+    internal static bool IsVista()
     {
         bool c;
 
@@ -951,13 +951,13 @@ partial class Module1
         return c;
     }
 
-    internal static int mrx()
+    internal static int SizeOfToolInfo()
     {
         int c;
 
         c = 72;
 
-        if (!mrw())
+        if (!IsVista())
         {
             c = 64;
         }
@@ -968,7 +968,7 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe ATL._U_RECT* mrz(ATL._U_RECT* c, tagRECT* lpRect)
+    internal static unsafe ATL._U_RECT* InitURect(ATL._U_RECT* c, tagRECT* lpRect)
     {
 
 
@@ -978,7 +978,7 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe ATL._U_RECT* osz(ATL._U_RECT* c, tagRECT* rc)
+    internal static unsafe ATL._U_RECT* InitURectFromReference(ATL._U_RECT* c, tagRECT* rc)
     {
 
 
@@ -988,7 +988,7 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe ATL._U_MENUorID* msa(ATL._U_MENUorID* c, HMENU__* hMenu)
+    internal static unsafe ATL._U_MENUorID* InitUMenuOrID(ATL._U_MENUorID* c, HMENU__* hMenu)
     {
 
 
@@ -998,7 +998,7 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe ATL._U_MENUorID* msa(ATL._U_MENUorID* c, uint nID)
+    internal static unsafe ATL._U_MENUorID* InitUMenuOrID(ATL._U_MENUorID* c, uint nID)
     {
 
 
@@ -1008,7 +1008,7 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe int msc(ATL.CWindow* c)
+    internal static unsafe int CWindowDestroyWindow(ATL.CWindow* c)
     {
         int h;
 
@@ -1029,73 +1029,73 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe uint msd(ATL.CWindow* c)
+    internal static unsafe uint GetStyle(ATL.CWindow* c)
     {
         uint h = (uint)(GetWindowLongW(*(HWND__**)(c), -16));
 
         return h;
     }
 
-    internal static unsafe int mse(ATL.CWindow* c, char* lpszStringBuf, int nMaxCount)
+    internal static unsafe int CWindowGetWindowText(ATL.CWindow* c, char* lpszStringBuf, int nMaxCount)
     {
         int h = GetWindowTextW(*(HWND__**)(c), lpszStringBuf, nMaxCount);
 
         return h;
     }
 
-    internal static unsafe int msf(ATL.CWindow* c, int nCmdShow)
+    internal static unsafe int CWindowShowWindow(ATL.CWindow* c, int nCmdShow)
     {
         int h = ShowWindow(*(HWND__**)(c), nCmdShow);
 
         return h;
     }
 
-    internal static unsafe int msg(ATL.CWindow* c, char* lpszText, char* lpszCaption, uint nType)
+    internal static unsafe int CWindowMessageBox(ATL.CWindow* c, char* lpszText, char* lpszCaption, uint nType)
     {
         int h = MessageBox(*(HWND__**)(c), lpszText, lpszCaption, nType);
 
         return h;
     }
 
-    internal static unsafe int msh(ATL.CWindow* c)
+    internal static unsafe int CWindowIsWindow(ATL.CWindow* c)
     {
         int h = IsWindow(*(HWND__**)(c));
 
         return h;
     }
 
-    internal static unsafe WTL.CFolderDialog* msj(WTL.CFolderDialog* c, HWND__* hWndParent, char* lpstrTitle, uint uFlags)
+    internal static unsafe WTL.CFolderDialog* InitFolderDialog(WTL.CFolderDialog* c, HWND__* hWndParent, char* lpstrTitle, uint uFlags)
     {
 
-        mwn((WTL.CFolderDialogImpl*)(c), hWndParent, lpstrTitle, uFlags);
+        InitFolderDialogImpl((WTL.CFolderDialogImpl*)(c), hWndParent, lpstrTitle, uFlags);
 
 
         return c;
     }
 
-    internal static unsafe WTL.CToolInfo* msk(WTL.CToolInfo* c, uint nFlags, HWND__* hWnd, uint nIDTool, tagRECT* lpRect, char* lpstrText, long lUserParam)
+    internal static unsafe WTL.CToolInfo* InitToolInfo(WTL.CToolInfo* c, uint nFlags, HWND__* hWnd, uint nIDTool, tagRECT* lpRect, char* lpstrText, long lUserParam)
     {
 
-        msl(c, nFlags, hWnd, nIDTool, lpRect, lpstrText, lUserParam);
+        CToolInfoInit(c, nFlags, hWnd, nIDTool, lpRect, lpstrText, lUserParam);
 
 
         return c;
     }
 
-    internal static unsafe void msn(WTL.CWaitCursor* c)
+    internal static unsafe void DestroyWaitCursor(WTL.CWaitCursor* c)
     {
-        msp(c);
+        RestoreWaitCursor(c);
 
     }
 
-    internal static unsafe long mtb(CWizardFileBOPage* c, uint uMsg, ulong wParam, long lParam, int* bHandled)
+    internal static unsafe long OnBOPageMessage(CWizardFileBOPage* c, uint uMsg, ulong wParam, long lParam, int* bHandled)
     {
 
 
         *bHandled = 0;
 
 
-        mtv(c);
+        HandleBOPageMessage(c);
 
 
         long h = 0;
@@ -1104,16 +1104,16 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe void mte(WTL.CFolderDialog* c)
+    internal static unsafe void DestroyFolderDialog(WTL.CFolderDialog* c)
     {
-        mwm((WTL.CFolderDialogImpl*)(c));
+        DestroyFolderDialogImpl((WTL.CFolderDialogImpl*)(c));
 
     }
 
-    internal static unsafe long mtl(CWizardFileBOPage* c, ushort A_0, ushort A_1, HWND__* A_2, int* A_3)
+    internal static unsafe long OnBOPageCommand1(CWizardFileBOPage* c, ushort A_0, ushort A_1, HWND__* A_2, int* A_3)
     {
 
-        mtd(c);
+        HandleBOPageCommand1(c);
 
 
         long h = 0;
@@ -1122,10 +1122,10 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe long mtm(CWizardFileBOPage* c, ushort A_0, ushort A_1, HWND__* A_2, int* A_3)
+    internal static unsafe long OnBOPageCommand2(CWizardFileBOPage* c, ushort A_0, ushort A_1, HWND__* A_2, int* A_3)
     {
 
-        mtg(c);
+        HandleBOPageCommand2(c);
 
 
         long h = 0;
@@ -1134,10 +1134,10 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe long mtn(CWizardFileBOPage* c, ushort A_0, ushort A_1, HWND__* A_2, int* A_3)
+    internal static unsafe long OnBOPageCommand3(CWizardFileBOPage* c, ushort A_0, ushort A_1, HWND__* A_2, int* A_3)
     {
 
-        mtj(c);
+        HandleBOPageCommand3(c);
 
 
         long h = 0;
@@ -1146,7 +1146,7 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe void mtv(CWizardFileBOPage* c)
+    internal static unsafe void HandleBOPageMessage(CWizardFileBOPage* c)
     {
 
     }
@@ -1481,33 +1481,33 @@ partial class Module1
         return c;
     }
 
-    internal static unsafe void mvv(WTL.CToolTipCtrl* c, tagMSG* lpMsg)
+    internal static unsafe void RelayEvent(WTL.CToolTipCtrl* c, tagMSG* lpMsg)
     {
         SendMessage(*(HWND__**)(c), 1031, (ulong)(0), (long)(lpMsg));
 
     }
 
-    internal static unsafe int mvw(WTL.CToolTipCtrl* c, tagTOOLINFOW* lpToolInfo)
+    internal static unsafe int AddTool(WTL.CToolTipCtrl* c, tagTOOLINFOW* lpToolInfo)
     {
         int h = (int)SendMessage(*(HWND__**)(c), 1074, (ulong)(0), (long)(lpToolInfo));
 
         return h;
     }
 
-    internal static unsafe void mvx(WTL.CToolTipCtrl* c, int bActivate)
+    internal static unsafe void Activate(WTL.CToolTipCtrl* c, int bActivate)
     {
         SendMessage(*(HWND__**)(c), 1025, (ulong)(bActivate), (long)(0));
 
     }
 
-    internal static unsafe int mvy(WTL.CToolTipCtrl* c, int nWidth)
+    internal static unsafe int SetMaxTipWidth(WTL.CToolTipCtrl* c, int nWidth)
     {
         int h = (int)SendMessage(*(HWND__**)(c), 1048, (ulong)(0), nWidth);
 
         return h;
     }
 
-    internal static unsafe void mvz(WTL.CToolTipCtrl* c, uint dwType, int nTime)
+    internal static unsafe void SetDelayTime(WTL.CToolTipCtrl* c, uint dwType, int nTime)
     {
         SendMessage(*(HWND__**)(c), 1027, dwType, (uint)((ushort)(nTime)));
 
@@ -1526,42 +1526,42 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe int mwc(WTL.CListBox* c, uint nIndex)
+    internal static unsafe int DeleteString(WTL.CListBox* c, uint nIndex)
     {
         int h = (int)SendMessage(*(HWND__**)(c), 386, (ulong)(nIndex), (long)(0));
 
         return h;
     }
 
-    internal static unsafe int mwd(WTL.CListBox* c, char* lpszItem)
+    internal static unsafe int AddString(WTL.CListBox* c, char* lpszItem)
     {
         int h = (int)SendMessage(*(HWND__**)(c), 384, (ulong)(0), (long)(lpszItem));
 
         return h;
     }
 
-    internal static unsafe int mwe(WTL.CListBox* c, int nIndex, char* lpszBuffer)
+    internal static unsafe int GetText(WTL.CListBox* c, int nIndex, char* lpszBuffer)
     {
         int h = (int)SendMessage(*(HWND__**)(c), 393, (ulong)(nIndex), (long)(lpszBuffer));
 
         return h;
     }
 
-    internal static unsafe int mwf(WTL.CListBox* c, int nIndex)
+    internal static unsafe int GetSel(WTL.CListBox* c, int nIndex)
     {
         int h = (int)SendMessage(*(HWND__**)(c), 391, (ulong)(nIndex), (long)(0));
 
         return h;
     }
 
-    internal static unsafe int mwg(WTL.CListBox* c)
+    internal static unsafe int GetCount(WTL.CListBox* c)
     {
         int h = (int)SendMessage(*(HWND__**)(c), 395, (ulong)(0), (long)(0));
 
         return h;
     }
 
-    internal static unsafe WTL.CListBox* mwh(WTL.CListBox* c, HWND__* hWnd)
+    internal static unsafe WTL.CListBox* AttachListBox(WTL.CListBox* c, HWND__* hWnd)
     {
 
 
@@ -1574,20 +1574,20 @@ partial class Module1
         return h;
     }
 
-    internal static unsafe void mwi(WTL.CButton* c, int nCheck)
+    internal static unsafe void SetCheck(WTL.CButton* c, int nCheck)
     {
         SendMessage(*(HWND__**)(c), 241, (ulong)(nCheck), (long)(0));
 
     }
 
-    internal static unsafe int mwj(WTL.CButton* c)
+    internal static unsafe int GetCheck(WTL.CButton* c)
     {
         int h = (int)SendMessage(*(HWND__**)(c), 240, (ulong)(0), (long)(0));
 
         return h;
     }
 
-    internal static unsafe WTL.CButton* mwk(WTL.CButton* c, HWND__* hWnd)
+    internal static unsafe WTL.CButton* AttachButton(WTL.CButton* c, HWND__* hWnd)
     {
 
 

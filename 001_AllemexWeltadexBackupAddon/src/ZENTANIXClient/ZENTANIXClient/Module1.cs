@@ -119,7 +119,7 @@ static partial class Module1
     }
     internal static unsafe int CheckedStringCopyN(char* _Dest, ulong _SizeInChars, char* _Source, ulong _Count)
     {
-        int result = mje(wcsncpy_s(_Dest, _SizeInChars, _Source, _Count));
+        int result = AtlCrtErrorCheck(wcsncpy_s(_Dest, _SizeInChars, _Source, _Count));
         return result;
     }
     internal static unsafe int StringCchCopyN(char* lpstrDest, ulong cchDest, char* lpstrSrc, ulong cchCount)
@@ -141,7 +141,7 @@ static partial class Module1
     }
     internal static unsafe long OnROPageCommand(CWizardFileROPage* pThis, ushort wNotifyCode, ushort wID, HWND__* hWndCtl, int* bHandled)
     {
-        nin(pThis);
+        HandleROPageCommand(pThis);
         long result = 0;
         return result;
     }
@@ -187,40 +187,40 @@ static partial class Module1
     internal static unsafe long OnListViewCreate(CFileRestoreListViewCtrl* pThis, uint uMsg, ulong wParam, long lParam, int* bHandled)
     {
         long result;
-        long retValue = nkt((ATL.CWindowImplBase*)pThis);
+        long retValue = CWindowImplBaseDefWindowProc((ATL.CWindowImplBase*)pThis);
         if (retValue == -1)
             result = -1;
         else {
-            njw(pThis);
+            InitListView(pThis);
             result = retValue;
         }
         return result;
     }
     internal static unsafe long OnListViewDestroy(CFileRestoreListViewCtrl* pThis, uint uMsg, ulong wParam, long lParam, int* bHandled)
     {
-        njy(pThis);
+        TermListView(pThis);
         *bHandled = 0;
         long result = 0;
         return result;
     }
     internal static unsafe int SubclassListView(CFileRestoreListViewCtrl* pThis, HWND__* hWnd)
     {
-        int _Length = nlb((ATL.CWindowImplBase*)pThis, hWnd);
+        int _Length = SubclassWindow((ATL.CWindowImplBase*)pThis, hWnd);
         if (_Length != 0)
-            njw(pThis);
+            InitListView(pThis);
         int result = _Length;
         return result;
     }
     internal static unsafe HWND__* UnsubclassListView(CFileRestoreListViewCtrl* pThis, int bForce)
     {
-        njy(pThis);
-        HWND__* result = nlc((ATL.CWindowImplBase*)pThis, bForce);
+        TermListView(pThis);
+        HWND__* result = UnsubclassWindow((ATL.CWindowImplBase*)pThis, bForce);
         return result;
     }
     internal static unsafe long OnROPage2Message(CWizardFileROPage2* pThis, uint uMsg, ulong wParam, long lParam, int* bHandled)
     {
         *bHandled = 0;
-        nkj(pThis);
+        HandleROPage2Message(pThis);
         long result = 0;
         return result;
     }
@@ -231,7 +231,7 @@ static partial class Module1
     }
     internal static unsafe int InsertItem(WTL.CListViewCtrl* _This, int nItem, char* lpszItem)
     {
-        int result = nkv(_This, 1u, nItem, lpszItem, 0u, 0u, 0, 0L);
+        int result = InsertItem(_This, 1u, nItem, lpszItem, 0u, 0u, 0, 0L);
         return result;
     }
     internal static unsafe uint SetExtendedListViewStyle(WTL.CListViewCtrl* _This, uint dwExStyle, uint dwExMask)
@@ -813,7 +813,7 @@ static partial class Module1
     }
     internal static unsafe void CopyChars(char* _S1, ulong _N1, char* _S2, ulong _N)
     {
-        mje(wmemcpy_s(_S1, _N1, _S2, _N));
+        AtlCrtErrorCheck(wmemcpy_s(_S1, _N1, _S2, _N));
     }
     internal static unsafe int IsValidString(char* psz, ulong nMaxLength)
     {
@@ -831,7 +831,7 @@ static partial class Module1
         if (hResource == null)
             result = null;
         else
-            result = nqn(hInstance, hResource, id);
+            result = GetStringResourceImage(hInstance, hResource, id);
         return result;
     }
     internal static unsafe ATL.ATLSTRINGRESOURCEIMAGE* GetStringResourceImage(HINSTANCE__* hInstance, uint id, ushort wLanguage)
@@ -841,7 +841,7 @@ static partial class Module1
         if (hResource == null)
             result = null;
         else
-            result = nqn(hInstance, hResource, id);
+            result = GetStringResourceImage(hInstance, hResource, id);
         return result;
     }
     internal static unsafe int StringLength(char* pszSrc)
@@ -920,7 +920,7 @@ static partial class Module1
     internal static unsafe bool CStringEquals(ATL.CString* str1, char* psz2)
     {
         bool result;
-        if (nsi(str1, psz2) == 0)
+        if (Compare(str1, psz2) == 0)
             result = true;
         else
             result = false;
