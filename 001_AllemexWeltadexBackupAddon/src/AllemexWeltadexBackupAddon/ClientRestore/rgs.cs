@@ -2,11 +2,11 @@ partial class Module1
 {
     internal static byte ChToByte(char ch)
     {
-        byte c;
+        byte result;
 
-        int h = (int)(ch);
-        h -= 0x30;
-        switch (h)
+        int offset = ch;
+        offset -= 0x30;
+        switch (offset)
         {
             case 0:
             case 1:
@@ -18,7 +18,7 @@ partial class Module1
             case 7:
             case 8:
             case 9:
-                c = unchecked((byte)(ch - (char)'0'));
+                result = unchecked((byte)(ch - '0'));
                 break;
             case 17:
             case 18:
@@ -26,7 +26,7 @@ partial class Module1
             case 20:
             case 21:
             case 22:
-                c = unchecked((byte)(ch - (char)'A' + 10));
+                result = unchecked((byte)(ch - 'A' + 10));
                 break;
             case 49:
             case 50:
@@ -34,382 +34,378 @@ partial class Module1
             case 52:
             case 53:
             case 54:
-                c = unchecked((byte)(ch - (char)'a' + 10));
+                result = unchecked((byte)(ch - 'a' + 10));
                 break;
             default:
-                c = 0;
+                result = 0;
                 break;
         }
 
-        return c;
+        return result;
     }
 
     internal static unsafe char* StrChr(char* lpsz, char ch)
     {
-        char* c;
+        char* result;
 
-        char* h = null;
+        char* p = null;
         if (lpsz == null)
         {
-            c = null;
+            result = null;
         }
         else
         {
             while (*lpsz != 0)
             {
-                if ((int)(*lpsz) == ch)
+                if (*lpsz == ch)
                 {
-                    h = lpsz;
+                    p = lpsz;
                     break;
                 }
                 lpsz = CharNextW(lpsz);
             }
 
-            c = h;
+            result = p;
         }
 
-        return c;
+        return result;
     }
 
 
-    internal static unsafe int IsSpace(ATL.CRegParser* c, char ch)
+    internal static unsafe int IsSpace(ATL.CRegParser* _This, char ch)
     {
-        int h = (int)(ch);
-        int n;
-        if (h >= 9 && (h <= 10 || h == 13 || h == 32))
+        int code = ch;
+        int result;
+        if (code >= 9 && (code <= 10 || code == 13 || code == 32))
         {
-            n = 1;
+            result = 1;
         }
         else
         {
-            n = 0;
+            result = 0;
         }
 
-        return n;
+        return result;
     }
 
-    internal static unsafe IRegistrarBase* InitIRegistrarBase(IRegistrarBase* c)
+    internal static unsafe IRegistrarBase* InitIRegistrarBase(IRegistrarBase* _This)
     {
-        IRegistrarBase* h;
-        InitIUnknown((IUnknown*)(c));
+        IRegistrarBase* result;
+        InitIUnknown((IUnknown*)(_This));
 
 
-        h = c;
+        result = _This;
 
 
-        return h;
+        return result;
     }
 
-    internal static unsafe IUnknown* InitIUnknown(IUnknown* c)
+    internal static unsafe IUnknown* InitIUnknown(IUnknown* _This)
     {
-        IUnknown* FunctionResult;
+        IUnknown* result;
 
 
-        FunctionResult = c;
+        result = _This;
 
 
-        return FunctionResult;
+        return result;
     }
 
 
-    internal static unsafe ATL.CComAutoDeleteCriticalSection* InitAutoDeleteCriticalSection(ATL.CComAutoDeleteCriticalSection* c)
+    internal static unsafe ATL.CComAutoDeleteCriticalSection* InitAutoDeleteCriticalSection(ATL.CComAutoDeleteCriticalSection* _This)
     {
-        ATL.CComAutoDeleteCriticalSection* h;
-        InitSafeDeleteCriticalSection((ATL.CComSafeDeleteCriticalSection*)(c));
+        ATL.CComAutoDeleteCriticalSection* result;
+        InitSafeDeleteCriticalSection((ATL.CComSafeDeleteCriticalSection*)(_This));
 
 
-        h = c;
+        result = _This;
 
 
-        return h;
+        return result;
     }
 
-    internal static unsafe ATL.CExpansionVector* InitExpansionVector(ATL.CExpansionVector* c)
+    internal static unsafe ATL.CExpansionVector* InitExpansionVector(ATL.CExpansionVector* _This)
     {
-        ATL.CExpansionVector* h;
-        InitSimpleMap((ATL.CSimpleMap*)(c));
+        ATL.CExpansionVector* result;
+        InitSimpleMap((ATL.CSimpleMap*)(_This));
 
 
-        h = c;
+        result = _This;
 
 
-        return h;
+        return result;
     }
 
     internal static unsafe int GetPerUserRegistration(bool* pbEnabled)
     {
-        int c;
+        int result;
         if (pbEnabled == null)
         {
-            c = unchecked((int)(0x80004003));
+            result = unchecked((int)(0x80004003));
         }
         else
         {
             *pbEnabled = AtlRegisterPerUser;
 
 
-            c = 0;
+            result = 0;
         }
 
-        return c;
+        return result;
     }
 
-    internal static unsafe int LockStaticDataInit(WTL.CStaticDataInitCriticalSectionLock* c)
+    internal static unsafe int LockStaticDataInit(WTL.CStaticDataInitCriticalSectionLock* _This)
     {
-        int h = LockCritSec((ATL.CComCritSecLock*)(c));
+        int result = LockCritSec((ATL.CComCritSecLock*)(_This));
 
 
-        return h;
+        return result;
     }
 
-    internal static unsafe void UnlockStaticDataInit(WTL.CStaticDataInitCriticalSectionLock* c)
+    internal static unsafe void UnlockStaticDataInit(WTL.CStaticDataInitCriticalSectionLock* _This)
     {
-        UnlockCritSec((ATL.CComCritSecLock*)(c));
+        UnlockCritSec((ATL.CComCritSecLock*)(_This));
 
     }
 
-    internal static unsafe void* DeleteAtlObject24(ATL.dp* c, uint A_0)
+    internal static unsafe void* DeleteAtlObject24(ATL.dp* _This, uint _Flags)
     {
-        void* h;
-        DestroyAtlObject24(c);
-        if ((A_0 & 0x01) != 0)
+        void* result;
+        DestroyAtlObject24(_This);
+        if ((_Flags & 0x01) != 0)
         {
-            delete((void*)(c), 24);
-        }
-
-
-        h = c;
-
-
-        return h;
-    }
-
-    internal static unsafe void DestroyStaticDataInitLock(WTL.CStaticDataInitCriticalSectionLock* c)
-    {
-        DestroyCritSecLock((ATL.CComCritSecLock*)(c));
-
-    }
-
-    internal static unsafe void* DeleteAtlObject16(ATL.dq* c, uint A_0)
-    {
-        void* h;
-        DestroyAtlObject16(c);
-        if ((A_0 & 0x01) != 0)
-        {
-            delete((void*)(c), 16);
+            delete(_This, 24);
         }
 
 
-        h = c;
+        result = _This;
 
 
-        return h;
+        return result;
     }
 
-    internal static unsafe void DestroyAppModule(WTL.CAppModule* c)
+    internal static unsafe void DestroyStaticDataInitLock(WTL.CStaticDataInitCriticalSectionLock* _This)
     {
-        DestroyComModule((ATL.CComModule*)(c));
-
-    }
-
-    internal static unsafe void DestroyWizard(CWizard* c)
-    {
-        DestroyWizardInfo((CWizardInfo*)(c));
+        DestroyCritSecLock((ATL.CComCritSecLock*)(_This));
 
     }
 
-    internal static unsafe void DestroyAtlObject24(ATL.dp* c)
+    internal static unsafe void* DeleteAtlObject16(ATL.dq* _This, uint _Flags)
     {
-        DestroyAtlObject24Base(c);
-
-    }
-
-    internal static unsafe byte* AllocateTempBufferByte(ATL.CTempBufferByte* c, ulong nElements)
-    {
-        byte* h;
-
-        h = AllocateTempBufferByteBytes(c, AtlMultiplyThrow(nElements, 1));
-
-
-        return h;
-    }
-
-    internal static unsafe byte* TempBufferBytePointer(ATL.CTempBufferByte* c)
-    {
-        byte* h;
-
-        h = *(byte**)(c);
-
-
-        return h;
-    }
-
-    internal static unsafe ATL.CTempBufferByte* InitTempBufferByte(ATL.CTempBufferByte* c)
-    {
-
-
-        *(byte**)(c) = null;
-
-
-        return c;
-    }
-
-    internal static unsafe char* AllocateTempBufferChar(ATL.CTempBufferChar* c, ulong nElements)
-    {
-        char* h;
-
-        h = AllocateTempBufferCharBytes(c, AtlMultiplyThrow(nElements, 2));
-
-
-        return h;
-    }
-
-    internal static unsafe char* TempBufferCharPointer(ATL.CTempBufferChar* c)
-    {
-        char* h;
-
-        h = *(char**)(c);
-
-
-        return h;
-    }
-
-    internal static unsafe ATL.CTempBufferChar* InitTempBufferChar(ATL.CTempBufferChar* c)
-    {
-
-
-        *(char**)(c) = null;
-
-
-        return c;
-    }
-
-    internal static unsafe char* AllocateTempBufferChar2(ATL.CTempBufferChar2* c, ulong nElements)
-    {
-        char* h;
-
-        h = AllocateTempBufferChar2Bytes(c, AtlMultiplyThrow(nElements, 2));
-
-
-        return h;
-    }
-
-    internal static unsafe char* TempBufferChar2Pointer(ATL.CTempBufferChar2* c)
-    {
-        char* h;
-
-        h = *(char**)(c);
-
-
-        return h;
-    }
-
-    internal static unsafe ATL.CTempBufferChar2* InitTempBufferChar2(ATL.CTempBufferChar2* c)
-    {
-
-
-        *(char**)(c) = null;
-
-
-        return c;
-    }
-
-    internal static unsafe char* DetachHeapPtrChar(ATL.CHeapPtrChar* c)
-    {
-        char* h;
-        char* n = *(char**)(c);
-
-
-        *(char**)(c) = null;
-
-
-        h = n;
-
-
-        return h;
-    }
-
-    internal static unsafe void AttachHeapPtrChar(ATL.CHeapPtrChar* c, char* p)
-    {
-
-        *(char**)(c) = p;
-
-    }
-
-    internal static unsafe void DestroyHeapPtrChar(ATL.CHeapPtrChar* c)
-    {
-        FreeHeapPtrChar(c);
-
-    }
-
-    internal static unsafe ATL.CHeapPtrChar* InitHeapPtrChar(ATL.CHeapPtrChar* c)
-    {
-
-
-        *(char**)(c) = null;
-
-
-        return c;
-    }
-
-    internal static unsafe char* LookupSimpleMapValue(ATL.CSimpleMap* c, char** key)
-    {
-        char* h;
-        int n = FindSimpleMapKey(c, key);
-
-
-        if (n == -1)
+        void* result;
+        DestroyAtlObject16(_This);
+        if ((_Flags & 0x01) != 0)
         {
-            h = null;
+            delete(_This, 16);
+        }
+
+
+        result = _This;
+
+
+        return result;
+    }
+
+    internal static unsafe void DestroyAppModule(WTL.CAppModule* _This)
+    {
+        DestroyComModule((ATL.CComModule*)(_This));
+
+    }
+
+    internal static unsafe void DestroyWizard(CWizard* _This)
+    {
+        DestroyWizardInfo((CWizardInfo*)(_This));
+
+    }
+
+    internal static unsafe void DestroyAtlObject24(ATL.dp* _This)
+    {
+        DestroyAtlObject24Base(_This);
+
+    }
+
+    internal static unsafe byte* AllocateTempBufferByte(ATL.CTempBufferByte* _This, ulong nElements)
+    {
+        byte* result;
+
+        result = AllocateTempBufferByteBytes(_This, AtlMultiplyThrow(nElements, 1));
+
+
+        return result;
+    }
+
+    internal static unsafe byte* TempBufferBytePointer(ATL.CTempBufferByte* _This)
+    {
+        byte* result;
+
+        result = *(byte**)(_This);
+
+
+        return result;
+    }
+
+    internal static unsafe ATL.CTempBufferByte* InitTempBufferByte(ATL.CTempBufferByte* _This)
+    {
+
+
+        *(byte**)(_This) = null;
+
+
+        return _This;
+    }
+
+    internal static unsafe char* AllocateTempBufferChar(ATL.CTempBufferChar* _This, ulong nElements)
+    {
+        char* result;
+
+        result = AllocateTempBufferCharBytes(_This, AtlMultiplyThrow(nElements, 2));
+
+
+        return result;
+    }
+
+    internal static unsafe char* TempBufferCharPointer(ATL.CTempBufferChar* _This)
+    {
+        char* result;
+
+        result = *(char**)(_This);
+
+
+        return result;
+    }
+
+    internal static unsafe ATL.CTempBufferChar* InitTempBufferChar(ATL.CTempBufferChar* _This)
+    {
+
+
+        *(char**)(_This) = null;
+
+
+        return _This;
+    }
+
+    internal static unsafe char* AllocateTempBufferChar2(ATL.CTempBufferChar2* _This, ulong nElements)
+    {
+        char* result;
+
+        result = AllocateTempBufferChar2Bytes(_This, AtlMultiplyThrow(nElements, 2));
+
+
+        return result;
+    }
+
+    internal static unsafe char* TempBufferChar2Pointer(ATL.CTempBufferChar2* _This)
+    {
+        char* result;
+
+        result = *(char**)(_This);
+
+
+        return result;
+    }
+
+    internal static unsafe ATL.CTempBufferChar2* InitTempBufferChar2(ATL.CTempBufferChar2* _This)
+    {
+
+
+        *(char**)(_This) = null;
+
+
+        return _This;
+    }
+
+    internal static unsafe char* DetachHeapPtrChar(ATL.CHeapPtrChar* _This)
+    {
+        char* result = *(char**)(_This);
+
+
+        *(char**)(_This) = null;
+
+
+        return result;
+    }
+
+    internal static unsafe void AttachHeapPtrChar(ATL.CHeapPtrChar* _This, char* pData)
+    {
+
+        *(char**)(_This) = pData;
+
+    }
+
+    internal static unsafe void DestroyHeapPtrChar(ATL.CHeapPtrChar* _This)
+    {
+        FreeHeapPtrChar(_This);
+
+    }
+
+    internal static unsafe ATL.CHeapPtrChar* InitHeapPtrChar(ATL.CHeapPtrChar* _This)
+    {
+
+
+        *(char**)(_This) = null;
+
+
+        return _This;
+    }
+
+    internal static unsafe char* LookupSimpleMapValue(ATL.CSimpleMap* _This, char** key)
+    {
+        char* result;
+        int nIndex = FindSimpleMapKey(_This, key);
+
+
+        if (nIndex == -1)
+        {
+            result = null;
         }
         else
         {
-            h = *(char**)(SimpleMapValueAt(c, n));
+            result = *SimpleMapValueAt(_This, nIndex);
         }
 
-        return h;
+        return result;
     }
 
-    internal static unsafe void DestroySimpleMap(ATL.CSimpleMap* c)
+    internal static unsafe void DestroySimpleMap(ATL.CSimpleMap* _This)
     {
-        ClearSimpleMap(c);
-
-    }
-
-    internal static unsafe ATL._ATL_SAFE_ALLOCA_IMPL.CAtlSafeAllocBufferManager* InitSafeAllocBufferManager(ATL._ATL_SAFE_ALLOCA_IMPL.CAtlSafeAllocBufferManager* c)
-    {
-
-
-        *(ATL._ATL_SAFE_ALLOCA_IMPL.CAtlSafeAllocBufferManager**)(c) = null;
-
-
-        return c;
-    }
-
-    internal static unsafe void DestroyTempBufferByte(ATL.CTempBufferByte* c)
-    {
-        CrtFree(*(byte**)(c));
+        ClearSimpleMap(_This);
 
     }
 
-    internal static unsafe void DestroyTempBufferChar(ATL.CTempBufferChar* c)
+    internal static unsafe ATL._ATL_SAFE_ALLOCA_IMPL.CAtlSafeAllocBufferManager* InitSafeAllocBufferManager(ATL._ATL_SAFE_ALLOCA_IMPL.CAtlSafeAllocBufferManager* _This)
     {
-        CrtFree(*(char**)(c));
+
+
+        *(ATL._ATL_SAFE_ALLOCA_IMPL.CAtlSafeAllocBufferManager**)(_This) = null;
+
+
+        return _This;
+    }
+
+    internal static unsafe void DestroyTempBufferByte(ATL.CTempBufferByte* _This)
+    {
+        CrtFree(*(byte**)(_This));
 
     }
 
-    internal static unsafe void DestroyTempBufferChar2(ATL.CTempBufferChar2* c)
+    internal static unsafe void DestroyTempBufferChar(ATL.CTempBufferChar* _This)
     {
-        CrtFree(*(char**)(c));
+        CrtFree(*(char**)(_This));
 
     }
 
-    internal static unsafe void FreeHeapPtrChar(ATL.CHeapPtrChar* c)
+    internal static unsafe void DestroyTempBufferChar2(ATL.CTempBufferChar2* _This)
     {
-        CrtAllocatorFree(*(char**)(c));
+        CrtFree(*(char**)(_This));
+
+    }
+
+    internal static unsafe void FreeHeapPtrChar(ATL.CHeapPtrChar* _This)
+    {
+        CrtAllocatorFree(*(char**)(_This));
 
 
-        *(char**)(c) = null;
+        *(char**)(_This) = null;
 
     }
 
@@ -417,75 +413,75 @@ partial class Module1
     {
     }
 
-    internal static unsafe ATL.CSimpleMap.Wrapper* InitSimpleMapWrapper(ATL.CSimpleMap.Wrapper* c, char** _t)
+    internal static unsafe ATL.CSimpleMap.Wrapper* InitSimpleMapWrapper(ATL.CSimpleMap.Wrapper* _This, char** _t)
     {
 
 
-        *(char**)(c) = *(char**)(_t);
+        *(char**)(_This) = *_t;
 
 
-        return c;
+        return _This;
     }
 
-    internal static unsafe void AllocateTempBufferByteOnHeap(ATL.CTempBufferByte* c, ulong nBytes)
+    internal static unsafe void AllocateTempBufferByteOnHeap(ATL.CTempBufferByte* _This, ulong nBytes)
     {
-        byte* h = (byte*)(CrtMalloc(nBytes));
+        byte* p = (byte*)(CrtMalloc(nBytes));
 
 
-        if (h == null)
+        if (p == null)
         {
             AtlThrow(unchecked((int)(0x8007000E)));
         }
 
-        *(byte**)(c) = h;
+        *(byte**)(_This) = p;
 
     }
 
-    internal static unsafe void AllocateTempBufferCharOnHeap(ATL.CTempBufferChar* c, ulong nBytes)
+    internal static unsafe void AllocateTempBufferCharOnHeap(ATL.CTempBufferChar* _This, ulong nBytes)
     {
-        char* h = (char*)(CrtMalloc(nBytes));
+        char* p = (char*)(CrtMalloc(nBytes));
 
 
-        if (h == null)
+        if (p == null)
         {
             AtlThrow(unchecked((int)(0x8007000E)));
         }
 
-        *(char**)(c) = h;
+        *(char**)(_This) = p;
 
     }
 
-    internal static unsafe void AllocateTempBufferChar2OnHeap(ATL.CTempBufferChar2* c, ulong nBytes)
+    internal static unsafe void AllocateTempBufferChar2OnHeap(ATL.CTempBufferChar2* _This, ulong nBytes)
     {
-        char* h = (char*)(CrtMalloc(nBytes));
+        char* p = (char*)(CrtMalloc(nBytes));
 
 
-        if (h == null)
+        if (p == null)
         {
             AtlThrow(unchecked((int)(0x8007000E)));
         }
 
-        *(char**)(c) = h;
+        *(char**)(_This) = p;
 
     }
 
-    internal static unsafe void DestroyAtlObject16(ATL.dq* c)
+    internal static unsafe void DestroyAtlObject16(ATL.dq* _This)
     {
-        DestroyAtlObject16Base(c);
+        DestroyAtlObject16Base(_This);
 
     }
 
-    internal static unsafe void* NewSimpleMapWrapper(ulong __unnamed000, char** p)
+    internal static unsafe void* NewSimpleMapWrapper(ulong _Size, char** p)
     {
-        void* c;
+        void* result;
 
-        c = p;
+        result = p;
 
 
-        return c;
+        return result;
     }
 
-    internal static unsafe void DeleteSimpleMapWrapper(void* A_0, char** A_1)
+    internal static unsafe void DeleteSimpleMapWrapper(void* pv, char** p)
     {
     }
 
@@ -494,10 +490,10 @@ partial class Module1
     HDC__* hdc,
     tagTEXTMETRICW* lptm)
     {
-        int c = GetTextMetricsW(hdc, lptm);
+        int result = GetTextMetricsW(hdc, lptm);
 
 
-        return c;
+        return result;
     }
     internal static unsafe long SendMessage(
     HWND__* hWnd,
@@ -505,379 +501,353 @@ partial class Module1
     ulong wParam,
     long lParam)
     {
-        long c = SendMessageW(hWnd, Msg, wParam, lParam);
+        long result = SendMessageW(hWnd, Msg, wParam, lParam);
 
 
-        return c;
+        return result;
     }
     internal static unsafe int GetFormattedLength(char* pszFormat, sbyte* args)
     {
-        int c;
-
-        int h = __stdio_common_vswprintf((ulong)((*(ulong*)(__local_stdio_printf_options())) | 0x02 | 0x04), null, 0, pszFormat, null, args);
+        int length = __stdio_common_vswprintf(*__local_stdio_printf_options() | 0x02 | 0x04, null, 0, pszFormat, null, args);
 
 
-        int n;
-        if (h < 0)
+        int result;
+        if (length < 0)
         {
-            n = -1;
+            result = -1;
         }
         else
         {
-            n = h;
+            result = length;
         }
 
-        int p = n;
-
-
-        c = p;
-
-
-        return c;
+        return result;
     }
 
     internal static unsafe int Format(char* pszBuffer, ulong nLength, char* pszFormat, sbyte* args)
     {
-        int c;
-
-        int h = __stdio_common_vswprintf_s((ulong)((*(ulong*)(__local_stdio_printf_options())) | 0x04), pszBuffer, nLength, pszFormat, null, args);
+        int length = __stdio_common_vswprintf_s(*__local_stdio_printf_options() | 0x04, pszBuffer, nLength, pszFormat, null, args);
 
 
-        int n;
-        if (h < 0)
+        int result;
+        if (length < 0)
         {
-            n = -1;
+            result = -1;
         }
         else
         {
-            n = h;
+            result = length;
         }
 
-        int p = n;
-
-
-        c = p;
-
-
-        return c;
+        return result;
     }
 
-    internal static unsafe ATL.CWindow* AttachWindow(ATL.CWindow* c, HWND__* hWnd)
+    internal static unsafe ATL.CWindow* AttachWindow(ATL.CWindow* _This, HWND__* hWnd)
     {
 
 
-        *(HWND__**)(c) = hWnd;
+        *(HWND__**)(_This) = hWnd;
 
 
-        return c;
+        return _This;
     }
 
-    internal static unsafe HWND__* CWindowToHwnd(ATL.CWindow* c)
+    internal static unsafe HWND__* CWindowToHwnd(ATL.CWindow* _This)
     {
-        HWND__* h;
+        HWND__* result;
 
-        h = *(HWND__**)(c);
+        result = *(HWND__**)(_This);
 
 
-        return h;
+        return result;
     }
 
-    internal static unsafe void SetFont(ATL.CWindow* c, HFONT__* hFont, int bRedraw)
+    internal static unsafe void SetFont(ATL.CWindow* _This, HFONT__* hFont, int bRedraw)
     {
-        SendMessage(*(HWND__**)(c), 48, (ulong)(hFont), (uint)((ushort)(bRedraw)));
-
-    }
-
-    internal static unsafe int CWindowUpdateWindow(ATL.CWindow* c)
-    {
-        int h = UpdateWindow(*(HWND__**)(c));
-
-        return h;
-    }
-
-    internal static unsafe void SetRedraw(ATL.CWindow* c, int bRedraw)
-    {
-        SendMessage(*(HWND__**)(c), 11, (ulong)(bRedraw), (long)(0));
+        SendMessage(*(HWND__**)(_This), 48, (ulong)(hFont), (uint)((ushort)(bRedraw)));
 
     }
 
-    internal static unsafe int Invalidate(ATL.CWindow* c, int bErase)
+    internal static unsafe int CWindowUpdateWindow(ATL.CWindow* _This)
     {
-        int h = InvalidateRect(*(HWND__**)(c), null, bErase);
+        int result = UpdateWindow(*(HWND__**)(_This));
 
-        return h;
+        return result;
     }
 
-    internal static unsafe int CWindowEnableWindow(ATL.CWindow* c, int bEnable)
+    internal static unsafe void SetRedraw(ATL.CWindow* _This, int bRedraw)
     {
-        int h = EnableWindow(*(HWND__**)(c), bEnable);
+        SendMessage(*(HWND__**)(_This), 11, (ulong)(bRedraw), 0);
 
-        return h;
     }
 
-    internal static unsafe ATL.CWindow* CWindowGetParent(ATL.CWindow* c, ATL.CWindow* h)
+    internal static unsafe int Invalidate(ATL.CWindow* _This, int bErase)
     {
+        int result = InvalidateRect(*(HWND__**)(_This), null, bErase);
 
-        AttachWindow(h, GetParent(*(HWND__**)(c)));
-
-
-        ATL.CWindow* n = h;
-
-
-        return n;
+        return result;
     }
 
-    internal static unsafe ATL.CWindow* CWindowGetDlgItem(ATL.CWindow* c, ATL.CWindow* h, int nID)
+    internal static unsafe int CWindowEnableWindow(ATL.CWindow* _This, int bEnable)
     {
+        int result = EnableWindow(*(HWND__**)(_This), bEnable);
 
-        AttachWindow(h, GetDlgItem(*(HWND__**)(c), nID));
-
-
-        ATL.CWindow* n = h;
-
-
-        return n;
+        return result;
     }
 
-    internal static unsafe HFONT__* CLogFontCreateFontIndirect(WTL.CLogFont* c)
+    internal static unsafe ATL.CWindow* CWindowGetParent(ATL.CWindow* _This, ATL.CWindow* parent)
     {
-        HFONT__* h = CreateFontIndirectW((tagLOGFONTW*)(c));
+
+        AttachWindow(parent, GetParent(*(HWND__**)(_This)));
 
 
-        return h;
+        ATL.CWindow* result = parent;
+
+
+        return result;
     }
 
-    internal static unsafe void SetHeight(WTL.CLogFont* c, int nPointSize, HDC__* hDC)
+    internal static unsafe ATL.CWindow* CWindowGetDlgItem(ATL.CWindow* _This, ATL.CWindow* item, int nID)
     {
-        HDC__* n;
+
+        AttachWindow(item, GetDlgItem(*(HWND__**)(_This), nID));
+
+
+        ATL.CWindow* result = item;
+
+
+        return result;
+    }
+
+    internal static unsafe HFONT__* CLogFontCreateFontIndirect(WTL.CLogFont* _This)
+    {
+        HFONT__* result = CreateFontIndirectW((tagLOGFONTW*)(_This));
+
+
+        return result;
+    }
+
+    internal static unsafe void SetHeight(WTL.CLogFont* _This, int nPointSize, HDC__* hDC)
+    {
+        HDC__* hDC1;
         if (hDC != null)
         {
-            n = hDC;
+            hDC1 = hDC;
         }
         else
         {
-            n = GetDC(null);
+            hDC1 = GetDC(null);
         }
 
-        HDC__* h = n;
-
-
-        *(int*)c = -MulDiv(nPointSize, GetDeviceCaps(h, 90), 72);
+        *(int*)_This = -MulDiv(nPointSize, GetDeviceCaps(hDC1, 90), 72);
         if (hDC == null)
         {
-            ReleaseDC(null, h);
+            ReleaseDC(null, hDC1);
         }
     }
 
-    internal static unsafe WTL.CPropertySheetWindow* AttachPropertySheet(WTL.CPropertySheetWindow* c, HWND__* hWnd)
+    internal static unsafe WTL.CPropertySheetWindow* AttachPropertySheet(WTL.CPropertySheetWindow* _This, HWND__* hWnd)
     {
 
-        AttachWindow((ATL.CWindow*)(c), hWnd);
+        AttachWindow((ATL.CWindow*)(_This), hWnd);
 
 
-        return c;
+        return _This;
     }
 
-    internal static unsafe void SetWizardButtons(WTL.CPropertySheetWindow* c, uint dwFlags)
+    internal static unsafe void SetWizardButtons(WTL.CPropertySheetWindow* _This, uint dwFlags)
     {
-        PostMessageW(*(HWND__**)(c), 1136, (ulong)(0), dwFlags);
-
-    }
-
-    internal static unsafe WTL.CWizard97SheetWindow* AttachWizard97Sheet(WTL.CWizard97SheetWindow* c, HWND__* hWnd)
-    {
-
-        AttachPropertySheet((WTL.CPropertySheetWindow*)(c), hWnd);
-
-
-        return c;
-    }
-
-    internal static unsafe HFONT__* GetExteriorPageTitleFont(WTL.CWizard97SheetWindow* c)
-    {
-        HFONT__* h = (HFONT__*)SendMessage(*(HWND__**)(c), GetMessageGetExteriorPageTitleFont(), (ulong)(0), (long)(0));
-
-        return h;
-    }
-
-    internal static unsafe long OnCompletionPageInitDialog(CWizardCompletionPage* c, uint uMsg, ulong wParam, long lParam, int* bHandled)
-    {
-
-        InitCompletionPage(c);
-
-
-        HandleCompletionPageInitDialog(c);
-
-
-        long h = 1;
-
-        return h;
-    }
-
-    internal static unsafe void HandleCompletionPageInitDialog(CWizardCompletionPage* c)
-    {
+        PostMessageW(*(HWND__**)(_This), 1136, 0, dwFlags);
 
     }
 
-    internal static unsafe int mqz(CWizardCompletionPage* c)
+    internal static unsafe WTL.CWizard97SheetWindow* AttachWizard97Sheet(WTL.CWizard97SheetWindow* _This, HWND__* hWnd)
     {
-        int h = +0;
 
-        return h;
+        AttachPropertySheet((WTL.CPropertySheetWindow*)(_This), hWnd);
+
+
+        return _This;
     }
 
-    internal static unsafe int SetTabStops(WTL.CEdit* c, int* cxEachStop)
+    internal static unsafe HFONT__* GetExteriorPageTitleFont(WTL.CWizard97SheetWindow* _This)
     {
-        int h = (int)SendMessage(*(HWND__**)(c), 203, (ulong)(1), (long)(cxEachStop));
+        HFONT__* result = (HFONT__*)SendMessage(*(HWND__**)(_This), GetMessageGetExteriorPageTitleFont(), 0, 0);
 
-        return h;
+        return result;
     }
 
-    internal static unsafe void Clear(WTL.CEdit* c)
+    internal static unsafe long OnCompletionPageInitDialog(CWizardCompletionPage* pThis, uint uMsg, ulong wParam, long lParam, int* bHandled)
     {
-        SendMessage(*(HWND__**)(c), 771, (ulong)(0), (long)(0));
+
+        InitCompletionPage(pThis);
+
+
+        HandleCompletionPageInitDialog(pThis);
+
+
+        long result = 1;
+
+        return result;
+    }
+
+    internal static unsafe void HandleCompletionPageInitDialog(CWizardCompletionPage* pThis)
+    {
 
     }
 
-    internal static unsafe WTL.CEdit* AttachEdit(WTL.CEdit* c, HWND__* hWnd)
+    internal static unsafe int mqz(CWizardCompletionPage* pThis)
     {
+        int result = +0;
 
-
-        *(HWND__**)(c) = hWnd;
-
-
-        WTL.CEdit* h = c;
-
-
-        return h;
+        return result;
     }
 
-    internal static unsafe WTL.ef* mre(WTL.ef* c, HWND__* hWnd)
+    internal static unsafe int SetTabStops(WTL.CEdit* _This, int* cxEachStop)
     {
+        int result = (int)SendMessage(*(HWND__**)(_This), 203, 1, (long)(cxEachStop));
 
-
-        *(HWND__**)(c) = hWnd;
-
-
-        WTL.ef* h = c;
-
-
-        return h;
+        return result;
     }
 
-    internal static unsafe int CDCGetTextMetrics(WTL.CDC* c, tagTEXTMETRICW* lpMetrics)
+    internal static unsafe void Clear(WTL.CEdit* _This)
     {
-        int h = GetTextMetrics(*(HDC__**)(c), lpMetrics);
+        SendMessage(*(HWND__**)(_This), 771, 0, 0);
 
-        return h;
     }
 
-    internal static unsafe HFONT__* SelectFont(WTL.CDC* c, HFONT__* hFont)
+    internal static unsafe WTL.CEdit* AttachEdit(WTL.CEdit* _This, HWND__* hWnd)
     {
-        HFONT__* h = (HFONT__*)SelectObject(*(HDC__**)(c), hFont);
 
-        return h;
+
+        *(HWND__**)(_This) = hWnd;
+
+
+        WTL.CEdit* result = _This;
+
+
+        return result;
     }
 
-    internal static unsafe HDC__* CDCToHdc(WTL.CDC* c)
+    internal static unsafe WTL.ef* mre(WTL.ef* _This, HWND__* hWnd)
     {
-        HDC__* h;
-
-        h = *(HDC__**)(c);
 
 
-        return h;
+        *(HWND__**)(_This) = hWnd;
+
+
+        WTL.ef* result = _This;
+
+
+        return result;
     }
 
-    internal static unsafe HDC__* DetachDC(WTL.CDC* c)
+    internal static unsafe int CDCGetTextMetrics(WTL.CDC* _This, tagTEXTMETRICW* lpMetrics)
     {
-        HDC__* h;
-        HDC__* n = *(HDC__**)(c);
+        int result = GetTextMetrics(*(HDC__**)(_This), lpMetrics);
 
-
-        *(HDC__**)(c) = null;
-
-
-        h = n;
-
-
-        return h;
+        return result;
     }
 
-    internal static unsafe void DestroyDC(WTL.CDC* c)
+    internal static unsafe HFONT__* SelectFont(WTL.CDC* _This, HFONT__* hFont)
     {
-        if (*(HDC__**)(c) != null)
+        HFONT__* result = (HFONT__*)SelectObject(*(HDC__**)(_This), hFont);
+
+        return result;
+    }
+
+    internal static unsafe HDC__* CDCToHdc(WTL.CDC* _This)
+    {
+        HDC__* result;
+
+        result = *(HDC__**)(_This);
+
+
+        return result;
+    }
+
+    internal static unsafe HDC__* DetachDC(WTL.CDC* _This)
+    {
+        HDC__* result = *(HDC__**)(_This);
+
+
+        *(HDC__**)(_This) = null;
+
+
+        return result;
+    }
+
+    internal static unsafe void DestroyDC(WTL.CDC* _This)
+    {
+        if (*(HDC__**)(_This) != null)
         {
-            DeleteDC(DetachDC(c));
+            DeleteDC(DetachDC(_This));
         }
 
     }
 
-    internal static unsafe WTL.CDC* AttachDC(WTL.CDC* c, HDC__* hDC)
+    internal static unsafe WTL.CDC* AttachDC(WTL.CDC* _This, HDC__* hDC)
     {
 
 
-        *(HDC__**)(c) = hDC;
+        *(HDC__**)(_This) = hDC;
 
 
-        return c;
+        return _This;
     }
 
-    internal static unsafe HFONT__* CFontToHfont(WTL.CFont* c)
+    internal static unsafe HFONT__* CFontToHfont(WTL.CFont* _This)
     {
-        HFONT__* h;
+        HFONT__* result;
 
-        h = *(HFONT__**)(c);
+        result = *(HFONT__**)(_This);
 
 
-        return h;
+        return result;
     }
 
-    internal static unsafe HFONT__* CFontHandleToHfont(WTL.CFontHandle* c)
+    internal static unsafe HFONT__* CFontHandleToHfont(WTL.CFontHandle* _This)
     {
-        HFONT__* h;
+        HFONT__* result;
 
-        h = *(HFONT__**)(c);
+        result = *(HFONT__**)(_This);
 
 
-        return h;
+        return result;
     }
 
-    internal static unsafe void DestroyFontHandle(WTL.CFontHandle* c)
+    internal static unsafe void DestroyFontHandle(WTL.CFontHandle* _This)
     {
     }
 
-    internal static unsafe WTL.CFontHandle* AttachFontHandle(WTL.CFontHandle* c, HFONT__* hFont)
+    internal static unsafe WTL.CFontHandle* AttachFontHandle(WTL.CFontHandle* _This, HFONT__* hFont)
     {
 
 
-        *(HFONT__**)(c) = hFont;
+        *(HFONT__**)(_This) = hFont;
 
 
-        return c;
+        return _This;
     }
 
-    internal static unsafe int CFontHandleDeleteObject(WTL.CFontHandle* c)
+    internal static unsafe int CFontHandleDeleteObject(WTL.CFontHandle* _This)
     {
-        int h = DeleteObject(*(HFONT__**)(c));
+        int result = DeleteObject(*(HFONT__**)(_This));
 
 
-        if (h != 0)
+        if (result != 0)
         {
 
 
-            *(HFONT__**)(c) = null;
+            *(HFONT__**)(_This) = null;
 
 
         }
 
-        int n = h;
-
-
-        return n;
+        return result;
     }
 
-    internal static unsafe void FormatV(ATL.CString* c, char* pszFormat, sbyte* args)
+    internal static unsafe void FormatV(ATL.CString* _This, char* pszFormat, sbyte* args)
     {
 
         if (pszFormat == null)
@@ -885,47 +855,47 @@ partial class Module1
             AtlThrow(unchecked((int)(0x80070057)));
         }
 
-        int h = GetFormattedLength(pszFormat, args);
+        int nLength = GetFormattedLength(pszFormat, args);
 
 
-        if (h < 0)
+        if (nLength < 0)
         {
             AtlThrow(unchecked((int)(0x80004005)));
         }
 
-        char* n = GetBuffer((ATL.CSimpleString*)(c), h);
+        char* pszBuffer = GetBuffer((ATL.CSimpleString*)(_This), nLength);
 
 
-        Format(n, (ulong)(h + 1), pszFormat, args);
+        Format(pszBuffer, (ulong)(nLength + 1), pszFormat, args);
 
 
-        ReleaseBuffer((ATL.CSimpleString*)(c), h);
+        ReleaseBuffer((ATL.CSimpleString*)(_This), nLength);
 
     }
 
     internal static unsafe char* wcsrchr(char* _String, char _C)
     {
-        char* c = CrtWcsrchr(_String, _C);
+        char* result = CrtWcsrchr(_String, _C);
 
 
-        return c;
+        return result;
     }
 
-    internal static unsafe void SwapAll(std._Container_base0* c, std._Container_base0* A_0)
+    internal static unsafe void SwapAll(std._Container_base0* _This, std._Container_base0* _Right)
     {
     }
 
-    internal static unsafe void Adopt(std._Iterator_base0* c, void* A_0)
+    internal static unsafe void Adopt(std._Iterator_base0* _This, void* _Parent)
     {
     }
     internal static unsafe char* T2CW(char* lp)
     {
-        char* c;
+        char* result;
 
-        c = lp;
+        result = lp;
 
 
-        return c;
+        return result;
     }
 
 
@@ -933,817 +903,807 @@ partial class Module1
     {
 
 
-        bool c = IsWindowsVersionOrGreater(6, 0, 0);
+        bool result = IsWindowsVersionOrGreater(6, 0, 0);
 
 
-        return c;
+        return result;
     }
 
 
     internal static bool IsVista()
     {
-        bool c;
+        bool result;
 
 
-        c = IsWindowsVistaOrGreater();
+        result = IsWindowsVistaOrGreater();
 
 
-        return c;
+        return result;
     }
 
     internal static int SizeOfToolInfo()
     {
-        int c;
+        int result;
 
-        c = 72;
+        result = 72;
 
         if (!IsVista())
         {
-            c = 64;
+            result = 64;
         }
 
-        int h = c;
-
-
-        return h;
+        return result;
     }
 
-    internal static unsafe ATL._U_RECT* InitURect(ATL._U_RECT* c, tagRECT* lpRect)
+    internal static unsafe ATL._U_RECT* InitURect(ATL._U_RECT* _This, tagRECT* lpRect)
     {
 
 
-        *(tagRECT**)(c) = lpRect;
+        *(tagRECT**)(_This) = lpRect;
 
 
-        return c;
+        return _This;
     }
 
-    internal static unsafe ATL._U_RECT* InitURectFromReference(ATL._U_RECT* c, tagRECT* rc)
+    internal static unsafe ATL._U_RECT* InitURectFromReference(ATL._U_RECT* _This, tagRECT* rc)
     {
 
 
-        *(tagRECT**)(c) = rc;
+        *(tagRECT**)(_This) = rc;
 
 
-        return c;
+        return _This;
     }
 
-    internal static unsafe ATL._U_MENUorID* InitUMenuOrID(ATL._U_MENUorID* c, HMENU__* hMenu)
+    internal static unsafe ATL._U_MENUorID* InitUMenuOrID(ATL._U_MENUorID* _This, HMENU__* hMenu)
     {
 
 
-        *(HMENU__**)(c) = hMenu;
+        *(HMENU__**)(_This) = hMenu;
 
 
-        return c;
+        return _This;
     }
 
-    internal static unsafe ATL._U_MENUorID* InitUMenuOrID(ATL._U_MENUorID* c, uint nID)
+    internal static unsafe ATL._U_MENUorID* InitUMenuOrID(ATL._U_MENUorID* _This, uint nID)
     {
 
 
-        *(ulong*)(c) = nID;
+        *(ulong*)(_This) = nID;
 
 
-        return c;
+        return _This;
     }
 
-    internal static unsafe int CWindowDestroyWindow(ATL.CWindow* c)
+    internal static unsafe int CWindowDestroyWindow(ATL.CWindow* _This)
     {
-        int h;
+        int result;
 
-        if (DestroyWindow(*(HWND__**)(c)) == 0)
+        if (DestroyWindow(*(HWND__**)(_This)) == 0)
         {
-            h = 0;
+            result = 0;
         }
         else
         {
 
 
-            *(HWND__**)(c) = null;
+            *(HWND__**)(_This) = null;
 
 
-            h = 1;
+            result = 1;
         }
 
-        return h;
+        return result;
     }
 
-    internal static unsafe uint GetStyle(ATL.CWindow* c)
+    internal static unsafe uint GetStyle(ATL.CWindow* _This)
     {
-        uint h = (uint)(GetWindowLongW(*(HWND__**)(c), -16));
+        uint result = (uint)(GetWindowLongW(*(HWND__**)(_This), -16));
 
-        return h;
+        return result;
     }
 
-    internal static unsafe int CWindowGetWindowText(ATL.CWindow* c, char* lpszStringBuf, int nMaxCount)
+    internal static unsafe int CWindowGetWindowText(ATL.CWindow* _This, char* lpszStringBuf, int nMaxCount)
     {
-        int h = GetWindowTextW(*(HWND__**)(c), lpszStringBuf, nMaxCount);
+        int result = GetWindowTextW(*(HWND__**)(_This), lpszStringBuf, nMaxCount);
 
-        return h;
+        return result;
     }
 
-    internal static unsafe int CWindowShowWindow(ATL.CWindow* c, int nCmdShow)
+    internal static unsafe int CWindowShowWindow(ATL.CWindow* _This, int nCmdShow)
     {
-        int h = ShowWindow(*(HWND__**)(c), nCmdShow);
+        int result = ShowWindow(*(HWND__**)(_This), nCmdShow);
 
-        return h;
+        return result;
     }
 
-    internal static unsafe int CWindowMessageBox(ATL.CWindow* c, char* lpszText, char* lpszCaption, uint nType)
+    internal static unsafe int CWindowMessageBox(ATL.CWindow* _This, char* lpszText, char* lpszCaption, uint nType)
     {
-        int h = MessageBox(*(HWND__**)(c), lpszText, lpszCaption, nType);
+        int result = MessageBox(*(HWND__**)(_This), lpszText, lpszCaption, nType);
 
-        return h;
+        return result;
     }
 
-    internal static unsafe int CWindowIsWindow(ATL.CWindow* c)
+    internal static unsafe int CWindowIsWindow(ATL.CWindow* _This)
     {
-        int h = IsWindow(*(HWND__**)(c));
+        int result = IsWindow(*(HWND__**)(_This));
 
-        return h;
+        return result;
     }
 
-    internal static unsafe WTL.CFolderDialog* InitFolderDialog(WTL.CFolderDialog* c, HWND__* hWndParent, char* lpstrTitle, uint uFlags)
-    {
-
-        InitFolderDialogImpl((WTL.CFolderDialogImpl*)(c), hWndParent, lpstrTitle, uFlags);
-
-
-        return c;
-    }
-
-    internal static unsafe WTL.CToolInfo* InitToolInfo(WTL.CToolInfo* c, uint nFlags, HWND__* hWnd, uint nIDTool, tagRECT* lpRect, char* lpstrText, long lUserParam)
+    internal static unsafe WTL.CFolderDialog* InitFolderDialog(WTL.CFolderDialog* _This, HWND__* hWndParent, char* lpstrTitle, uint uFlags)
     {
 
-        CToolInfoInit(c, nFlags, hWnd, nIDTool, lpRect, lpstrText, lUserParam);
+        InitFolderDialogImpl((WTL.CFolderDialogImpl*)(_This), hWndParent, lpstrTitle, uFlags);
 
 
-        return c;
+        return _This;
     }
 
-    internal static unsafe void DestroyWaitCursor(WTL.CWaitCursor* c)
+    internal static unsafe WTL.CToolInfo* InitToolInfo(WTL.CToolInfo* _This, uint nFlags, HWND__* hWnd, uint nIDTool, tagRECT* lpRect, char* lpstrText, long lUserParam)
     {
-        RestoreWaitCursor(c);
+
+        CToolInfoInit(_This, nFlags, hWnd, nIDTool, lpRect, lpstrText, lUserParam);
+
+
+        return _This;
+    }
+
+    internal static unsafe void DestroyWaitCursor(WTL.CWaitCursor* _This)
+    {
+        RestoreWaitCursor(_This);
 
     }
 
-    internal static unsafe long OnBOPageMessage(CWizardFileBOPage* c, uint uMsg, ulong wParam, long lParam, int* bHandled)
+    internal static unsafe long OnBOPageMessage(CWizardFileBOPage* pThis, uint uMsg, ulong wParam, long lParam, int* bHandled)
     {
 
 
         *bHandled = 0;
 
 
-        HandleBOPageMessage(c);
+        HandleBOPageMessage(pThis);
 
 
-        long h = 0;
+        long result = 0;
 
 
-        return h;
+        return result;
     }
 
-    internal static unsafe void DestroyFolderDialog(WTL.CFolderDialog* c)
+    internal static unsafe void DestroyFolderDialog(WTL.CFolderDialog* _This)
     {
-        DestroyFolderDialogImpl((WTL.CFolderDialogImpl*)(c));
-
-    }
-
-    internal static unsafe long OnBOPageCommand1(CWizardFileBOPage* c, ushort A_0, ushort A_1, HWND__* A_2, int* A_3)
-    {
-
-        HandleBOPageCommand1(c);
-
-
-        long h = 0;
-
-
-        return h;
-    }
-
-    internal static unsafe long OnBOPageCommand2(CWizardFileBOPage* c, ushort A_0, ushort A_1, HWND__* A_2, int* A_3)
-    {
-
-        HandleBOPageCommand2(c);
-
-
-        long h = 0;
-
-
-        return h;
-    }
-
-    internal static unsafe long OnBOPageCommand3(CWizardFileBOPage* c, ushort A_0, ushort A_1, HWND__* A_2, int* A_3)
-    {
-
-        HandleBOPageCommand3(c);
-
-
-        long h = 0;
-
-
-        return h;
-    }
-
-    internal static unsafe void HandleBOPageMessage(CWizardFileBOPage* c)
-    {
+        DestroyFolderDialogImpl((WTL.CFolderDialogImpl*)(_This));
 
     }
 
-    internal static unsafe FolderParams* FolderParamsVectorAt(std.FolderParamsVector* c, ulong _Pos)
+    internal static unsafe long OnBOPageCommand1(CWizardFileBOPage* pThis, ushort wNotifyCode, ushort wID, HWND__* hWndCtl, int* bHandled)
     {
-        FolderParams* h = (FolderParams*)((byte*)(*(FolderParams**)(FolderParamsFirst((std.FolderParamsVectorAlloc*)(c)))) + ((long)(_Pos) * 64));
+
+        HandleBOPageCommand1(pThis);
 
 
-        return h;
+        long result = 0;
+
+
+        return result;
     }
 
-    internal static unsafe ulong FolderParamsSize(std.FolderParamsVector* c)
+    internal static unsafe long OnBOPageCommand2(CWizardFileBOPage* pThis, ushort wNotifyCode, ushort wID, HWND__* hWndCtl, int* bHandled)
     {
-        ulong h = (ulong)((long)(*(FolderParams**)(FolderParamsLastConst((std.FolderParamsVectorAlloc*)(c)))) - (long)(*(FolderParams**)(FolderParamsFirstConst((std.FolderParamsVectorAlloc*)(c)))) >> 6);
+
+        HandleBOPageCommand2(pThis);
 
 
-        return h;
+        long result = 0;
+
+
+        return result;
     }
 
-    internal static unsafe std.FolderParamsIterator* FolderParamsVectorBegin(std.FolderParamsVector* c, std.FolderParamsIterator* h)
+    internal static unsafe long OnBOPageCommand3(CWizardFileBOPage* pThis, ushort wNotifyCode, ushort wID, HWND__* hWndCtl, int* bHandled)
     {
 
-        InitFolderParamsIterator(h, *(FolderParams**)(FolderParamsFirst((std.FolderParamsVectorAlloc*)(c))), (std._Container_base0*)(AddressOfFolderParamsVectorData(FolderParamsVectorData((std.FolderParamsVectorAlloc*)(c)))));
+        HandleBOPageCommand3(pThis);
 
 
-        std.FolderParamsIterator* n = h;
+        long result = 0;
 
 
-        return n;
+        return result;
     }
 
-    internal static unsafe void PushBackFolderParams(std.FolderParamsVector* c, FolderParams* _Val)
+    internal static unsafe void HandleBOPageMessage(CWizardFileBOPage* pThis)
     {
-
-        EmplaceBackFolderParams(c, _Val);
 
     }
 
-    internal static unsafe void EmplaceBackFolderParams(std.FolderParamsVector* c, FolderParams* h)
+    internal static unsafe FolderParams* FolderParamsVectorAt(std.FolderParamsVector* _This, ulong _Pos)
     {
-        if (FolderParamsHasUnusedCapacity(c))
+        FolderParams* result = (FolderParams*)((byte*)(*FolderParamsFirst((std.FolderParamsVectorAlloc*)(_This))) + ((long)(_Pos) * 64));
+
+
+        return result;
+    }
+
+    internal static unsafe ulong FolderParamsSize(std.FolderParamsVector* _This)
+    {
+        ulong result = (ulong)((long)(*FolderParamsLastConst((std.FolderParamsVectorAlloc*)(_This))) - (long)(*FolderParamsFirstConst((std.FolderParamsVectorAlloc*)(_This))) >> 6);
+
+
+        return result;
+    }
+
+    internal static unsafe std.FolderParamsIterator* FolderParamsVectorBegin(std.FolderParamsVector* _This, std.FolderParamsIterator* _Iterator)
+    {
+
+        InitFolderParamsIterator(_Iterator, *FolderParamsFirst((std.FolderParamsVectorAlloc*)(_This)), (std._Container_base0*)(AddressOfFolderParamsVectorData(FolderParamsVectorData((std.FolderParamsVectorAlloc*)(_This)))));
+
+
+        std.FolderParamsIterator* result = _Iterator;
+
+
+        return result;
+    }
+
+    internal static unsafe void PushBackFolderParams(std.FolderParamsVector* _This, FolderParams* _Val)
+    {
+
+        EmplaceBackFolderParams(_This, _Val);
+
+    }
+
+    internal static unsafe void EmplaceBackFolderParams(std.FolderParamsVector* _This, FolderParams* _Val)
+    {
+        if (FolderParamsHasUnusedCapacity(_This))
         {
 
-            EmplaceFolderParamsInCapacity(c, ForwardConstFolderParams(h));
+            EmplaceFolderParamsInCapacity(_This, ForwardConstFolderParams(_Val));
 
         }
         else
         {
 
-            FolderParams* n = EmplaceFolderParamsReallocate(c, *(FolderParams**)(FolderParamsLast((std.FolderParamsVectorAlloc*)(c))), ForwardConstFolderParams(h));
+            EmplaceFolderParamsReallocate(_This, *FolderParamsLast((std.FolderParamsVectorAlloc*)(_This)), ForwardConstFolderParams(_Val));
 
         }
     }
 
-    internal static unsafe void EmplaceFolderParamsInCapacity(std.FolderParamsVector* c, FolderParams* h)
+    internal static unsafe void EmplaceFolderParamsInCapacity(std.FolderParamsVector* _This, FolderParams* _Val)
     {
 
-        ConstructFolderParamsCopy(FolderParamsAllocator((std.FolderParamsVectorAlloc*)(c)), UnfancyFolderParams(*(FolderParams**)(FolderParamsLast((std.FolderParamsVectorAlloc*)(c)))), ForwardConstFolderParams(h));
+        ConstructFolderParamsCopy(FolderParamsAllocator((std.FolderParamsVectorAlloc*)(_This)), UnfancyFolderParams(*FolderParamsLast((std.FolderParamsVectorAlloc*)(_This))), ForwardConstFolderParams(_Val));
 
 
-        OrphanFolderParamsRange(c, *(FolderParams**)(FolderParamsLast((std.FolderParamsVectorAlloc*)(c))), *(FolderParams**)(FolderParamsLast((std.FolderParamsVectorAlloc*)(c))));
+        OrphanFolderParamsRange(_This, *FolderParamsLast((std.FolderParamsVectorAlloc*)(_This)), *FolderParamsLast((std.FolderParamsVectorAlloc*)(_This)));
 
 
-        FolderParams* n = *(FolderParams**)(FolderParamsLast((std.FolderParamsVectorAlloc*)(c)));
-        FolderParams** p = FolderParamsLast((std.FolderParamsVectorAlloc*)(c));
+        FolderParams** _Last = FolderParamsLast((std.FolderParamsVectorAlloc*)(_This));
 
 
-        *(FolderParams**)(p) = (FolderParams*)((byte*)(*(FolderParams**)(p)) + 64);
+        *_Last = (FolderParams*)((byte*)(*_Last) + 64);
 
     }
 
-    internal static unsafe void DestroyFolderParamsVector(std.FolderParamsVector* c)
+    internal static unsafe void DestroyFolderParamsVector(std.FolderParamsVector* _This)
     {
 
-        TidyFolderParamsVector(c);
+        TidyFolderParamsVector(_This);
 
     }
 
-    internal static unsafe std.FolderParamsVector* InitFolderParamsVector(std.FolderParamsVector* c)
+    internal static unsafe std.FolderParamsVector* InitFolderParamsVector(std.FolderParamsVector* _This)
     {
 
-        InitFolderParamsVectorVal((std.FolderParamsVectorAlloc*)(c));
+        InitFolderParamsVectorVal((std.FolderParamsVectorAlloc*)(_This));
 
 
-        return c;
+        return _This;
     }
 
-    internal static unsafe ExcludedFolder* ExcludedFolderVectorAt(std.ExcludedFolderVector* c, ulong _Pos)
+    internal static unsafe ExcludedFolder* ExcludedFolderVectorAt(std.ExcludedFolderVector* _This, ulong _Pos)
     {
-        ExcludedFolder* h = (ExcludedFolder*)((byte*)(*(ExcludedFolder**)(ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)(c)))) + ((long)(_Pos) * 72));
+        ExcludedFolder* result = (ExcludedFolder*)((byte*)(*ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)(_This))) + ((long)(_Pos) * 72));
 
 
-        return h;
+        return result;
     }
 
-    internal static unsafe ulong ExcludedFolderSize(std.ExcludedFolderVector* c)
+    internal static unsafe ulong ExcludedFolderSize(std.ExcludedFolderVector* _This)
     {
-        ulong h = (ulong)(((long)(*(ExcludedFolder**)(ExcludedFolderLastConst((std.ExcludedFolderVectorAlloc*)(c)))) - (long)(*(ExcludedFolder**)(ExcludedFolderFirstConst((std.ExcludedFolderVectorAlloc*)(c))))) / 72);
+        ulong result = (ulong)(((long)(*ExcludedFolderLastConst((std.ExcludedFolderVectorAlloc*)(_This))) - (long)(*ExcludedFolderFirstConst((std.ExcludedFolderVectorAlloc*)(_This)))) / 72);
 
 
-        return h;
+        return result;
     }
 
-    internal static unsafe void PushBackExcludedFolder(std.ExcludedFolderVector* c, ExcludedFolder* _Val)
+    internal static unsafe void PushBackExcludedFolder(std.ExcludedFolderVector* _This, ExcludedFolder* _Val)
     {
 
-        EmplaceBackExcludedFolder(c, _Val);
+        EmplaceBackExcludedFolder(_This, _Val);
 
     }
 
-    internal static unsafe void EmplaceBackExcludedFolder(std.ExcludedFolderVector* c, ExcludedFolder* h)
+    internal static unsafe void EmplaceBackExcludedFolder(std.ExcludedFolderVector* _This, ExcludedFolder* _Val)
     {
-        if (ExcludedFolderHasUnusedCapacity(c))
+        if (ExcludedFolderHasUnusedCapacity(_This))
         {
 
-            EmplaceExcludedFolderInCapacity(c, ForwardConstExcludedFolder(h));
+            EmplaceExcludedFolderInCapacity(_This, ForwardConstExcludedFolder(_Val));
 
         }
         else
         {
 
-            ExcludedFolder* n = EmplaceExcludedFolderReallocate(c, *(ExcludedFolder**)(ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)(c))), ForwardConstExcludedFolder(h));
+            EmplaceExcludedFolderReallocate(_This, *ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)(_This)), ForwardConstExcludedFolder(_Val));
 
         }
     }
 
-    internal static unsafe void EmplaceExcludedFolderInCapacity(std.ExcludedFolderVector* c, ExcludedFolder* h)
+    internal static unsafe void EmplaceExcludedFolderInCapacity(std.ExcludedFolderVector* _This, ExcludedFolder* _Val)
     {
 
-        ConstructExcludedFolderCopy(ExcludedFolderAllocator((std.ExcludedFolderVectorAlloc*)(c)), UnfancyExcludedFolder(*(ExcludedFolder**)(ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)(c)))), ForwardConstExcludedFolder(h));
+        ConstructExcludedFolderCopy(ExcludedFolderAllocator((std.ExcludedFolderVectorAlloc*)(_This)), UnfancyExcludedFolder(*ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)(_This))), ForwardConstExcludedFolder(_Val));
 
 
-        OrphanExcludedFolderRange(c, *(ExcludedFolder**)(ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)(c))), *(ExcludedFolder**)(ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)(c))));
+        OrphanExcludedFolderRange(_This, *ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)(_This)), *ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)(_This)));
 
 
-        ExcludedFolder* n = *(ExcludedFolder**)(ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)(c)));
-        ExcludedFolder** p = ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)(c));
+        ExcludedFolder** _Last = ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)(_This));
 
 
-        *(ExcludedFolder**)(p) = (ExcludedFolder*)((byte*)(*(ExcludedFolder**)(p)) + 72);
+        *_Last = (ExcludedFolder*)((byte*)(*_Last) + 72);
 
     }
 
-    internal static unsafe void DestroyExcludedFolderVector(std.ExcludedFolderVector* c)
+    internal static unsafe void DestroyExcludedFolderVector(std.ExcludedFolderVector* _This)
     {
 
-        TidyExcludedFolderVector(c);
+        TidyExcludedFolderVector(_This);
 
     }
 
-    internal static unsafe std.ExcludedFolderVector* InitExcludedFolderVector(std.ExcludedFolderVector* c)
+    internal static unsafe std.ExcludedFolderVector* InitExcludedFolderVector(std.ExcludedFolderVector* _This)
     {
 
-        InitExcludedFolderVectorVal((std.ExcludedFolderVectorAlloc*)(c));
+        InitExcludedFolderVectorVal((std.ExcludedFolderVectorAlloc*)(_This));
 
 
-        return c;
+        return _This;
     }
 
-    internal static unsafe IncludedFolder* IncludedFolderVectorAt(std.IncludedFolderVector* c, ulong _Pos)
+    internal static unsafe IncludedFolder* IncludedFolderVectorAt(std.IncludedFolderVector* _This, ulong _Pos)
     {
-        IncludedFolder* h = (IncludedFolder*)((byte*)(*(IncludedFolder**)(IncludedFolderFirst((std.IncludedFolderVectorAlloc*)(c)))) + ((long)(_Pos) * 80));
+        IncludedFolder* result = (IncludedFolder*)((byte*)(*IncludedFolderFirst((std.IncludedFolderVectorAlloc*)(_This))) + ((long)(_Pos) * 80));
 
 
-        return h;
+        return result;
     }
 
-    internal static unsafe ulong IncludedFolderSize(std.IncludedFolderVector* c)
+    internal static unsafe ulong IncludedFolderSize(std.IncludedFolderVector* _This)
     {
-        ulong h = (ulong)(((long)(*(IncludedFolder**)(IncludedFolderLastConst((std.IncludedFolderVectorAlloc*)(c)))) - (long)(*(IncludedFolder**)(IncludedFolderFirstConst((std.IncludedFolderVectorAlloc*)(c))))) / 80);
+        ulong result = (ulong)(((long)(*IncludedFolderLastConst((std.IncludedFolderVectorAlloc*)(_This))) - (long)(*IncludedFolderFirstConst((std.IncludedFolderVectorAlloc*)(_This)))) / 80);
 
 
-        return h;
+        return result;
     }
 
-    internal static unsafe void PushBackIncludedFolder(std.IncludedFolderVector* c, IncludedFolder* _Val)
+    internal static unsafe void PushBackIncludedFolder(std.IncludedFolderVector* _This, IncludedFolder* _Val)
     {
 
-        EmplaceBackIncludedFolder(c, _Val);
+        EmplaceBackIncludedFolder(_This, _Val);
 
     }
 
-    internal static unsafe void EmplaceBackIncludedFolder(std.IncludedFolderVector* c, IncludedFolder* h)
+    internal static unsafe void EmplaceBackIncludedFolder(std.IncludedFolderVector* _This, IncludedFolder* _Val)
     {
-        if (IncludedFolderHasUnusedCapacity(c))
+        if (IncludedFolderHasUnusedCapacity(_This))
         {
 
-            EmplaceIncludedFolderInCapacity(c, ForwardConstIncludedFolder(h));
+            EmplaceIncludedFolderInCapacity(_This, ForwardConstIncludedFolder(_Val));
 
         }
         else
         {
 
-            IncludedFolder* n = EmplaceIncludedFolderReallocate(c, *(IncludedFolder**)(IncludedFolderLast((std.IncludedFolderVectorAlloc*)(c))), ForwardConstIncludedFolder(h));
+            EmplaceIncludedFolderReallocate(_This, *IncludedFolderLast((std.IncludedFolderVectorAlloc*)(_This)), ForwardConstIncludedFolder(_Val));
 
         }
     }
 
-    internal static unsafe void EmplaceIncludedFolderInCapacity(std.IncludedFolderVector* c, IncludedFolder* h)
+    internal static unsafe void EmplaceIncludedFolderInCapacity(std.IncludedFolderVector* _This, IncludedFolder* _Val)
     {
 
-        ConstructIncludedFolderCopy(IncludedFolderAllocator((std.IncludedFolderVectorAlloc*)(c)), UnfancyIncludedFolder(*(IncludedFolder**)(IncludedFolderLast((std.IncludedFolderVectorAlloc*)(c)))), ForwardConstIncludedFolder(h));
+        ConstructIncludedFolderCopy(IncludedFolderAllocator((std.IncludedFolderVectorAlloc*)(_This)), UnfancyIncludedFolder(*IncludedFolderLast((std.IncludedFolderVectorAlloc*)(_This))), ForwardConstIncludedFolder(_Val));
 
 
-        OrphanIncludedFolderRange(c, *(IncludedFolder**)(IncludedFolderLast((std.IncludedFolderVectorAlloc*)(c))), *(IncludedFolder**)(IncludedFolderLast((std.IncludedFolderVectorAlloc*)(c))));
+        OrphanIncludedFolderRange(_This, *IncludedFolderLast((std.IncludedFolderVectorAlloc*)(_This)), *IncludedFolderLast((std.IncludedFolderVectorAlloc*)(_This)));
 
 
-        IncludedFolder* n = *(IncludedFolder**)(IncludedFolderLast((std.IncludedFolderVectorAlloc*)(c)));
-        IncludedFolder** p = IncludedFolderLast((std.IncludedFolderVectorAlloc*)(c));
+        IncludedFolder** _Last = IncludedFolderLast((std.IncludedFolderVectorAlloc*)(_This));
 
 
-        *(IncludedFolder**)(p) = (IncludedFolder*)((byte*)(*(IncludedFolder**)(p)) + 80);
+        *_Last = (IncludedFolder*)((byte*)(*_Last) + 80);
 
     }
 
-    internal static unsafe void DestroyIncludedFolderVector(std.IncludedFolderVector* c)
+    internal static unsafe void DestroyIncludedFolderVector(std.IncludedFolderVector* _This)
     {
 
-        TidyIncludedFolderVector(c);
+        TidyIncludedFolderVector(_This);
 
     }
 
-    internal static unsafe std.IncludedFolderVector* InitIncludedFolderVector(std.IncludedFolderVector* c)
+    internal static unsafe std.IncludedFolderVector* InitIncludedFolderVector(std.IncludedFolderVector* _This)
     {
 
-        InitIncludedFolderVectorVal((std.IncludedFolderVectorAlloc*)(c));
+        InitIncludedFolderVectorVal((std.IncludedFolderVectorAlloc*)(_This));
 
 
-        return c;
+        return _This;
     }
 
-    internal static unsafe std.wstring* StringVectorAt(std.StringVector* c, ulong _Pos)
+    internal static unsafe std.wstring* StringVectorAt(std.StringVector* _This, ulong _Pos)
     {
-        std.wstring* h = (std.wstring*)((byte*)(*(std.wstring**)(StringFirst((std.StringVectorAlloc*)(c)))) + ((long)(_Pos) * 32));
+        std.wstring* result = (std.wstring*)((byte*)(*StringFirst((std.StringVectorAlloc*)(_This))) + ((long)(_Pos) * 32));
 
 
-        return h;
+        return result;
     }
 
-    internal static unsafe ulong StringSize(std.StringVector* c)
+    internal static unsafe ulong StringSize(std.StringVector* _This)
     {
-        ulong h = (ulong)((long)(*(std.wstring**)(StringLastConst((std.StringVectorAlloc*)(c)))) - (long)(*(std.wstring**)(StringFirstConst((std.StringVectorAlloc*)(c)))) >> 5);
+        ulong result = (ulong)((long)(*StringLastConst((std.StringVectorAlloc*)(_This))) - (long)(*StringFirstConst((std.StringVectorAlloc*)(_This))) >> 5);
 
 
-        return h;
+        return result;
     }
 
-    internal static unsafe std.StringIterator* StringVectorBegin(std.StringVector* c, std.StringIterator* h)
+    internal static unsafe std.StringIterator* StringVectorBegin(std.StringVector* _This, std.StringIterator* _Iterator)
     {
 
-        InitStringIterator(h, *(std.wstring**)(StringFirst((std.StringVectorAlloc*)(c))), (std._Container_base0*)(AddressOfStringVectorData(StringVectorData((std.StringVectorAlloc*)(c)))));
+        InitStringIterator(_Iterator, *StringFirst((std.StringVectorAlloc*)(_This)), (std._Container_base0*)(AddressOfStringVectorData(StringVectorData((std.StringVectorAlloc*)(_This)))));
 
 
-        std.StringIterator* n = h;
+        std.StringIterator* result = _Iterator;
 
 
-        return n;
+        return result;
     }
 
-    internal static unsafe std.StringVector* CopyAssignStringVector(std.StringVector* c, std.StringVector* _Right)
+    internal static unsafe std.StringVector* CopyAssignStringVector(std.StringVector* _This, std.StringVector* _Right)
     {
-        if (c != AddressOfConstStringVector(_Right))
+        if (_This != AddressOfConstStringVector(_Right))
         {
 
-            CopyStringAllocator((std.StringVectorAlloc*)(c), StringAllocatorConst((std.StringVectorAlloc*)(_Right)));
+            CopyStringAllocator((std.StringVectorAlloc*)(_This), StringAllocatorConst((std.StringVectorAlloc*)(_Right)));
 
 
-            AssignStrings(c, *(std.wstring**)(StringFirstConst((std.StringVectorAlloc*)(_Right))), *(std.wstring**)(StringLastConst((std.StringVectorAlloc*)(_Right))));
+            AssignStrings(_This, *StringFirstConst((std.StringVectorAlloc*)(_Right)), *StringLastConst((std.StringVectorAlloc*)(_Right)));
 
 
         }
-        std.StringVector* h = c;
+        std.StringVector* result = _This;
 
 
-        return h;
+        return result;
     }
 
-    internal static unsafe void PushBackString(std.StringVector* c, std.wstring* _Val)
+    internal static unsafe void PushBackString(std.StringVector* _This, std.wstring* _Val)
     {
 
-        EmplaceBackString(c, ForwardStringRvalue(_Val));
+        EmplaceBackString(_This, ForwardStringRvalue(_Val));
 
     }
 
-    internal static unsafe void EmplaceBackString(std.StringVector* c, std.wstring* h)
+    internal static unsafe void EmplaceBackString(std.StringVector* _This, std.wstring* _Val)
     {
-        if (StringHasUnusedCapacity(c))
+        if (StringHasUnusedCapacity(_This))
         {
 
-            EmplaceStringInCapacity(c, ForwardStringRvalue(h));
+            EmplaceStringInCapacity(_This, ForwardStringRvalue(_Val));
 
         }
         else
         {
 
-            std.wstring* n = EmplaceStringReallocate(c, *(std.wstring**)(StringLast((std.StringVectorAlloc*)(c))), ForwardStringRvalue(h));
+            EmplaceStringReallocate(_This, *StringLast((std.StringVectorAlloc*)(_This)), ForwardStringRvalue(_Val));
 
         }
     }
 
-    internal static unsafe void EmplaceStringInCapacity(std.StringVector* c, std.wstring* h)
+    internal static unsafe void EmplaceStringInCapacity(std.StringVector* _This, std.wstring* _Val)
     {
 
-        ConstructStringFromRvalue(StringAllocator((std.StringVectorAlloc*)(c)), UnfancyString(*(std.wstring**)(StringLast((std.StringVectorAlloc*)(c)))), ForwardStringRvalue(h));
+        ConstructStringFromRvalue(StringAllocator((std.StringVectorAlloc*)(_This)), UnfancyString(*StringLast((std.StringVectorAlloc*)(_This))), ForwardStringRvalue(_Val));
 
 
-        OrphanStringRange(c, *(std.wstring**)(StringLast((std.StringVectorAlloc*)(c))), *(std.wstring**)(StringLast((std.StringVectorAlloc*)(c))));
+        OrphanStringRange(_This, *StringLast((std.StringVectorAlloc*)(_This)), *StringLast((std.StringVectorAlloc*)(_This)));
 
 
-        std.wstring* n = *(std.wstring**)(StringLast((std.StringVectorAlloc*)(c)));
-        std.wstring** p = StringLast((std.StringVectorAlloc*)(c));
+        std.wstring** _Last = StringLast((std.StringVectorAlloc*)(_This));
 
 
-        *(std.wstring**)(p) = (std.wstring*)((byte*)(*(std.wstring**)(p)) + 32);
+        *_Last = (std.wstring*)((byte*)(*_Last) + 32);
 
     }
 
-    internal static unsafe void DestroyStringVector(std.StringVector* c)
+    internal static unsafe void DestroyStringVector(std.StringVector* _This)
     {
 
-        TidyStringVector(c);
+        TidyStringVector(_This);
 
     }
 
-    internal static unsafe std.StringVector* InitStringVector(std.StringVector* c)
+    internal static unsafe std.StringVector* InitStringVector(std.StringVector* _This)
     {
 
-        InitStringVectorVal((std.StringVectorAlloc*)(c));
+        InitStringVectorVal((std.StringVectorAlloc*)(_This));
 
 
-        return c;
+        return _This;
     }
 
-    internal static unsafe void RelayEvent(WTL.CToolTipCtrl* c, tagMSG* lpMsg)
+    internal static unsafe void RelayEvent(WTL.CToolTipCtrl* _This, tagMSG* lpMsg)
     {
-        SendMessage(*(HWND__**)(c), 1031, (ulong)(0), (long)(lpMsg));
-
-    }
-
-    internal static unsafe int AddTool(WTL.CToolTipCtrl* c, tagTOOLINFOW* lpToolInfo)
-    {
-        int h = (int)SendMessage(*(HWND__**)(c), 1074, (ulong)(0), (long)(lpToolInfo));
-
-        return h;
-    }
-
-    internal static unsafe void Activate(WTL.CToolTipCtrl* c, int bActivate)
-    {
-        SendMessage(*(HWND__**)(c), 1025, (ulong)(bActivate), (long)(0));
+        SendMessage(*(HWND__**)(_This), 1031, 0, (long)(lpMsg));
 
     }
 
-    internal static unsafe int SetMaxTipWidth(WTL.CToolTipCtrl* c, int nWidth)
+    internal static unsafe int AddTool(WTL.CToolTipCtrl* _This, tagTOOLINFOW* lpToolInfo)
     {
-        int h = (int)SendMessage(*(HWND__**)(c), 1048, (ulong)(0), nWidth);
+        int result = (int)SendMessage(*(HWND__**)(_This), 1074, 0, (long)(lpToolInfo));
 
-        return h;
+        return result;
     }
 
-    internal static unsafe void SetDelayTime(WTL.CToolTipCtrl* c, uint dwType, int nTime)
+    internal static unsafe void Activate(WTL.CToolTipCtrl* _This, int bActivate)
     {
-        SendMessage(*(HWND__**)(c), 1027, dwType, (uint)((ushort)(nTime)));
-
-    }
-
-    internal static unsafe WTL.kq* mwb(WTL.kq* c, HWND__* hWnd)
-    {
-
-
-        *(HWND__**)(c) = hWnd;
-
-
-        WTL.kq* h = c;
-
-
-        return h;
-    }
-
-    internal static unsafe int DeleteString(WTL.CListBox* c, uint nIndex)
-    {
-        int h = (int)SendMessage(*(HWND__**)(c), 386, (ulong)(nIndex), (long)(0));
-
-        return h;
-    }
-
-    internal static unsafe int AddString(WTL.CListBox* c, char* lpszItem)
-    {
-        int h = (int)SendMessage(*(HWND__**)(c), 384, (ulong)(0), (long)(lpszItem));
-
-        return h;
-    }
-
-    internal static unsafe int GetText(WTL.CListBox* c, int nIndex, char* lpszBuffer)
-    {
-        int h = (int)SendMessage(*(HWND__**)(c), 393, (ulong)(nIndex), (long)(lpszBuffer));
-
-        return h;
-    }
-
-    internal static unsafe int GetSel(WTL.CListBox* c, int nIndex)
-    {
-        int h = (int)SendMessage(*(HWND__**)(c), 391, (ulong)(nIndex), (long)(0));
-
-        return h;
-    }
-
-    internal static unsafe int GetCount(WTL.CListBox* c)
-    {
-        int h = (int)SendMessage(*(HWND__**)(c), 395, (ulong)(0), (long)(0));
-
-        return h;
-    }
-
-    internal static unsafe WTL.CListBox* AttachListBox(WTL.CListBox* c, HWND__* hWnd)
-    {
-
-
-        *(HWND__**)(c) = hWnd;
-
-
-        WTL.CListBox* h = c;
-
-
-        return h;
-    }
-
-    internal static unsafe void SetCheck(WTL.CButton* c, int nCheck)
-    {
-        SendMessage(*(HWND__**)(c), 241, (ulong)(nCheck), (long)(0));
+        SendMessage(*(HWND__**)(_This), 1025, (ulong)(bActivate), 0);
 
     }
 
-    internal static unsafe int GetCheck(WTL.CButton* c)
+    internal static unsafe int SetMaxTipWidth(WTL.CToolTipCtrl* _This, int nWidth)
     {
-        int h = (int)SendMessage(*(HWND__**)(c), 240, (ulong)(0), (long)(0));
+        int result = (int)SendMessage(*(HWND__**)(_This), 1048, 0, nWidth);
 
-        return h;
+        return result;
     }
 
-    internal static unsafe WTL.CButton* AttachButton(WTL.CButton* c, HWND__* hWnd)
+    internal static unsafe void SetDelayTime(WTL.CToolTipCtrl* _This, uint dwType, int nTime)
     {
+        SendMessage(*(HWND__**)(_This), 1027, dwType, (uint)((ushort)(nTime)));
 
-
-        *(HWND__**)(c) = hWnd;
-
-
-        WTL.CButton* h = c;
-
-
-        return h;
     }
 
-    internal static unsafe std.FolderParamsIterator* AdvanceFolderParamsIterator(std.FolderParamsIterator* c, long _Off)
+    internal static unsafe WTL.kq* mwb(WTL.kq* _This, HWND__* hWnd)
     {
 
-        AdvanceFolderParamsConstIterator((std.FolderParamsConstIterator*)(c), _Off);
+
+        *(HWND__**)(_This) = hWnd;
 
 
-        std.FolderParamsIterator* h = c;
+        WTL.kq* result = _This;
 
 
-        return h;
+        return result;
     }
 
-    internal static unsafe std.FolderParamsIterator* InitFolderParamsIterator(std.FolderParamsIterator* c, FolderParams* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe int DeleteString(WTL.CListBox* _This, uint nIndex)
     {
+        int result = (int)SendMessage(*(HWND__**)(_This), 386, nIndex, 0);
 
-        InitFolderParamsConstIterator((std.FolderParamsConstIterator*)(c), _Parg, _Pvector);
-
-
-        return c;
+        return result;
     }
 
-    internal static unsafe FolderParams** FolderParamsFirstConst(std.FolderParamsVectorAlloc* c)
+    internal static unsafe int AddString(WTL.CListBox* _This, char* lpszItem)
     {
-        FolderParams** h = (FolderParams**)(FolderParamsVectorDataConst(c));
+        int result = (int)SendMessage(*(HWND__**)(_This), 384, 0, (long)(lpszItem));
 
-
-        return h;
+        return result;
     }
 
-    internal static unsafe FolderParams** FolderParamsFirst(std.FolderParamsVectorAlloc* c)
+    internal static unsafe int GetText(WTL.CListBox* _This, int nIndex, char* lpszBuffer)
     {
-        FolderParams** h = (FolderParams**)(FolderParamsVectorData(c));
+        int result = (int)SendMessage(*(HWND__**)(_This), 393, (ulong)(nIndex), (long)(lpszBuffer));
 
-
-        return h;
+        return result;
     }
 
-    internal static unsafe std.FolderParamsVectorData* FolderParamsVectorData(std.FolderParamsVectorAlloc* c)
+    internal static unsafe int GetSel(WTL.CListBox* _This, int nIndex)
     {
-        std.FolderParamsVectorData* h = FolderParamsPairSecond((std.FolderParamsVectorPair*)(c));
+        int result = (int)SendMessage(*(HWND__**)(_This), 391, (ulong)(nIndex), 0);
 
-
-        return h;
+        return result;
     }
 
-    internal static unsafe std.FolderParamsAllocator* FolderParamsAllocator(std.FolderParamsVectorAlloc* c)
+    internal static unsafe int GetCount(WTL.CListBox* _This)
     {
-        std.FolderParamsAllocator* h = FolderParamsPairAllocator((std.FolderParamsVectorPair*)(c));
+        int result = (int)SendMessage(*(HWND__**)(_This), 395, 0, 0);
 
-
-        return h;
+        return result;
     }
 
-    internal static unsafe std.FolderParamsVectorAlloc* InitFolderParamsVectorVal(std.FolderParamsVectorAlloc* c)
+    internal static unsafe WTL.CListBox* AttachListBox(WTL.CListBox* _This, HWND__* hWnd)
     {
 
-        InitFolderParamsPair((std.FolderParamsVectorPair*)(c), default);
+
+        *(HWND__**)(_This) = hWnd;
 
 
-        return c;
+        WTL.CListBox* result = _This;
+
+
+        return result;
     }
 
-    internal static unsafe void OrphanFolderParamsRange(std.FolderParamsVector* c, FolderParams* A_0, FolderParams* A_1)
+    internal static unsafe void SetCheck(WTL.CButton* _This, int nCheck)
+    {
+        SendMessage(*(HWND__**)(_This), 241, (ulong)(nCheck), 0);
+
+    }
+
+    internal static unsafe int GetCheck(WTL.CButton* _This)
+    {
+        int result = (int)SendMessage(*(HWND__**)(_This), 240, 0, 0);
+
+        return result;
+    }
+
+    internal static unsafe WTL.CButton* AttachButton(WTL.CButton* _This, HWND__* hWnd)
+    {
+
+
+        *(HWND__**)(_This) = hWnd;
+
+
+        WTL.CButton* result = _This;
+
+
+        return result;
+    }
+
+    internal static unsafe std.FolderParamsIterator* AdvanceFolderParamsIterator(std.FolderParamsIterator* _This, long _Off)
+    {
+
+        AdvanceFolderParamsConstIterator((std.FolderParamsConstIterator*)(_This), _Off);
+
+
+        std.FolderParamsIterator* result = _This;
+
+
+        return result;
+    }
+
+    internal static unsafe std.FolderParamsIterator* InitFolderParamsIterator(std.FolderParamsIterator* _This, FolderParams* _Parg, std._Container_base0* _Pvector)
+    {
+
+        InitFolderParamsConstIterator((std.FolderParamsConstIterator*)(_This), _Parg, _Pvector);
+
+
+        return _This;
+    }
+
+    internal static unsafe FolderParams** FolderParamsFirstConst(std.FolderParamsVectorAlloc* _This)
+    {
+        FolderParams** result = (FolderParams**)(FolderParamsVectorDataConst(_This));
+
+
+        return result;
+    }
+
+    internal static unsafe FolderParams** FolderParamsFirst(std.FolderParamsVectorAlloc* _This)
+    {
+        FolderParams** result = (FolderParams**)(FolderParamsVectorData(_This));
+
+
+        return result;
+    }
+
+    internal static unsafe std.FolderParamsVectorData* FolderParamsVectorData(std.FolderParamsVectorAlloc* _This)
+    {
+        std.FolderParamsVectorData* result = FolderParamsPairSecond((std.FolderParamsVectorPair*)(_This));
+
+
+        return result;
+    }
+
+    internal static unsafe std.FolderParamsAllocator* FolderParamsAllocator(std.FolderParamsVectorAlloc* _This)
+    {
+        std.FolderParamsAllocator* result = FolderParamsPairAllocator((std.FolderParamsVectorPair*)(_This));
+
+
+        return result;
+    }
+
+    internal static unsafe std.FolderParamsVectorAlloc* InitFolderParamsVectorVal(std.FolderParamsVectorAlloc* _This)
+    {
+
+        InitFolderParamsPair((std.FolderParamsVectorPair*)(_This), default);
+
+
+        return _This;
+    }
+
+    internal static unsafe void OrphanFolderParamsRange(std.FolderParamsVector* _This, FolderParams* _First, FolderParams* _Last)
     {
     }
 
-    internal static unsafe void TidyFolderParamsVector(std.FolderParamsVector* c)
+    internal static unsafe void TidyFolderParamsVector(std.FolderParamsVector* _This)
     {
 
-        OrphanFolderParamsIterators((std.FolderParamsVectorAlloc*)(c));
+        OrphanFolderParamsIterators((std.FolderParamsVectorAlloc*)(_This));
 
-        if (*(FolderParams**)(FolderParamsFirst((std.FolderParamsVectorAlloc*)(c))) != null)
+        if (*FolderParamsFirst((std.FolderParamsVectorAlloc*)(_This)) != null)
         {
 
-            DestroyFolderParamsRange(c, *(FolderParams**)(FolderParamsFirst((std.FolderParamsVectorAlloc*)(c))), *(FolderParams**)(FolderParamsLast((std.FolderParamsVectorAlloc*)(c))));
+            DestroyFolderParamsRange(_This, *FolderParamsFirst((std.FolderParamsVectorAlloc*)(_This)), *FolderParamsLast((std.FolderParamsVectorAlloc*)(_This)));
 
 
-            DeallocateFolderParams(FolderParamsAllocator((std.FolderParamsVectorAlloc*)(c)), *(FolderParams**)(FolderParamsFirst((std.FolderParamsVectorAlloc*)(c))), FolderParamsCapacity(c));
+            DeallocateFolderParams(FolderParamsAllocator((std.FolderParamsVectorAlloc*)(_This)), *FolderParamsFirst((std.FolderParamsVectorAlloc*)(_This)), FolderParamsCapacity(_This));
 
 
-            *(FolderParams**)(FolderParamsFirst((std.FolderParamsVectorAlloc*)(c))) = null;
+            *FolderParamsFirst((std.FolderParamsVectorAlloc*)(_This)) = null;
 
 
-            *(FolderParams**)(FolderParamsLast((std.FolderParamsVectorAlloc*)(c))) = null;
+            *FolderParamsLast((std.FolderParamsVectorAlloc*)(_This)) = null;
 
 
-            *(FolderParams**)(FolderParamsEnd((std.FolderParamsVectorAlloc*)(c))) = null;
+            *FolderParamsEnd((std.FolderParamsVectorAlloc*)(_This)) = null;
 
 
         }
     }
 
-    internal static unsafe bool FolderParamsHasUnusedCapacity(std.FolderParamsVector* c)
+    internal static unsafe bool FolderParamsHasUnusedCapacity(std.FolderParamsVector* _This)
     {
-        int n;
-        if (*(FolderParams**)(FolderParamsEndConst((std.FolderParamsVectorAlloc*)(c))) != *(FolderParams**)(FolderParamsLastConst((std.FolderParamsVectorAlloc*)(c))))
+        bool result;
+        if (*FolderParamsEndConst((std.FolderParamsVectorAlloc*)(_This)) != *FolderParamsLastConst((std.FolderParamsVectorAlloc*)(_This)))
         {
-            n = 1;
+            result = true;
         }
         else
         {
-            n = 0;
+            result = false;
         }
 
-        bool h = n != 0;
-
-
-        return h;
+        return result;
     }
 
-    internal static unsafe ExcludedFolder** ExcludedFolderFirstConst(std.ExcludedFolderVectorAlloc* c)
+    internal static unsafe ExcludedFolder** ExcludedFolderFirstConst(std.ExcludedFolderVectorAlloc* _This)
     {
-        ExcludedFolder** h = (ExcludedFolder**)(ExcludedFolderVectorDataConst(c));
+        ExcludedFolder** result = (ExcludedFolder**)(ExcludedFolderVectorDataConst(_This));
 
 
-        return h;
+        return result;
     }
 
-    internal static unsafe ExcludedFolder** ExcludedFolderFirst(std.ExcludedFolderVectorAlloc* c)
+    internal static unsafe ExcludedFolder** ExcludedFolderFirst(std.ExcludedFolderVectorAlloc* _This)
     {
-        ExcludedFolder** h = (ExcludedFolder**)(ExcludedFolderVectorData(c));
+        ExcludedFolder** result = (ExcludedFolder**)(ExcludedFolderVectorData(_This));
 
 
-        return h;
+        return result;
     }
 
-    internal static unsafe std.ExcludedFolderAllocator* ExcludedFolderAllocator(std.ExcludedFolderVectorAlloc* c)
+    internal static unsafe std.ExcludedFolderAllocator* ExcludedFolderAllocator(std.ExcludedFolderVectorAlloc* _This)
     {
-        std.ExcludedFolderAllocator* h = ExcludedFolderPairAllocator((std.ExcludedFolderVectorPair*)(c));
+        std.ExcludedFolderAllocator* result = ExcludedFolderPairAllocator((std.ExcludedFolderVectorPair*)(_This));
 
 
-        return h;
+        return result;
     }
 
-    internal static unsafe std.ExcludedFolderVectorAlloc* InitExcludedFolderVectorVal(std.ExcludedFolderVectorAlloc* c)
+    internal static unsafe std.ExcludedFolderVectorAlloc* InitExcludedFolderVectorVal(std.ExcludedFolderVectorAlloc* _This)
     {
 
-        InitExcludedFolderPair((std.ExcludedFolderVectorPair*)(c), default);
+        InitExcludedFolderPair((std.ExcludedFolderVectorPair*)(_This), default);
 
 
-        return c;
+        return _This;
     }
 
-    internal static unsafe void OrphanExcludedFolderRange(std.ExcludedFolderVector* c, ExcludedFolder* A_0, ExcludedFolder* A_1)
+    internal static unsafe void OrphanExcludedFolderRange(std.ExcludedFolderVector* _This, ExcludedFolder* _First, ExcludedFolder* _Last)
     {
     }
 }
