@@ -5,40 +5,40 @@ using System.Runtime.InteropServices;
 
 partial class Module1
 {
-    internal unsafe static FolderParams** FolderParamsLast(std.FolderParamsVectorAlloc* c)
+    internal unsafe static FolderParams** FolderParamsLast(std.FolderParamsVectorAlloc* _This)
     {
-        FolderParams** result = (FolderParams**)((byte*)FolderParamsVectorData(c) + 8);
+        FolderParams** result = (FolderParams**)((byte*)FolderParamsVectorData(_This) + 8);
         return result;
     }
 
-    internal unsafe static FolderParams** FolderParamsEnd(std.FolderParamsVectorAlloc* c)
+    internal unsafe static FolderParams** FolderParamsEnd(std.FolderParamsVectorAlloc* _This)
     {
-        FolderParams** result = (FolderParams**)((byte*)FolderParamsVectorData(c) + 16);
+        FolderParams** result = (FolderParams**)((byte*)FolderParamsVectorData(_This) + 16);
         return result;
     }
 
-    internal unsafe static FolderParams** FolderParamsLastConst(std.FolderParamsVectorAlloc* c)
+    internal unsafe static FolderParams** FolderParamsLastConst(std.FolderParamsVectorAlloc* _This)
     {
-        FolderParams** result = (FolderParams**)((byte*)FolderParamsVectorDataConst(c) + 8);
+        FolderParams** result = (FolderParams**)((byte*)FolderParamsVectorDataConst(_This) + 8);
         return result;
     }
 
-    internal unsafe static FolderParams** FolderParamsEndConst(std.FolderParamsVectorAlloc* c)
+    internal unsafe static FolderParams** FolderParamsEndConst(std.FolderParamsVectorAlloc* _This)
     {
-        FolderParams** result = (FolderParams**)((byte*)FolderParamsVectorDataConst(c) + 16);
+        FolderParams** result = (FolderParams**)((byte*)FolderParamsVectorDataConst(_This) + 16);
         return result;
     }
 
-    internal unsafe static std.FolderParamsVectorData* InitFolderParamsVectorData(std.FolderParamsVectorData* c)
+    internal unsafe static std.FolderParamsVectorData* InitFolderParamsVectorData(std.FolderParamsVectorData* _This)
     {
-        NativeMemory.Clear(c, 24);
-        std.FolderParamsVectorData* result = c;
+        NativeMemory.Clear(_This, 24);
+        std.FolderParamsVectorData* result = _This;
         return result;
     }
 
-    internal unsafe static ulong FolderParamsMaxSize(std.FolderParamsVector* c)
+    internal unsafe static ulong FolderParamsMaxSize(std.FolderParamsVector* _This)
     {
-        ulong result = Math.Min((ulong)long.MaxValue, FolderParamsAllocatorMaxSize(FolderParamsAllocatorConst((std.FolderParamsVectorAlloc*)c)));
+        ulong result = Math.Min((ulong)long.MaxValue, FolderParamsAllocatorMaxSize(FolderParamsAllocatorConst((std.FolderParamsVectorAlloc*)_This)));
         return result;
     }
 
@@ -60,75 +60,75 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static FolderParams* EmplaceFolderParamsReallocate(std.FolderParamsVector* c, FolderParams* _Whereptr, FolderParams* _Val)
+    internal unsafe static FolderParams* EmplaceFolderParamsReallocate(std.FolderParamsVector* _This, FolderParams* _Whereptr, FolderParams* _Val)
     {
-        long off = ((long)_Whereptr - (long)*FolderParamsFirst((std.FolderParamsVectorAlloc*)c)) / 64;
-        std.FolderParamsAllocator* al = FolderParamsAllocator((std.FolderParamsVectorAlloc*)c);
-        ulong size = FolderParamsSize(c);
-        if (size == FolderParamsMaxSize(c))
+        long off = ((long)_Whereptr - (long)*FolderParamsFirst((std.FolderParamsVectorAlloc*)_This)) / 64;
+        std.FolderParamsAllocator* al = FolderParamsAllocator((std.FolderParamsVectorAlloc*)_This);
+        ulong size = FolderParamsSize(_This);
+        if (size == FolderParamsMaxSize(_This))
             ThrowVectorTooLong();
-        ulong newcap = CalculateFolderParamsGrowth(c, size + 1);
+        ulong newcap = CalculateFolderParamsGrowth(_This, size + 1);
         FolderParams* newvec = AllocateFolderParams(al, newcap);
         FolderParams* result = (FolderParams*)((byte*)newvec + off * 64);
         ConstructFolderParamsCopy(al, UnfancyFolderParams(result), ForwardConstFolderParams(_Val));
-        UMoveFolderParamsIfNoexcept(c, *FolderParamsFirst((std.FolderParamsVectorAlloc*)c), *FolderParamsLast((std.FolderParamsVectorAlloc*)c), newvec, default(std.true_type));
-        OrphanFolderParamsIterators((std.FolderParamsVectorAlloc*)c);
-        if (*FolderParamsFirst((std.FolderParamsVectorAlloc*)c) != null)
+        UMoveFolderParamsIfNoexcept(_This, *FolderParamsFirst((std.FolderParamsVectorAlloc*)_This), *FolderParamsLast((std.FolderParamsVectorAlloc*)_This), newvec, default(std.true_type));
+        OrphanFolderParamsIterators((std.FolderParamsVectorAlloc*)_This);
+        if (*FolderParamsFirst((std.FolderParamsVectorAlloc*)_This) != null)
         {
-            DestroyFolderParamsRange(c, *FolderParamsFirst((std.FolderParamsVectorAlloc*)c), *FolderParamsLast((std.FolderParamsVectorAlloc*)c));
-            DeallocateFolderParams(al, *FolderParamsFirst((std.FolderParamsVectorAlloc*)c), FolderParamsCapacity(c));
+            DestroyFolderParamsRange(_This, *FolderParamsFirst((std.FolderParamsVectorAlloc*)_This), *FolderParamsLast((std.FolderParamsVectorAlloc*)_This));
+            DeallocateFolderParams(al, *FolderParamsFirst((std.FolderParamsVectorAlloc*)_This), FolderParamsCapacity(_This));
         }
-        *FolderParamsFirst((std.FolderParamsVectorAlloc*)c) = newvec;
-        *FolderParamsLast((std.FolderParamsVectorAlloc*)c) = (FolderParams*)((byte*)newvec + (long)(size + 1) * 64);
-        *FolderParamsEnd((std.FolderParamsVectorAlloc*)c) = (FolderParams*)((byte*)newvec + (long)newcap * 64);
+        *FolderParamsFirst((std.FolderParamsVectorAlloc*)_This) = newvec;
+        *FolderParamsLast((std.FolderParamsVectorAlloc*)_This) = (FolderParams*)((byte*)newvec + (long)(size + 1) * 64);
+        *FolderParamsEnd((std.FolderParamsVectorAlloc*)_This) = (FolderParams*)((byte*)newvec + (long)newcap * 64);
         return result;
     }
 
-    internal unsafe static FolderParams* CopyConstructFolderParams(FolderParams* c, FolderParams* _Right)
+    internal unsafe static FolderParams* CopyConstructFolderParams(FolderParams* _This, FolderParams* _Right)
     {
-        Buffer.MemoryCopy(_Right, c, 64, 64);
-        FolderParams* result = c;
+        Buffer.MemoryCopy(_Right, _This, 64, 64);
+        FolderParams* result = _This;
         return result;
     }
 
-    internal unsafe static void DestructFolderParams(FolderParams* c)
+    internal unsafe static void DestructFolderParams(FolderParams* _This)
     {
     }
 
-    internal unsafe static ExcludedFolder** ExcludedFolderLast(std.ExcludedFolderVectorAlloc* c)
+    internal unsafe static ExcludedFolder** ExcludedFolderLast(std.ExcludedFolderVectorAlloc* _This)
     {
-        ExcludedFolder** result = (ExcludedFolder**)((byte*)ExcludedFolderVectorData(c) + 8);
+        ExcludedFolder** result = (ExcludedFolder**)((byte*)ExcludedFolderVectorData(_This) + 8);
         return result;
     }
 
-    internal unsafe static ExcludedFolder** ExcludedFolderEnd(std.ExcludedFolderVectorAlloc* c)
+    internal unsafe static ExcludedFolder** ExcludedFolderEnd(std.ExcludedFolderVectorAlloc* _This)
     {
-        ExcludedFolder** result = (ExcludedFolder**)((byte*)ExcludedFolderVectorData(c) + 16);
+        ExcludedFolder** result = (ExcludedFolder**)((byte*)ExcludedFolderVectorData(_This) + 16);
         return result;
     }
 
-    internal unsafe static ExcludedFolder** ExcludedFolderLastConst(std.ExcludedFolderVectorAlloc* c)
+    internal unsafe static ExcludedFolder** ExcludedFolderLastConst(std.ExcludedFolderVectorAlloc* _This)
     {
-        ExcludedFolder** result = (ExcludedFolder**)((byte*)ExcludedFolderVectorDataConst(c) + 8);
+        ExcludedFolder** result = (ExcludedFolder**)((byte*)ExcludedFolderVectorDataConst(_This) + 8);
         return result;
     }
 
-    internal unsafe static ExcludedFolder** ExcludedFolderEndConst(std.ExcludedFolderVectorAlloc* c)
+    internal unsafe static ExcludedFolder** ExcludedFolderEndConst(std.ExcludedFolderVectorAlloc* _This)
     {
-        ExcludedFolder** result = (ExcludedFolder**)((byte*)ExcludedFolderVectorDataConst(c) + 16);
+        ExcludedFolder** result = (ExcludedFolder**)((byte*)ExcludedFolderVectorDataConst(_This) + 16);
         return result;
     }
 
-    internal unsafe static std.ExcludedFolderVectorData* InitExcludedFolderVectorData(std.ExcludedFolderVectorData* c)
+    internal unsafe static std.ExcludedFolderVectorData* InitExcludedFolderVectorData(std.ExcludedFolderVectorData* _This)
     {
-        NativeMemory.Clear(c, 24);
-        std.ExcludedFolderVectorData* result = c;
+        NativeMemory.Clear(_This, 24);
+        std.ExcludedFolderVectorData* result = _This;
         return result;
     }
 
-    internal unsafe static ulong ExcludedFolderMaxSize(std.ExcludedFolderVector* c)
+    internal unsafe static ulong ExcludedFolderMaxSize(std.ExcludedFolderVector* _This)
     {
-        ulong result = Math.Min((ulong)long.MaxValue, ExcludedFolderAllocatorMaxSize(ExcludedFolderAllocatorConst((std.ExcludedFolderVectorAlloc*)c)));
+        ulong result = Math.Min((ulong)long.MaxValue, ExcludedFolderAllocatorMaxSize(ExcludedFolderAllocatorConst((std.ExcludedFolderVectorAlloc*)_This)));
         return result;
     }
 
@@ -150,75 +150,75 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static ExcludedFolder* EmplaceExcludedFolderReallocate(std.ExcludedFolderVector* c, ExcludedFolder* _Whereptr, ExcludedFolder* _Val)
+    internal unsafe static ExcludedFolder* EmplaceExcludedFolderReallocate(std.ExcludedFolderVector* _This, ExcludedFolder* _Whereptr, ExcludedFolder* _Val)
     {
-        long off = ((long)_Whereptr - (long)*ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)c)) / 72;
-        std.ExcludedFolderAllocator* al = ExcludedFolderAllocator((std.ExcludedFolderVectorAlloc*)c);
-        ulong size = ExcludedFolderSize(c);
-        if (size == ExcludedFolderMaxSize(c))
+        long off = ((long)_Whereptr - (long)*ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)_This)) / 72;
+        std.ExcludedFolderAllocator* al = ExcludedFolderAllocator((std.ExcludedFolderVectorAlloc*)_This);
+        ulong size = ExcludedFolderSize(_This);
+        if (size == ExcludedFolderMaxSize(_This))
             ThrowVectorTooLong();
-        ulong newcap = CalculateExcludedFolderGrowth(c, size + 1);
+        ulong newcap = CalculateExcludedFolderGrowth(_This, size + 1);
         ExcludedFolder* newvec = AllocateExcludedFolders(al, newcap);
         ExcludedFolder* result = (ExcludedFolder*)((byte*)newvec + off * 72);
         ConstructExcludedFolderCopy(al, UnfancyExcludedFolder(result), ForwardConstExcludedFolder(_Val));
-        UMoveExcludedFoldersIfNoexcept(c, *ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)c), *ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)c), newvec, default(std.true_type));
-        OrphanExcludedFolderIterators((std.ExcludedFolderVectorAlloc*)c);
-        if (*ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)c) != null)
+        UMoveExcludedFoldersIfNoexcept(_This, *ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)_This), *ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)_This), newvec, default(std.true_type));
+        OrphanExcludedFolderIterators((std.ExcludedFolderVectorAlloc*)_This);
+        if (*ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)_This) != null)
         {
-            DestroyExcludedFolderRange(c, *ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)c), *ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)c));
-            DeallocateExcludedFolders(al, *ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)c), ExcludedFolderCapacity(c));
+            DestroyExcludedFolderRange(_This, *ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)_This), *ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)_This));
+            DeallocateExcludedFolders(al, *ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)_This), ExcludedFolderCapacity(_This));
         }
-        *ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)c) = newvec;
-        *ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)c) = (ExcludedFolder*)((byte*)newvec + (long)(size + 1) * 72);
-        *ExcludedFolderEnd((std.ExcludedFolderVectorAlloc*)c) = (ExcludedFolder*)((byte*)newvec + (long)newcap * 72);
+        *ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)_This) = newvec;
+        *ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)_This) = (ExcludedFolder*)((byte*)newvec + (long)(size + 1) * 72);
+        *ExcludedFolderEnd((std.ExcludedFolderVectorAlloc*)_This) = (ExcludedFolder*)((byte*)newvec + (long)newcap * 72);
         return result;
     }
 
-    internal unsafe static ExcludedFolder* CopyConstructExcludedFolder(ExcludedFolder* c, ExcludedFolder* _Right)
+    internal unsafe static ExcludedFolder* CopyConstructExcludedFolder(ExcludedFolder* _This, ExcludedFolder* _Right)
     {
-        Buffer.MemoryCopy(_Right, c, 72, 72);
-        ExcludedFolder* result = c;
+        Buffer.MemoryCopy(_Right, _This, 72, 72);
+        ExcludedFolder* result = _This;
         return result;
     }
 
-    internal unsafe static void DestructExcludedFolder(ExcludedFolder* c)
+    internal unsafe static void DestructExcludedFolder(ExcludedFolder* _This)
     {
     }
 
-    internal unsafe static IncludedFolder** IncludedFolderLast(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static IncludedFolder** IncludedFolderLast(std.IncludedFolderVectorAlloc* _This)
     {
-        IncludedFolder** result = (IncludedFolder**)((byte*)IncludedFolderVectorData(c) + 8);
+        IncludedFolder** result = (IncludedFolder**)((byte*)IncludedFolderVectorData(_This) + 8);
         return result;
     }
 
-    internal unsafe static IncludedFolder** IncludedFolderEnd(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static IncludedFolder** IncludedFolderEnd(std.IncludedFolderVectorAlloc* _This)
     {
-        IncludedFolder** result = (IncludedFolder**)((byte*)IncludedFolderVectorData(c) + 16);
+        IncludedFolder** result = (IncludedFolder**)((byte*)IncludedFolderVectorData(_This) + 16);
         return result;
     }
 
-    internal unsafe static IncludedFolder** IncludedFolderLastConst(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static IncludedFolder** IncludedFolderLastConst(std.IncludedFolderVectorAlloc* _This)
     {
-        IncludedFolder** result = (IncludedFolder**)((byte*)IncludedFolderVectorDataConst(c) + 8);
+        IncludedFolder** result = (IncludedFolder**)((byte*)IncludedFolderVectorDataConst(_This) + 8);
         return result;
     }
 
-    internal unsafe static IncludedFolder** IncludedFolderEndConst(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static IncludedFolder** IncludedFolderEndConst(std.IncludedFolderVectorAlloc* _This)
     {
-        IncludedFolder** result = (IncludedFolder**)((byte*)IncludedFolderVectorDataConst(c) + 16);
+        IncludedFolder** result = (IncludedFolder**)((byte*)IncludedFolderVectorDataConst(_This) + 16);
         return result;
     }
 
-    internal unsafe static std.IncludedFolderVectorData* InitIncludedFolderVectorData(std.IncludedFolderVectorData* c)
+    internal unsafe static std.IncludedFolderVectorData* InitIncludedFolderVectorData(std.IncludedFolderVectorData* _This)
     {
-        NativeMemory.Clear(c, 24);
-        std.IncludedFolderVectorData* result = c;
+        NativeMemory.Clear(_This, 24);
+        std.IncludedFolderVectorData* result = _This;
         return result;
     }
 
-    internal unsafe static ulong IncludedFolderMaxSize(std.IncludedFolderVector* c)
+    internal unsafe static ulong IncludedFolderMaxSize(std.IncludedFolderVector* _This)
     {
-        ulong result = Math.Min((ulong)long.MaxValue, IncludedFolderAllocatorMaxSize(IncludedFolderAllocatorConst((std.IncludedFolderVectorAlloc*)c)));
+        ulong result = Math.Min((ulong)long.MaxValue, IncludedFolderAllocatorMaxSize(IncludedFolderAllocatorConst((std.IncludedFolderVectorAlloc*)_This)));
         return result;
     }
 
@@ -240,75 +240,75 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static IncludedFolder* EmplaceIncludedFolderReallocate(std.IncludedFolderVector* c, IncludedFolder* _Whereptr, IncludedFolder* _Val)
+    internal unsafe static IncludedFolder* EmplaceIncludedFolderReallocate(std.IncludedFolderVector* _This, IncludedFolder* _Whereptr, IncludedFolder* _Val)
     {
-        long off = ((long)_Whereptr - (long)*IncludedFolderFirst((std.IncludedFolderVectorAlloc*)c)) / 80;
-        std.IncludedFolderAllocator* al = IncludedFolderAllocator((std.IncludedFolderVectorAlloc*)c);
-        ulong size = IncludedFolderSize(c);
-        if (size == IncludedFolderMaxSize(c))
+        long off = ((long)_Whereptr - (long)*IncludedFolderFirst((std.IncludedFolderVectorAlloc*)_This)) / 80;
+        std.IncludedFolderAllocator* al = IncludedFolderAllocator((std.IncludedFolderVectorAlloc*)_This);
+        ulong size = IncludedFolderSize(_This);
+        if (size == IncludedFolderMaxSize(_This))
             ThrowVectorTooLong();
-        ulong newcap = CalculateIncludedFolderGrowth(c, size + 1);
+        ulong newcap = CalculateIncludedFolderGrowth(_This, size + 1);
         IncludedFolder* newvec = AllocateIncludedFolders(al, newcap);
         IncludedFolder* result = (IncludedFolder*)((byte*)newvec + off * 80);
         ConstructIncludedFolderCopy(al, UnfancyIncludedFolder(result), ForwardConstIncludedFolder(_Val));
-        UMoveIncludedFoldersIfNoexcept(c, *IncludedFolderFirst((std.IncludedFolderVectorAlloc*)c), *IncludedFolderLast((std.IncludedFolderVectorAlloc*)c), newvec, default(std.true_type));
-        OrphanIncludedFolderIterators((std.IncludedFolderVectorAlloc*)c);
-        if (*IncludedFolderFirst((std.IncludedFolderVectorAlloc*)c) != null)
+        UMoveIncludedFoldersIfNoexcept(_This, *IncludedFolderFirst((std.IncludedFolderVectorAlloc*)_This), *IncludedFolderLast((std.IncludedFolderVectorAlloc*)_This), newvec, default(std.true_type));
+        OrphanIncludedFolderIterators((std.IncludedFolderVectorAlloc*)_This);
+        if (*IncludedFolderFirst((std.IncludedFolderVectorAlloc*)_This) != null)
         {
-            DestroyIncludedFolderRange(c, *IncludedFolderFirst((std.IncludedFolderVectorAlloc*)c), *IncludedFolderLast((std.IncludedFolderVectorAlloc*)c));
-            DeallocateIncludedFolders(al, *IncludedFolderFirst((std.IncludedFolderVectorAlloc*)c), IncludedFolderCapacity(c));
+            DestroyIncludedFolderRange(_This, *IncludedFolderFirst((std.IncludedFolderVectorAlloc*)_This), *IncludedFolderLast((std.IncludedFolderVectorAlloc*)_This));
+            DeallocateIncludedFolders(al, *IncludedFolderFirst((std.IncludedFolderVectorAlloc*)_This), IncludedFolderCapacity(_This));
         }
-        *IncludedFolderFirst((std.IncludedFolderVectorAlloc*)c) = newvec;
-        *IncludedFolderLast((std.IncludedFolderVectorAlloc*)c) = (IncludedFolder*)((byte*)newvec + (long)(size + 1) * 80);
-        *IncludedFolderEnd((std.IncludedFolderVectorAlloc*)c) = (IncludedFolder*)((byte*)newvec + (long)newcap * 80);
+        *IncludedFolderFirst((std.IncludedFolderVectorAlloc*)_This) = newvec;
+        *IncludedFolderLast((std.IncludedFolderVectorAlloc*)_This) = (IncludedFolder*)((byte*)newvec + (long)(size + 1) * 80);
+        *IncludedFolderEnd((std.IncludedFolderVectorAlloc*)_This) = (IncludedFolder*)((byte*)newvec + (long)newcap * 80);
         return result;
     }
 
-    internal unsafe static IncludedFolder* CopyConstructIncludedFolder(IncludedFolder* c, IncludedFolder* _Right)
+    internal unsafe static IncludedFolder* CopyConstructIncludedFolder(IncludedFolder* _This, IncludedFolder* _Right)
     {
-        Buffer.MemoryCopy(_Right, c, 80, 80);
-        IncludedFolder* result = c;
+        Buffer.MemoryCopy(_Right, _This, 80, 80);
+        IncludedFolder* result = _This;
         return result;
     }
 
-    internal unsafe static void DestructIncludedFolder(IncludedFolder* c)
+    internal unsafe static void DestructIncludedFolder(IncludedFolder* _This)
     {
     }
 
-    internal unsafe static std.wstring** StringLast(std.StringVectorAlloc* c)
+    internal unsafe static std.wstring** StringLast(std.StringVectorAlloc* _This)
     {
-        std.wstring** result = (std.wstring**)((byte*)StringVectorData(c) + 8);
+        std.wstring** result = (std.wstring**)((byte*)StringVectorData(_This) + 8);
         return result;
     }
 
-    internal unsafe static std.wstring** StringEnd(std.StringVectorAlloc* c)
+    internal unsafe static std.wstring** StringEnd(std.StringVectorAlloc* _This)
     {
-        std.wstring** result = (std.wstring**)((byte*)StringVectorData(c) + 16);
+        std.wstring** result = (std.wstring**)((byte*)StringVectorData(_This) + 16);
         return result;
     }
 
-    internal unsafe static std.wstring** StringLastConst(std.StringVectorAlloc* c)
+    internal unsafe static std.wstring** StringLastConst(std.StringVectorAlloc* _This)
     {
-        std.wstring** result = (std.wstring**)((byte*)StringVectorDataConst(c) + 8);
+        std.wstring** result = (std.wstring**)((byte*)StringVectorDataConst(_This) + 8);
         return result;
     }
 
-    internal unsafe static std.wstring** StringEndConst(std.StringVectorAlloc* c)
+    internal unsafe static std.wstring** StringEndConst(std.StringVectorAlloc* _This)
     {
-        std.wstring** result = (std.wstring**)((byte*)StringVectorDataConst(c) + 16);
+        std.wstring** result = (std.wstring**)((byte*)StringVectorDataConst(_This) + 16);
         return result;
     }
 
-    internal unsafe static std.StringVectorData* InitStringVectorData(std.StringVectorData* c)
+    internal unsafe static std.StringVectorData* InitStringVectorData(std.StringVectorData* _This)
     {
-        NativeMemory.Clear(c, 24);
-        std.StringVectorData* result = c;
+        NativeMemory.Clear(_This, 24);
+        std.StringVectorData* result = _This;
         return result;
     }
 
-    internal unsafe static ulong StringMaxSize(std.StringVector* c)
+    internal unsafe static ulong StringMaxSize(std.StringVector* _This)
     {
-        ulong result = Math.Min((ulong)long.MaxValue, StringAllocatorMaxSize(StringAllocatorConst((std.StringVectorAlloc*)c)));
+        ulong result = Math.Min((ulong)long.MaxValue, StringAllocatorMaxSize(StringAllocatorConst((std.StringVectorAlloc*)_This)));
         return result;
     }
 
@@ -330,57 +330,57 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static std.wstring* EmplaceStringReallocate(std.StringVector* c, std.wstring* _Whereptr, std.wstring* _Val)
+    internal unsafe static std.wstring* EmplaceStringReallocate(std.StringVector* _This, std.wstring* _Whereptr, std.wstring* _Val)
     {
-        long off = ((long)_Whereptr - (long)*StringFirst((std.StringVectorAlloc*)c)) / 32;
-        std.StringAllocator* al = StringAllocator((std.StringVectorAlloc*)c);
-        ulong size = StringSize(c);
-        if (size == StringMaxSize(c))
+        long off = ((long)_Whereptr - (long)*StringFirst((std.StringVectorAlloc*)_This)) / 32;
+        std.StringAllocator* al = StringAllocator((std.StringVectorAlloc*)_This);
+        ulong size = StringSize(_This);
+        if (size == StringMaxSize(_This))
             ThrowVectorTooLong();
-        ulong newcap = CalculateStringGrowth(c, size + 1);
+        ulong newcap = CalculateStringGrowth(_This, size + 1);
         std.wstring* newvec = AllocateStrings(al, newcap);
         std.wstring* result = (std.wstring*)((byte*)newvec + off * 32);
         ConstructStringFromRvalue(al, UnfancyString(result), ForwardStringRvalue(_Val));
-        UMoveStringsIfNoexcept(c, *StringFirst((std.StringVectorAlloc*)c), *StringLast((std.StringVectorAlloc*)c), newvec, default(std.true_type));
-        OrphanStringIterators((std.StringVectorAlloc*)c);
-        if (*StringFirst((std.StringVectorAlloc*)c) != null)
+        UMoveStringsIfNoexcept(_This, *StringFirst((std.StringVectorAlloc*)_This), *StringLast((std.StringVectorAlloc*)_This), newvec, default(std.true_type));
+        OrphanStringIterators((std.StringVectorAlloc*)_This);
+        if (*StringFirst((std.StringVectorAlloc*)_This) != null)
         {
-            DestroyStringRange(c, *StringFirst((std.StringVectorAlloc*)c), *StringLast((std.StringVectorAlloc*)c));
-            DeallocateStrings(al, *StringFirst((std.StringVectorAlloc*)c), StringCapacity(c));
+            DestroyStringRange(_This, *StringFirst((std.StringVectorAlloc*)_This), *StringLast((std.StringVectorAlloc*)_This));
+            DeallocateStrings(al, *StringFirst((std.StringVectorAlloc*)_This), StringCapacity(_This));
         }
-        *StringFirst((std.StringVectorAlloc*)c) = newvec;
-        *StringLast((std.StringVectorAlloc*)c) = (std.wstring*)((byte*)newvec + (long)(size + 1) * 32);
-        *StringEnd((std.StringVectorAlloc*)c) = (std.wstring*)((byte*)newvec + (long)newcap * 32);
+        *StringFirst((std.StringVectorAlloc*)_This) = newvec;
+        *StringLast((std.StringVectorAlloc*)_This) = (std.wstring*)((byte*)newvec + (long)(size + 1) * 32);
+        *StringEnd((std.StringVectorAlloc*)_This) = (std.wstring*)((byte*)newvec + (long)newcap * 32);
         return result;
     }
 
-    internal unsafe static std.wstring* MoveConstructString(std.wstring* c, std.wstring* _Right)
+    internal unsafe static std.wstring* MoveConstructString(std.wstring* _This, std.wstring* _Right)
     {
-        Buffer.MemoryCopy(_Right, c, 32, 32);
+        Buffer.MemoryCopy(_Right, _This, 32, 32);
         NativeMemory.Clear(_Right, 32);
-        std.wstring* result = c;
+        std.wstring* result = _This;
         return result;
     }
 
-    internal unsafe static void DestructString(std.wstring* c)
+    internal unsafe static void DestructString(std.wstring* _This)
     {
-        if (*(char**)c != null)
-            DeallocateBytes(*(char**)c, (*(ulong*)((byte*)c + 24) + 1) * 2);
-        *(char**)c = null;
-        *(ulong*)((byte*)c + 16) = 0;
-        *(ulong*)((byte*)c + 24) = 0;
+        if (*(char**)_This != null)
+            DeallocateBytes(*(char**)_This, (*(ulong*)((byte*)_This + 24) + 1) * 2);
+        *(char**)_This = null;
+        *(ulong*)((byte*)_This + 16) = 0;
+        *(ulong*)((byte*)_This + 24) = 0;
     }
 
-    internal unsafe static std.wstring* ConstructStringFromChars(std.wstring* c, char* _Ptr, ulong _Count)
+    internal unsafe static std.wstring* ConstructStringFromChars(std.wstring* _This, char* _Ptr, ulong _Count)
     {
         char* p = (char*)AllocateBytes((_Count + 1) * 2);
         Buffer.MemoryCopy(_Ptr, p, _Count * 2, _Count * 2);
         p[_Count] = '\0';
-        *(char**)c = p;
-        *(ulong*)((byte*)c + 8) = 0;
-        *(ulong*)((byte*)c + 16) = _Count;
-        *(ulong*)((byte*)c + 24) = _Count;
-        std.wstring* result = c;
+        *(char**)_This = p;
+        *(ulong*)((byte*)_This + 8) = 0;
+        *(ulong*)((byte*)_This + 16) = _Count;
+        *(ulong*)((byte*)_This + 24) = _Count;
+        std.wstring* result = _This;
         return result;
     }
 
@@ -402,7 +402,7 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static long StringDistanceRandom(std.wstring* _First, std.wstring* _Last, std.random_access_iterator_tag t)
+    internal unsafe static long StringDistanceRandom(std.wstring* _First, std.wstring* _Last, std.random_access_iterator_tag _Tag)
     {
         long result = (long)_Last - (long)_First >> 5;
         return result;
@@ -441,45 +441,45 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static void AssignStrings(std.StringVector* c, std.wstring* _First, std.wstring* _Last)
+    internal unsafe static void AssignStrings(std.StringVector* _This, std.wstring* _First, std.wstring* _Last)
     {
-        AssignStringRange(c, _First, _Last, default(std.forward_iterator_tag));
+        AssignStringRange(_This, _First, _Last, default(std.forward_iterator_tag));
     }
 
-    internal unsafe static ulong** ULongLast(std.ULongVectorAlloc* c)
+    internal unsafe static ulong** ULongLast(std.ULongVectorAlloc* _This)
     {
-        ulong** result = (ulong**)((byte*)ULongVectorData(c) + 8);
+        ulong** result = (ulong**)((byte*)ULongVectorData(_This) + 8);
         return result;
     }
 
-    internal unsafe static ulong** ULongEnd(std.ULongVectorAlloc* c)
+    internal unsafe static ulong** ULongEnd(std.ULongVectorAlloc* _This)
     {
-        ulong** result = (ulong**)((byte*)ULongVectorData(c) + 16);
+        ulong** result = (ulong**)((byte*)ULongVectorData(_This) + 16);
         return result;
     }
 
-    internal unsafe static ulong** ULongLastConst(std.ULongVectorAlloc* c)
+    internal unsafe static ulong** ULongLastConst(std.ULongVectorAlloc* _This)
     {
-        ulong** result = (ulong**)((byte*)ULongVectorDataConst(c) + 8);
+        ulong** result = (ulong**)((byte*)ULongVectorDataConst(_This) + 8);
         return result;
     }
 
-    internal unsafe static ulong** ULongEndConst(std.ULongVectorAlloc* c)
+    internal unsafe static ulong** ULongEndConst(std.ULongVectorAlloc* _This)
     {
-        ulong** result = (ulong**)((byte*)ULongVectorDataConst(c) + 16);
+        ulong** result = (ulong**)((byte*)ULongVectorDataConst(_This) + 16);
         return result;
     }
 
-    internal unsafe static std.ULongVectorPair* InitULongPair(std.ULongVectorPair* c, std._Zero_then_variadic_args_t a)
+    internal unsafe static std.ULongVectorPair* InitULongPair(std.ULongVectorPair* _This, std._Zero_then_variadic_args_t _Tag)
     {
-        NativeMemory.Clear(c, 24);
-        std.ULongVectorPair* result = c;
+        NativeMemory.Clear(_This, 24);
+        std.ULongVectorPair* result = _This;
         return result;
     }
 
-    internal unsafe static ulong ULongMaxSize(std.ULongVector* c)
+    internal unsafe static ulong ULongMaxSize(std.ULongVector* _This)
     {
-        ulong result = Math.Min((ulong)long.MaxValue, ULongAllocatorMaxSize(ULongAllocatorConst((std.ULongVectorAlloc*)c)));
+        ulong result = Math.Min((ulong)long.MaxValue, ULongAllocatorMaxSize(ULongAllocatorConst((std.ULongVectorAlloc*)_This)));
         return result;
     }
 
@@ -490,9 +490,9 @@ partial class Module1
 
     internal unsafe static ulong* CopyMemmoveULongs(ulong* _First, ulong* _Last, ulong* _Dest)
     {
-        long n = (long)_Last - (long)_First;
-        Buffer.MemoryCopy(_First, _Dest, n, n);
-        ulong* result = (ulong*)((byte*)_Dest + n);
+        long _Count = (long)_Last - (long)_First;
+        Buffer.MemoryCopy(_First, _Dest, _Count, _Count);
+        ulong* result = (ulong*)((byte*)_Dest + _Count);
         return result;
     }
 
@@ -507,58 +507,58 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static ulong* EmplaceULongReallocate(std.ULongVector* c, ulong* _Whereptr, ulong* _Val)
+    internal unsafe static ulong* EmplaceULongReallocate(std.ULongVector* _This, ulong* _Whereptr, ulong* _Val)
     {
-        long off = _Whereptr - *ULongFirst((std.ULongVectorAlloc*)c);
-        std.ULongAllocator* al = ULongAllocator((std.ULongVectorAlloc*)c);
-        ulong size = ULongSize(c);
-        if (size == ULongMaxSize(c))
+        long off = _Whereptr - *ULongFirst((std.ULongVectorAlloc*)_This);
+        std.ULongAllocator* al = ULongAllocator((std.ULongVectorAlloc*)_This);
+        ulong size = ULongSize(_This);
+        if (size == ULongMaxSize(_This))
             ThrowVectorTooLong();
-        ulong newcap = CalculateULongGrowth(c, size + 1);
+        ulong newcap = CalculateULongGrowth(_This, size + 1);
         ulong* newvec = AllocateULongs(al, newcap);
         ulong* result = newvec + off;
         ConstructULong(al, UnfancyULong(result), ForwardULong(_Val));
-        UMoveULongsIfNoexcept(c, *ULongFirst((std.ULongVectorAlloc*)c), *ULongLast((std.ULongVectorAlloc*)c), newvec, default(std.true_type));
-        OrphanULongIterators((std.ULongVectorAlloc*)c);
-        if (*ULongFirst((std.ULongVectorAlloc*)c) != null)
+        UMoveULongsIfNoexcept(_This, *ULongFirst((std.ULongVectorAlloc*)_This), *ULongLast((std.ULongVectorAlloc*)_This), newvec, default(std.true_type));
+        OrphanULongIterators((std.ULongVectorAlloc*)_This);
+        if (*ULongFirst((std.ULongVectorAlloc*)_This) != null)
         {
-            DestroyULongRange(c, *ULongFirst((std.ULongVectorAlloc*)c), *ULongLast((std.ULongVectorAlloc*)c));
-            DeallocateULongs(al, *ULongFirst((std.ULongVectorAlloc*)c), ULongCapacity(c));
+            DestroyULongRange(_This, *ULongFirst((std.ULongVectorAlloc*)_This), *ULongLast((std.ULongVectorAlloc*)_This));
+            DeallocateULongs(al, *ULongFirst((std.ULongVectorAlloc*)_This), ULongCapacity(_This));
         }
-        *ULongFirst((std.ULongVectorAlloc*)c) = newvec;
-        *ULongLast((std.ULongVectorAlloc*)c) = newvec + size + 1;
-        *ULongEnd((std.ULongVectorAlloc*)c) = newvec + newcap;
+        *ULongFirst((std.ULongVectorAlloc*)_This) = newvec;
+        *ULongLast((std.ULongVectorAlloc*)_This) = newvec + size + 1;
+        *ULongEnd((std.ULongVectorAlloc*)_This) = newvec + newcap;
         return result;
     }
 
-    internal unsafe static uint** UIntLast(std.UIntVectorAlloc* c)
+    internal unsafe static uint** UIntLast(std.UIntVectorAlloc* _This)
     {
-        uint** result = (uint**)((byte*)UIntVectorData(c) + 8);
+        uint** result = (uint**)((byte*)UIntVectorData(_This) + 8);
         return result;
     }
 
-    internal unsafe static uint** UIntLastConst(std.UIntVectorAlloc* c)
+    internal unsafe static uint** UIntLastConst(std.UIntVectorAlloc* _This)
     {
-        uint** result = (uint**)((byte*)UIntVectorDataConst(c) + 8);
+        uint** result = (uint**)((byte*)UIntVectorDataConst(_This) + 8);
         return result;
     }
 
-    internal unsafe static uint** UIntEndConst(std.UIntVectorAlloc* c)
+    internal unsafe static uint** UIntEndConst(std.UIntVectorAlloc* _This)
     {
-        uint** result = (uint**)((byte*)UIntVectorDataConst(c) + 16);
+        uint** result = (uint**)((byte*)UIntVectorDataConst(_This) + 16);
         return result;
     }
 
-    internal unsafe static std.UIntVectorPair* InitUIntPair(std.UIntVectorPair* c, std._Zero_then_variadic_args_t a)
+    internal unsafe static std.UIntVectorPair* InitUIntPair(std.UIntVectorPair* _This, std._Zero_then_variadic_args_t _Tag)
     {
-        NativeMemory.Clear(c, 24);
-        std.UIntVectorPair* result = c;
+        NativeMemory.Clear(_This, 24);
+        std.UIntVectorPair* result = _This;
         return result;
     }
 
-    internal unsafe static ulong UIntMaxSize(std.UIntVector* c)
+    internal unsafe static ulong UIntMaxSize(std.UIntVector* _This)
     {
-        ulong result = Math.Min((ulong)long.MaxValue, UIntAllocatorMaxSize(UIntAllocatorConst((std.UIntVectorAlloc*)c)));
+        ulong result = Math.Min((ulong)long.MaxValue, UIntAllocatorMaxSize(UIntAllocatorConst((std.UIntVectorAlloc*)_This)));
         return result;
     }
 
@@ -569,9 +569,9 @@ partial class Module1
 
     internal unsafe static uint* CopyMemmoveUInts(uint* _First, uint* _Last, uint* _Dest)
     {
-        long n = (long)_Last - (long)_First;
-        Buffer.MemoryCopy(_First, _Dest, n, n);
-        uint* result = (uint*)((byte*)_Dest + n);
+        long _Count = (long)_Last - (long)_First;
+        Buffer.MemoryCopy(_First, _Dest, _Count, _Count);
+        uint* result = (uint*)((byte*)_Dest + _Count);
         return result;
     }
 
@@ -586,65 +586,65 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static uint* EmplaceUIntReallocate(std.UIntVector* c, uint* _Whereptr, uint* _Val)
+    internal unsafe static uint* EmplaceUIntReallocate(std.UIntVector* _This, uint* _Whereptr, uint* _Val)
     {
-        long off = _Whereptr - *UIntFirst((std.UIntVectorAlloc*)c);
-        std.UIntAllocator* al = UIntAllocator((std.UIntVectorAlloc*)c);
-        ulong size = UIntSize(c);
-        if (size == UIntMaxSize(c))
+        long off = _Whereptr - *UIntFirst((std.UIntVectorAlloc*)_This);
+        std.UIntAllocator* al = UIntAllocator((std.UIntVectorAlloc*)_This);
+        ulong size = UIntSize(_This);
+        if (size == UIntMaxSize(_This))
             ThrowVectorTooLong();
-        ulong newcap = CalculateUIntGrowth(c, size + 1);
+        ulong newcap = CalculateUIntGrowth(_This, size + 1);
         uint* newvec = AllocateUInts(al, newcap);
         uint* result = newvec + off;
         ConstructUInt(al, UnfancyUInt(result), ForwardUInt(_Val));
-        UMoveUIntsIfNoexcept(c, *UIntFirst((std.UIntVectorAlloc*)c), *UIntLast((std.UIntVectorAlloc*)c), newvec, default(std.true_type));
-        OrphanUIntIterators((std.UIntVectorAlloc*)c);
-        if (*UIntFirst((std.UIntVectorAlloc*)c) != null)
+        UMoveUIntsIfNoexcept(_This, *UIntFirst((std.UIntVectorAlloc*)_This), *UIntLast((std.UIntVectorAlloc*)_This), newvec, default(std.true_type));
+        OrphanUIntIterators((std.UIntVectorAlloc*)_This);
+        if (*UIntFirst((std.UIntVectorAlloc*)_This) != null)
         {
-            DestroyUIntRange(c, *UIntFirst((std.UIntVectorAlloc*)c), *UIntLast((std.UIntVectorAlloc*)c));
-            DeallocateUInts(al, *UIntFirst((std.UIntVectorAlloc*)c), UIntCapacity(c));
+            DestroyUIntRange(_This, *UIntFirst((std.UIntVectorAlloc*)_This), *UIntLast((std.UIntVectorAlloc*)_This));
+            DeallocateUInts(al, *UIntFirst((std.UIntVectorAlloc*)_This), UIntCapacity(_This));
         }
-        *UIntFirst((std.UIntVectorAlloc*)c) = newvec;
-        *UIntLast((std.UIntVectorAlloc*)c) = newvec + size + 1;
-        *UIntEndConst((std.UIntVectorAlloc*)c) = newvec + newcap;
+        *UIntFirst((std.UIntVectorAlloc*)_This) = newvec;
+        *UIntLast((std.UIntVectorAlloc*)_This) = newvec + size + 1;
+        *UIntEndConst((std.UIntVectorAlloc*)_This) = newvec + newcap;
         return result;
     }
 
-    internal unsafe static void TidyUIntVector(std.UIntVector* c)
+    internal unsafe static void TidyUIntVector(std.UIntVector* _This)
     {
-        OrphanUIntIterators((std.UIntVectorAlloc*)c);
-        if (*UIntFirst((std.UIntVectorAlloc*)c) != null)
+        OrphanUIntIterators((std.UIntVectorAlloc*)_This);
+        if (*UIntFirst((std.UIntVectorAlloc*)_This) != null)
         {
-            DestroyUIntRange(c, *UIntFirst((std.UIntVectorAlloc*)c), *UIntLast((std.UIntVectorAlloc*)c));
-            DeallocateUInts(UIntAllocator((std.UIntVectorAlloc*)c), *UIntFirst((std.UIntVectorAlloc*)c), UIntCapacity(c));
-            *UIntFirst((std.UIntVectorAlloc*)c) = null;
-            *UIntLast((std.UIntVectorAlloc*)c) = null;
-            *UIntEndConst((std.UIntVectorAlloc*)c) = null;
+            DestroyUIntRange(_This, *UIntFirst((std.UIntVectorAlloc*)_This), *UIntLast((std.UIntVectorAlloc*)_This));
+            DeallocateUInts(UIntAllocator((std.UIntVectorAlloc*)_This), *UIntFirst((std.UIntVectorAlloc*)_This), UIntCapacity(_This));
+            *UIntFirst((std.UIntVectorAlloc*)_This) = null;
+            *UIntLast((std.UIntVectorAlloc*)_This) = null;
+            *UIntEndConst((std.UIntVectorAlloc*)_This) = null;
         }
     }
 
-    internal unsafe static FileInfoForRestore2** FileInfoLast(std.FileInfoVectorAlloc* c)
+    internal unsafe static FileInfoForRestore2** FileInfoLast(std.FileInfoVectorAlloc* _This)
     {
-        FileInfoForRestore2** result = (FileInfoForRestore2**)((byte*)FileInfoVectorData(c) + 8);
+        FileInfoForRestore2** result = (FileInfoForRestore2**)((byte*)FileInfoVectorData(_This) + 8);
         return result;
     }
 
-    internal unsafe static FileInfoForRestore2** FileInfoEnd(std.FileInfoVectorAlloc* c)
+    internal unsafe static FileInfoForRestore2** FileInfoEnd(std.FileInfoVectorAlloc* _This)
     {
-        FileInfoForRestore2** result = (FileInfoForRestore2**)((byte*)FileInfoVectorData(c) + 16);
+        FileInfoForRestore2** result = (FileInfoForRestore2**)((byte*)FileInfoVectorData(_This) + 16);
         return result;
     }
 
-    internal unsafe static FileInfoForRestore2** FileInfoEndConst(std.FileInfoVectorAlloc* c)
+    internal unsafe static FileInfoForRestore2** FileInfoEndConst(std.FileInfoVectorAlloc* _This)
     {
-        FileInfoForRestore2** result = (FileInfoForRestore2**)((byte*)FileInfoVectorDataConst(c) + 16);
+        FileInfoForRestore2** result = (FileInfoForRestore2**)((byte*)FileInfoVectorDataConst(_This) + 16);
         return result;
     }
 
-    internal unsafe static std.FileInfoVectorData* InitFileInfoVectorData(std.FileInfoVectorData* c)
+    internal unsafe static std.FileInfoVectorData* InitFileInfoVectorData(std.FileInfoVectorData* _This)
     {
-        NativeMemory.Clear(c, 24);
-        std.FileInfoVectorData* result = c;
+        NativeMemory.Clear(_This, 24);
+        std.FileInfoVectorData* result = _This;
         return result;
     }
 
@@ -654,7 +654,7 @@ partial class Module1
             DestroyFileInfo(_Al, UnfancyFileInfo(_First));
     }
 
-    internal unsafe static void DestructFileInfo(FileInfoForRestore2* c)
+    internal unsafe static void DestructFileInfo(FileInfoForRestore2* _This)
     {
     }
 }

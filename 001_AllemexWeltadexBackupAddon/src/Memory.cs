@@ -27,7 +27,7 @@ partial class Module1
         NativeMemory.Free(_Block);
     }
 
-    internal unsafe static void OrphanAll(std._Container_base0* c)
+    internal unsafe static void OrphanAll(std._Container_base0* _This)
     {
     }
 

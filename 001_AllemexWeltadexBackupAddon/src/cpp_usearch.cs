@@ -2,177 +2,173 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    internal unsafe static void TidyExcludedFolderVector(std.ExcludedFolderVector* c)
+    internal unsafe static void TidyExcludedFolderVector(std.ExcludedFolderVector* _This)
     {
-        OrphanExcludedFolderIterators((std.ExcludedFolderVectorAlloc*)c);
-        if (*(long*)ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)c) != 0L)
+        OrphanExcludedFolderIterators((std.ExcludedFolderVectorAlloc*)_This);
+        if (*(long*)ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)_This) != 0L)
         {
-            DestroyExcludedFolderRange(c, *(ExcludedFolder**)ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)c), *(ExcludedFolder**)ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)c));
-            DeallocateExcludedFolders(ExcludedFolderAllocator((std.ExcludedFolderVectorAlloc*)c), *(ExcludedFolder**)ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)c), ExcludedFolderCapacity(c));
-            *(long*)ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)c) = 0L;
-            *(long*)ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)c) = 0L;
-            *(long*)ExcludedFolderEnd((std.ExcludedFolderVectorAlloc*)c) = 0L;
+            DestroyExcludedFolderRange(_This, *ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)_This), *ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)_This));
+            DeallocateExcludedFolders(ExcludedFolderAllocator((std.ExcludedFolderVectorAlloc*)_This), *ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)_This), ExcludedFolderCapacity(_This));
+            *(long*)ExcludedFolderFirst((std.ExcludedFolderVectorAlloc*)_This) = 0L;
+            *(long*)ExcludedFolderLast((std.ExcludedFolderVectorAlloc*)_This) = 0L;
+            *(long*)ExcludedFolderEnd((std.ExcludedFolderVectorAlloc*)_This) = 0L;
         }
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ExcludedFolderHasUnusedCapacity(std.ExcludedFolderVector* c)
+    internal unsafe static bool ExcludedFolderHasUnusedCapacity(std.ExcludedFolderVector* _This)
     {
-        int num;
-        if (*(long*)ExcludedFolderEndConst((std.ExcludedFolderVectorAlloc*)c) != *(long*)ExcludedFolderLastConst((std.ExcludedFolderVectorAlloc*)c))
+        bool result;
+        if (*(long*)ExcludedFolderEndConst((std.ExcludedFolderVectorAlloc*)_This) != *(long*)ExcludedFolderLastConst((std.ExcludedFolderVectorAlloc*)_This))
         {
-            num = 1;
+            result = true;
         }
         else
         {
-            num = 0;
+            result = false;
         }
-        bool result = num != 0;
         return result;
     }
 
-    internal unsafe static IncludedFolder** IncludedFolderFirstConst(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static IncludedFolder** IncludedFolderFirstConst(std.IncludedFolderVectorAlloc* _This)
     {
-        IncludedFolder** result = (IncludedFolder**)IncludedFolderVectorDataConst(c);
+        IncludedFolder** result = (IncludedFolder**)IncludedFolderVectorDataConst(_This);
         return result;
     }
 
-    internal unsafe static IncludedFolder** IncludedFolderFirst(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static IncludedFolder** IncludedFolderFirst(std.IncludedFolderVectorAlloc* _This)
     {
-        IncludedFolder** result = (IncludedFolder**)IncludedFolderVectorData(c);
+        IncludedFolder** result = (IncludedFolder**)IncludedFolderVectorData(_This);
         return result;
     }
 
-    internal unsafe static std.IncludedFolderAllocator* IncludedFolderAllocator(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static std.IncludedFolderAllocator* IncludedFolderAllocator(std.IncludedFolderVectorAlloc* _This)
     {
-        std.IncludedFolderAllocator* result = IncludedFolderPairAllocator((std.IncludedFolderVectorPair*)c);
+        std.IncludedFolderAllocator* result = IncludedFolderPairAllocator((std.IncludedFolderVectorPair*)_This);
         return result;
     }
 
-    internal unsafe static std.IncludedFolderVectorAlloc* InitIncludedFolderVectorVal(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static std.IncludedFolderVectorAlloc* InitIncludedFolderVectorVal(std.IncludedFolderVectorAlloc* _This)
     {
-        std._Zero_then_variadic_args_t __unnamed000 = default(std._Zero_then_variadic_args_t);
-        InitIncludedFolderPair((std.IncludedFolderVectorPair*)c, __unnamed000);
-        return c;
+        InitIncludedFolderPair((std.IncludedFolderVectorPair*)_This, default(std._Zero_then_variadic_args_t));
+        return _This;
     }
 
-    internal unsafe static void OrphanIncludedFolderRange(std.IncludedFolderVector* c, IncludedFolder* A_0, IncludedFolder* A_1)
+    internal unsafe static void OrphanIncludedFolderRange(std.IncludedFolderVector* _This, IncludedFolder* _First, IncludedFolder* _Last)
     {
     }
 
-    internal unsafe static void TidyIncludedFolderVector(std.IncludedFolderVector* c)
+    internal unsafe static void TidyIncludedFolderVector(std.IncludedFolderVector* _This)
     {
-        OrphanIncludedFolderIterators((std.IncludedFolderVectorAlloc*)c);
-        if (*(long*)IncludedFolderFirst((std.IncludedFolderVectorAlloc*)c) != 0L)
+        OrphanIncludedFolderIterators((std.IncludedFolderVectorAlloc*)_This);
+        if (*(long*)IncludedFolderFirst((std.IncludedFolderVectorAlloc*)_This) != 0L)
         {
-            DestroyIncludedFolderRange(c, *(IncludedFolder**)IncludedFolderFirst((std.IncludedFolderVectorAlloc*)c), *(IncludedFolder**)IncludedFolderLast((std.IncludedFolderVectorAlloc*)c));
-            DeallocateIncludedFolders(IncludedFolderAllocator((std.IncludedFolderVectorAlloc*)c), *(IncludedFolder**)IncludedFolderFirst((std.IncludedFolderVectorAlloc*)c), IncludedFolderCapacity(c));
-            *(long*)IncludedFolderFirst((std.IncludedFolderVectorAlloc*)c) = 0L;
-            *(long*)IncludedFolderLast((std.IncludedFolderVectorAlloc*)c) = 0L;
-            *(long*)IncludedFolderEnd((std.IncludedFolderVectorAlloc*)c) = 0L;
+            DestroyIncludedFolderRange(_This, *IncludedFolderFirst((std.IncludedFolderVectorAlloc*)_This), *IncludedFolderLast((std.IncludedFolderVectorAlloc*)_This));
+            DeallocateIncludedFolders(IncludedFolderAllocator((std.IncludedFolderVectorAlloc*)_This), *IncludedFolderFirst((std.IncludedFolderVectorAlloc*)_This), IncludedFolderCapacity(_This));
+            *(long*)IncludedFolderFirst((std.IncludedFolderVectorAlloc*)_This) = 0L;
+            *(long*)IncludedFolderLast((std.IncludedFolderVectorAlloc*)_This) = 0L;
+            *(long*)IncludedFolderEnd((std.IncludedFolderVectorAlloc*)_This) = 0L;
         }
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IncludedFolderHasUnusedCapacity(std.IncludedFolderVector* c)
+    internal unsafe static bool IncludedFolderHasUnusedCapacity(std.IncludedFolderVector* _This)
     {
-        int num;
-        if (*(long*)IncludedFolderEndConst((std.IncludedFolderVectorAlloc*)c) != *(long*)IncludedFolderLastConst((std.IncludedFolderVectorAlloc*)c))
+        bool result;
+        if (*(long*)IncludedFolderEndConst((std.IncludedFolderVectorAlloc*)_This) != *(long*)IncludedFolderLastConst((std.IncludedFolderVectorAlloc*)_This))
         {
-            num = 1;
+            result = true;
         }
         else
         {
-            num = 0;
+            result = false;
         }
-        bool result = num != 0;
         return result;
     }
 
-    internal unsafe static std.StringIterator* AdvanceStringIterator(std.StringIterator* c, long _Off)
+    internal unsafe static std.StringIterator* AdvanceStringIterator(std.StringIterator* _This, long _Off)
     {
-        AdvanceStringConstIterator((std.StringConstIterator*)c, _Off);
-        std.StringIterator* result = c;
+        AdvanceStringConstIterator((std.StringConstIterator*)_This, _Off);
+        std.StringIterator* result = _This;
         return result;
     }
 
-    internal unsafe static std.StringIterator* InitStringIterator(std.StringIterator* c, std.wstring* _Parg, std._Container_base0* _Pvector)
+    internal unsafe static std.StringIterator* InitStringIterator(std.StringIterator* _This, std.wstring* _Parg, std._Container_base0* _Pvector)
     {
-        InitStringConstIterator((std.StringConstIterator*)c, _Parg, _Pvector);
-        return c;
+        InitStringConstIterator((std.StringConstIterator*)_This, _Parg, _Pvector);
+        return _This;
     }
 
-    internal unsafe static std.StringAllocator* InitStringAllocator(std.StringAllocator* c, std.StringAllocator* _Al)
+    internal unsafe static std.StringAllocator* InitStringAllocator(std.StringAllocator* _This, std.StringAllocator* _Al)
     {
-        std.StringAllocator* result = c;
+        std.StringAllocator* result = _This;
         return result;
     }
 
-    internal unsafe static std.wstring** StringFirstConst(std.StringVectorAlloc* c)
+    internal unsafe static std.wstring** StringFirstConst(std.StringVectorAlloc* _This)
     {
-        std.wstring** result = (std.wstring**)StringVectorDataConst(c);
+        std.wstring** result = (std.wstring**)StringVectorDataConst(_This);
         return result;
     }
 
-    internal unsafe static std.wstring** StringFirst(std.StringVectorAlloc* c)
+    internal unsafe static std.wstring** StringFirst(std.StringVectorAlloc* _This)
     {
-        std.wstring** result = (std.wstring**)StringVectorData(c);
+        std.wstring** result = (std.wstring**)StringVectorData(_This);
         return result;
     }
 
-    internal unsafe static std.StringVectorData* StringVectorData(std.StringVectorAlloc* c)
+    internal unsafe static std.StringVectorData* StringVectorData(std.StringVectorAlloc* _This)
     {
-        std.StringVectorData* result = StringPairSecond((std.StringVectorPair*)c);
+        std.StringVectorData* result = StringPairSecond((std.StringVectorPair*)_This);
         return result;
     }
 
-    internal unsafe static std.StringAllocator* StringAllocatorConst(std.StringVectorAlloc* c)
+    internal unsafe static std.StringAllocator* StringAllocatorConst(std.StringVectorAlloc* _This)
     {
-        std.StringAllocator* result = StringPairAllocatorConst((std.StringVectorPair*)c);
+        std.StringAllocator* result = StringPairAllocatorConst((std.StringVectorPair*)_This);
         return result;
     }
 
-    internal unsafe static std.StringAllocator* StringAllocator(std.StringVectorAlloc* c)
+    internal unsafe static std.StringAllocator* StringAllocator(std.StringVectorAlloc* _This)
     {
-        std.StringAllocator* result = StringPairAllocator((std.StringVectorPair*)c);
+        std.StringAllocator* result = StringPairAllocator((std.StringVectorPair*)_This);
         return result;
     }
 
-    internal unsafe static void CopyStringAllocator(std.StringVectorAlloc* c, std.StringAllocator* _Al)
+    internal unsafe static void CopyStringAllocator(std.StringVectorAlloc* _This, std.StringAllocator* _Al)
     {
-        PropagateStringAllocatorOnCopy(StringAllocator(c), _Al);
+        PropagateStringAllocatorOnCopy(StringAllocator(_This), _Al);
     }
 
-    internal unsafe static std.StringVectorAlloc* InitStringVectorVal(std.StringVectorAlloc* c)
+    internal unsafe static std.StringVectorAlloc* InitStringVectorVal(std.StringVectorAlloc* _This)
     {
-        std._Zero_then_variadic_args_t __unnamed000 = default(std._Zero_then_variadic_args_t);
-        InitStringPair((std.StringVectorPair*)c, __unnamed000);
-        return c;
+        InitStringPair((std.StringVectorPair*)_This, default(std._Zero_then_variadic_args_t));
+        return _This;
     }
 
-    internal unsafe static void OrphanStringRange(std.StringVector* c, std.wstring* A_0, std.wstring* A_1)
+    internal unsafe static void OrphanStringRange(std.StringVector* _This, std.wstring* _First, std.wstring* _Last)
     {
     }
 
-    internal unsafe static void TidyStringVector(std.StringVector* c)
+    internal unsafe static void TidyStringVector(std.StringVector* _This)
     {
-        OrphanStringIterators((std.StringVectorAlloc*)c);
-        if (*(long*)StringFirst((std.StringVectorAlloc*)c) != 0L)
+        OrphanStringIterators((std.StringVectorAlloc*)_This);
+        if (*(long*)StringFirst((std.StringVectorAlloc*)_This) != 0L)
         {
-            DestroyStringRange(c, *(std.wstring**)StringFirst((std.StringVectorAlloc*)c), *(std.wstring**)StringLast((std.StringVectorAlloc*)c));
-            DeallocateStrings(StringAllocator((std.StringVectorAlloc*)c), *(std.wstring**)StringFirst((std.StringVectorAlloc*)c), StringCapacity(c));
-            *(long*)StringFirst((std.StringVectorAlloc*)c) = 0L;
-            *(long*)StringLast((std.StringVectorAlloc*)c) = 0L;
-            *(long*)StringEnd((std.StringVectorAlloc*)c) = 0L;
+            DestroyStringRange(_This, *StringFirst((std.StringVectorAlloc*)_This), *StringLast((std.StringVectorAlloc*)_This));
+            DeallocateStrings(StringAllocator((std.StringVectorAlloc*)_This), *StringFirst((std.StringVectorAlloc*)_This), StringCapacity(_This));
+            *(long*)StringFirst((std.StringVectorAlloc*)_This) = 0L;
+            *(long*)StringLast((std.StringVectorAlloc*)_This) = 0L;
+            *(long*)StringEnd((std.StringVectorAlloc*)_This) = 0L;
         }
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool BuyStringCapacity(std.StringVector* c, ulong _Newcapacity)
+    internal unsafe static bool BuyStringCapacity(std.StringVector* _This, ulong _Newcapacity)
     {
-        *(long*)StringFirst((std.StringVectorAlloc*)c) = 0L;
-        *(long*)StringLast((std.StringVectorAlloc*)c) = 0L;
-        *(long*)StringEnd((std.StringVectorAlloc*)c) = 0L;
+        *(long*)StringFirst((std.StringVectorAlloc*)_This) = 0L;
+        *(long*)StringLast((std.StringVectorAlloc*)_This) = 0L;
+        *(long*)StringEnd((std.StringVectorAlloc*)_This) = 0L;
         bool result;
         if (_Newcapacity == 0uL)
         {
@@ -180,297 +176,296 @@ internal partial class Module1
         }
         else
         {
-            if (_Newcapacity > StringMaxSize(c))
+            if (_Newcapacity > StringMaxSize(_This))
             {
                 ThrowVectorTooLong();
             }
-            *(std.wstring**)StringFirst((std.StringVectorAlloc*)c) = AllocateStrings(StringAllocator((std.StringVectorAlloc*)c), _Newcapacity);
-            *(long*)StringLast((std.StringVectorAlloc*)c) = *(long*)StringFirst((std.StringVectorAlloc*)c);
-            *(long*)StringEnd((std.StringVectorAlloc*)c) = *(long*)StringFirst((std.StringVectorAlloc*)c) + (long)_Newcapacity * 32L;
+            *StringFirst((std.StringVectorAlloc*)_This) = AllocateStrings(StringAllocator((std.StringVectorAlloc*)_This), _Newcapacity);
+            *(long*)StringLast((std.StringVectorAlloc*)_This) = *(long*)StringFirst((std.StringVectorAlloc*)_This);
+            *(long*)StringEnd((std.StringVectorAlloc*)_This) = *(long*)StringFirst((std.StringVectorAlloc*)_This) + (long)_Newcapacity * 32L;
             result = true;
         }
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool StringHasUnusedCapacity(std.StringVector* c)
+    internal unsafe static bool StringHasUnusedCapacity(std.StringVector* _This)
     {
-        int num;
-        if (*(long*)StringEndConst((std.StringVectorAlloc*)c) != *(long*)StringLastConst((std.StringVectorAlloc*)c))
+        bool result;
+        if (*(long*)StringEndConst((std.StringVectorAlloc*)_This) != *(long*)StringLastConst((std.StringVectorAlloc*)_This))
         {
-            num = 1;
+            result = true;
         }
         else
         {
-            num = 0;
+            result = false;
         }
-        bool result = num != 0;
         return result;
     }
 
-    internal unsafe static std.FolderParamsVectorData* FolderParamsPairSecond(std.FolderParamsVectorPair* c)
+    internal unsafe static std.FolderParamsVectorData* FolderParamsPairSecond(std.FolderParamsVectorPair* _This)
     {
-        std.FolderParamsVectorData* result = (std.FolderParamsVectorData*)c;
+        std.FolderParamsVectorData* result = (std.FolderParamsVectorData*)_This;
         return result;
     }
 
-    internal unsafe static std.FolderParamsAllocator* FolderParamsPairAllocator(std.FolderParamsVectorPair* c)
+    internal unsafe static std.FolderParamsAllocator* FolderParamsPairAllocator(std.FolderParamsVectorPair* _This)
     {
-        std.FolderParamsAllocator* result = (std.FolderParamsAllocator*)c;
+        std.FolderParamsAllocator* result = (std.FolderParamsAllocator*)_This;
         return result;
     }
 
-    internal unsafe static std.FolderParamsConstIterator* AdvanceFolderParamsConstIterator(std.FolderParamsConstIterator* c, long _Off)
+    internal unsafe static std.FolderParamsConstIterator* AdvanceFolderParamsConstIterator(std.FolderParamsConstIterator* _This, long _Off)
     {
-        VerifyFolderParamsOffset(c, _Off);
-        *(long*)c = *(long*)c + _Off * 64L;
-        std.FolderParamsConstIterator* result = c;
+        VerifyFolderParamsOffset(_This, _Off);
+        *(long*)_This = *(long*)_This + _Off * 64L;
+        std.FolderParamsConstIterator* result = _This;
         return result;
     }
 
-    internal unsafe static std.FolderParamsConstIterator* InitFolderParamsConstIterator(std.FolderParamsConstIterator* c, FolderParams* _Parg, std._Container_base0* _Pvector)
+    internal unsafe static std.FolderParamsConstIterator* InitFolderParamsConstIterator(std.FolderParamsConstIterator* _This, FolderParams* _Parg, std._Container_base0* _Pvector)
     {
-        *(long*)c = (long)_Parg;
-        Adopt((std._Iterator_base0*)c, (void*)_Pvector);
-        return c;
+        *(long*)_This = (long)_Parg;
+        Adopt((std._Iterator_base0*)_This, _Pvector);
+        return _This;
     }
 
-    internal unsafe static std.FolderParamsVectorData* FolderParamsVectorDataConst(std.FolderParamsVectorAlloc* c)
+    internal unsafe static std.FolderParamsVectorData* FolderParamsVectorDataConst(std.FolderParamsVectorAlloc* _This)
     {
-        std.FolderParamsVectorData* result = FolderParamsPairSecondConst((std.FolderParamsVectorPair*)c);
+        std.FolderParamsVectorData* result = FolderParamsPairSecondConst((std.FolderParamsVectorPair*)_This);
         return result;
     }
 
-    internal unsafe static void OrphanFolderParamsIterators(std.FolderParamsVectorAlloc* c)
+    internal unsafe static void OrphanFolderParamsIterators(std.FolderParamsVectorAlloc* _This)
     {
-        OrphanAll((std._Container_base0*)FolderParamsVectorData(c));
+        OrphanAll((std._Container_base0*)FolderParamsVectorData(_This));
     }
 
-    internal unsafe static void DestroyFolderParamsRange(std.FolderParamsVector* c, FolderParams* _First, FolderParams* _Last)
+    internal unsafe static void DestroyFolderParamsRange(std.FolderParamsVector* _This, FolderParams* _First, FolderParams* _Last)
     {
-        DestroyFolderParams(_First, _Last, FolderParamsAllocator((std.FolderParamsVectorAlloc*)c));
+        DestroyFolderParams(_First, _Last, FolderParamsAllocator((std.FolderParamsVectorAlloc*)_This));
     }
 
-    internal unsafe static ulong FolderParamsCapacity(std.FolderParamsVector* c)
+    internal unsafe static ulong FolderParamsCapacity(std.FolderParamsVector* _This)
     {
-        ulong result = (ulong)(*(long*)FolderParamsEndConst((std.FolderParamsVectorAlloc*)c) - *(long*)FolderParamsFirstConst((std.FolderParamsVectorAlloc*)c) >> 6);
+        ulong result = (ulong)(*(long*)FolderParamsEndConst((std.FolderParamsVectorAlloc*)_This) - *(long*)FolderParamsFirstConst((std.FolderParamsVectorAlloc*)_This) >> 6);
         return result;
     }
 
-    internal unsafe static void DeallocateFolderParams(std.FolderParamsAllocator* c, FolderParams* _Ptr, ulong _Count)
+    internal unsafe static void DeallocateFolderParams(std.FolderParamsAllocator* _This, FolderParams* _Ptr, ulong _Count)
     {
-        DeallocateBytes((void*)_Ptr, _Count * 64uL);
+        DeallocateBytes(_Ptr, _Count * 64uL);
     }
 
-    internal unsafe static std.ExcludedFolderAllocator* ExcludedFolderPairAllocator(std.ExcludedFolderVectorPair* c)
+    internal unsafe static std.ExcludedFolderAllocator* ExcludedFolderPairAllocator(std.ExcludedFolderVectorPair* _This)
     {
-        std.ExcludedFolderAllocator* result = (std.ExcludedFolderAllocator*)c;
+        std.ExcludedFolderAllocator* result = (std.ExcludedFolderAllocator*)_This;
         return result;
     }
 
-    internal unsafe static std.ExcludedFolderVectorData* ExcludedFolderVectorDataConst(std.ExcludedFolderVectorAlloc* c)
+    internal unsafe static std.ExcludedFolderVectorData* ExcludedFolderVectorDataConst(std.ExcludedFolderVectorAlloc* _This)
     {
-        std.ExcludedFolderVectorData* result = ExcludedFolderPairSecondConst((std.ExcludedFolderVectorPair*)c);
+        std.ExcludedFolderVectorData* result = ExcludedFolderPairSecondConst((std.ExcludedFolderVectorPair*)_This);
         return result;
     }
 
-    internal unsafe static std.ExcludedFolderVectorData* ExcludedFolderVectorData(std.ExcludedFolderVectorAlloc* c)
+    internal unsafe static std.ExcludedFolderVectorData* ExcludedFolderVectorData(std.ExcludedFolderVectorAlloc* _This)
     {
-        std.ExcludedFolderVectorData* result = ExcludedFolderPairSecond((std.ExcludedFolderVectorPair*)c);
+        std.ExcludedFolderVectorData* result = ExcludedFolderPairSecond((std.ExcludedFolderVectorPair*)_This);
         return result;
     }
 
-    internal unsafe static void OrphanExcludedFolderIterators(std.ExcludedFolderVectorAlloc* c)
+    internal unsafe static void OrphanExcludedFolderIterators(std.ExcludedFolderVectorAlloc* _This)
     {
-        OrphanAll((std._Container_base0*)ExcludedFolderVectorData(c));
+        OrphanAll((std._Container_base0*)ExcludedFolderVectorData(_This));
     }
 
-    internal unsafe static void DestroyExcludedFolderRange(std.ExcludedFolderVector* c, ExcludedFolder* _First, ExcludedFolder* _Last)
+    internal unsafe static void DestroyExcludedFolderRange(std.ExcludedFolderVector* _This, ExcludedFolder* _First, ExcludedFolder* _Last)
     {
-        DestroyExcludedFolders(_First, _Last, ExcludedFolderAllocator((std.ExcludedFolderVectorAlloc*)c));
+        DestroyExcludedFolders(_First, _Last, ExcludedFolderAllocator((std.ExcludedFolderVectorAlloc*)_This));
     }
 
-    internal unsafe static ulong ExcludedFolderCapacity(std.ExcludedFolderVector* c)
+    internal unsafe static ulong ExcludedFolderCapacity(std.ExcludedFolderVector* _This)
     {
-        ulong result = (ulong)((*(long*)ExcludedFolderEndConst((std.ExcludedFolderVectorAlloc*)c) - *(long*)ExcludedFolderFirstConst((std.ExcludedFolderVectorAlloc*)c)) / 72L);
+        ulong result = (ulong)((*(long*)ExcludedFolderEndConst((std.ExcludedFolderVectorAlloc*)_This) - *(long*)ExcludedFolderFirstConst((std.ExcludedFolderVectorAlloc*)_This)) / 72L);
         return result;
     }
 
-    internal unsafe static void DeallocateExcludedFolders(std.ExcludedFolderAllocator* c, ExcludedFolder* _Ptr, ulong _Count)
+    internal unsafe static void DeallocateExcludedFolders(std.ExcludedFolderAllocator* _This, ExcludedFolder* _Ptr, ulong _Count)
     {
-        DeallocateBytes((void*)_Ptr, _Count * 72uL);
+        DeallocateBytes(_Ptr, _Count * 72uL);
     }
 
-    internal unsafe static std.IncludedFolderAllocator* IncludedFolderPairAllocator(std.IncludedFolderVectorPair* c)
+    internal unsafe static std.IncludedFolderAllocator* IncludedFolderPairAllocator(std.IncludedFolderVectorPair* _This)
     {
-        std.IncludedFolderAllocator* result = (std.IncludedFolderAllocator*)c;
+        std.IncludedFolderAllocator* result = (std.IncludedFolderAllocator*)_This;
         return result;
     }
 
-    internal unsafe static std.IncludedFolderVectorData* IncludedFolderVectorDataConst(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static std.IncludedFolderVectorData* IncludedFolderVectorDataConst(std.IncludedFolderVectorAlloc* _This)
     {
-        std.IncludedFolderVectorData* result = IncludedFolderPairSecondConst((std.IncludedFolderVectorPair*)c);
+        std.IncludedFolderVectorData* result = IncludedFolderPairSecondConst((std.IncludedFolderVectorPair*)_This);
         return result;
     }
 
-    internal unsafe static std.IncludedFolderVectorData* IncludedFolderVectorData(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static std.IncludedFolderVectorData* IncludedFolderVectorData(std.IncludedFolderVectorAlloc* _This)
     {
-        std.IncludedFolderVectorData* result = IncludedFolderPairSecond((std.IncludedFolderVectorPair*)c);
+        std.IncludedFolderVectorData* result = IncludedFolderPairSecond((std.IncludedFolderVectorPair*)_This);
         return result;
     }
 
-    internal unsafe static void OrphanIncludedFolderIterators(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static void OrphanIncludedFolderIterators(std.IncludedFolderVectorAlloc* _This)
     {
-        OrphanAll((std._Container_base0*)IncludedFolderVectorData(c));
+        OrphanAll((std._Container_base0*)IncludedFolderVectorData(_This));
     }
 
-    internal unsafe static void DestroyIncludedFolderRange(std.IncludedFolderVector* c, IncludedFolder* _First, IncludedFolder* _Last)
+    internal unsafe static void DestroyIncludedFolderRange(std.IncludedFolderVector* _This, IncludedFolder* _First, IncludedFolder* _Last)
     {
-        DestroyIncludedFolders(_First, _Last, IncludedFolderAllocator((std.IncludedFolderVectorAlloc*)c));
+        DestroyIncludedFolders(_First, _Last, IncludedFolderAllocator((std.IncludedFolderVectorAlloc*)_This));
     }
 
-    internal unsafe static ulong IncludedFolderCapacity(std.IncludedFolderVector* c)
+    internal unsafe static ulong IncludedFolderCapacity(std.IncludedFolderVector* _This)
     {
-        ulong result = (ulong)((*(long*)IncludedFolderEndConst((std.IncludedFolderVectorAlloc*)c) - *(long*)IncludedFolderFirstConst((std.IncludedFolderVectorAlloc*)c)) / 80L);
+        ulong result = (ulong)((*(long*)IncludedFolderEndConst((std.IncludedFolderVectorAlloc*)_This) - *(long*)IncludedFolderFirstConst((std.IncludedFolderVectorAlloc*)_This)) / 80L);
         return result;
     }
 
-    internal unsafe static void DeallocateIncludedFolders(std.IncludedFolderAllocator* c, IncludedFolder* _Ptr, ulong _Count)
+    internal unsafe static void DeallocateIncludedFolders(std.IncludedFolderAllocator* _This, IncludedFolder* _Ptr, ulong _Count)
     {
-        DeallocateBytes((void*)_Ptr, _Count * 80uL);
+        DeallocateBytes(_Ptr, _Count * 80uL);
     }
 
-    internal unsafe static std.StringVectorData* StringPairSecond(std.StringVectorPair* c)
+    internal unsafe static std.StringVectorData* StringPairSecond(std.StringVectorPair* _This)
     {
-        std.StringVectorData* result = (std.StringVectorData*)c;
+        std.StringVectorData* result = (std.StringVectorData*)_This;
         return result;
     }
 
-    internal unsafe static std.StringAllocator* StringPairAllocatorConst(std.StringVectorPair* c)
+    internal unsafe static std.StringAllocator* StringPairAllocatorConst(std.StringVectorPair* _This)
     {
-        std.StringAllocator* result = (std.StringAllocator*)c;
+        std.StringAllocator* result = (std.StringAllocator*)_This;
         return result;
     }
 
-    internal unsafe static std.StringAllocator* StringPairAllocator(std.StringVectorPair* c)
+    internal unsafe static std.StringAllocator* StringPairAllocator(std.StringVectorPair* _This)
     {
-        std.StringAllocator* result = (std.StringAllocator*)c;
+        std.StringAllocator* result = (std.StringAllocator*)_This;
         return result;
     }
 
-    internal unsafe static std.StringConstIterator* AdvanceStringConstIterator(std.StringConstIterator* c, long _Off)
+    internal unsafe static std.StringConstIterator* AdvanceStringConstIterator(std.StringConstIterator* _This, long _Off)
     {
-        VerifyStringOffset(c, _Off);
-        *(long*)c = *(long*)c + _Off * 32L;
-        std.StringConstIterator* result = c;
+        VerifyStringOffset(_This, _Off);
+        *(long*)_This = *(long*)_This + _Off * 32L;
+        std.StringConstIterator* result = _This;
         return result;
     }
 
-    internal unsafe static std.StringConstIterator* InitStringConstIterator(std.StringConstIterator* c, std.wstring* _Parg, std._Container_base0* _Pvector)
+    internal unsafe static std.StringConstIterator* InitStringConstIterator(std.StringConstIterator* _This, std.wstring* _Parg, std._Container_base0* _Pvector)
     {
-        *(long*)c = (long)_Parg;
-        Adopt((std._Iterator_base0*)c, (void*)_Pvector);
-        return c;
+        *(long*)_This = (long)_Parg;
+        Adopt((std._Iterator_base0*)_This, _Pvector);
+        return _This;
     }
 
-    internal unsafe static std.StringVectorData* StringVectorDataConst(std.StringVectorAlloc* c)
+    internal unsafe static std.StringVectorData* StringVectorDataConst(std.StringVectorAlloc* _This)
     {
-        std.StringVectorData* result = StringPairSecondConst((std.StringVectorPair*)c);
+        std.StringVectorData* result = StringPairSecondConst((std.StringVectorPair*)_This);
         return result;
     }
 
-    internal unsafe static void OrphanStringIterators(std.StringVectorAlloc* c)
+    internal unsafe static void OrphanStringIterators(std.StringVectorAlloc* _This)
     {
-        OrphanAll((std._Container_base0*)StringVectorData(c));
+        OrphanAll((std._Container_base0*)StringVectorData(_This));
     }
 
-    internal unsafe static void DestroyStringRange(std.StringVector* c, std.wstring* _First, std.wstring* _Last)
+    internal unsafe static void DestroyStringRange(std.StringVector* _This, std.wstring* _First, std.wstring* _Last)
     {
-        DestroyStrings(_First, _Last, StringAllocator((std.StringVectorAlloc*)c));
+        DestroyStrings(_First, _Last, StringAllocator((std.StringVectorAlloc*)_This));
     }
 
-    internal unsafe static ulong StringCapacity(std.StringVector* c)
+    internal unsafe static ulong StringCapacity(std.StringVector* _This)
     {
-        ulong result = (ulong)(*(long*)StringEndConst((std.StringVectorAlloc*)c) - *(long*)StringFirstConst((std.StringVectorAlloc*)c) >> 5);
+        ulong result = (ulong)(*(long*)StringEndConst((std.StringVectorAlloc*)_This) - *(long*)StringFirstConst((std.StringVectorAlloc*)_This) >> 5);
         return result;
     }
 
-    internal unsafe static std.wstring* AllocateStrings(std.StringAllocator* c, ulong _Count)
+    internal unsafe static std.wstring* AllocateStrings(std.StringAllocator* _This, ulong _Count)
     {
         std.wstring* result = (std.wstring*)AllocateBytes(StringBytes(_Count));
         return result;
     }
 
-    internal unsafe static void DeallocateStrings(std.StringAllocator* c, std.wstring* _Ptr, ulong _Count)
+    internal unsafe static void DeallocateStrings(std.StringAllocator* _This, std.wstring* _Ptr, ulong _Count)
     {
-        DeallocateBytes((void*)_Ptr, _Count * 32uL);
+        DeallocateBytes(_Ptr, _Count * 32uL);
     }
 
-    internal unsafe static void OnFolderDialogIUnknown(WTL.CFolderDialogImpl* c, IUnknown* A_0)
+    internal unsafe static void OnFolderDialogIUnknown(WTL.CFolderDialogImpl* _This, IUnknown* pUnknown)
     {
     }
 
-    internal unsafe static int OnFolderDialogValidateFailed(WTL.CFolderDialogImpl* c, char* A_0)
+    internal unsafe static int OnFolderDialogValidateFailed(WTL.CFolderDialogImpl* _This, char* lpstrFolderPath)
     {
         int result = 1;
         return result;
     }
 
-    internal unsafe static void OnFolderDialogSelChanged(WTL.CFolderDialogImpl* c, _ITEMIDLIST* A_0)
+    internal unsafe static void OnFolderDialogSelChanged(WTL.CFolderDialogImpl* _This, _ITEMIDLIST* pItemIDList)
     {
     }
 
-    internal unsafe static void OnFolderDialogInitialized(WTL.CFolderDialogImpl* c)
+    internal unsafe static void OnFolderDialogInitialized(WTL.CFolderDialogImpl* _This)
     {
     }
 
-    internal unsafe static std.FolderParamsVectorData* FolderParamsPairSecondConst(std.FolderParamsVectorPair* c)
+    internal unsafe static std.FolderParamsVectorData* FolderParamsPairSecondConst(std.FolderParamsVectorPair* _This)
     {
-        std.FolderParamsVectorData* result = (std.FolderParamsVectorData*)c;
+        std.FolderParamsVectorData* result = (std.FolderParamsVectorData*)_This;
         return result;
     }
 
-    internal unsafe static void VerifyFolderParamsOffset(std.FolderParamsConstIterator* c, long _Off)
+    internal unsafe static void VerifyFolderParamsOffset(std.FolderParamsConstIterator* _This, long _Off)
     {
     }
 
-    internal unsafe static std.ExcludedFolderVectorData* ExcludedFolderPairSecondConst(std.ExcludedFolderVectorPair* c)
+    internal unsafe static std.ExcludedFolderVectorData* ExcludedFolderPairSecondConst(std.ExcludedFolderVectorPair* _This)
     {
-        std.ExcludedFolderVectorData* result = (std.ExcludedFolderVectorData*)c;
+        std.ExcludedFolderVectorData* result = (std.ExcludedFolderVectorData*)_This;
         return result;
     }
 
-    internal unsafe static std.ExcludedFolderVectorData* ExcludedFolderPairSecond(std.ExcludedFolderVectorPair* c)
+    internal unsafe static std.ExcludedFolderVectorData* ExcludedFolderPairSecond(std.ExcludedFolderVectorPair* _This)
     {
-        std.ExcludedFolderVectorData* result = (std.ExcludedFolderVectorData*)c;
+        std.ExcludedFolderVectorData* result = (std.ExcludedFolderVectorData*)_This;
         return result;
     }
 
-    internal unsafe static std.IncludedFolderVectorData* IncludedFolderPairSecondConst(std.IncludedFolderVectorPair* c)
+    internal unsafe static std.IncludedFolderVectorData* IncludedFolderPairSecondConst(std.IncludedFolderVectorPair* _This)
     {
-        std.IncludedFolderVectorData* result = (std.IncludedFolderVectorData*)c;
+        std.IncludedFolderVectorData* result = (std.IncludedFolderVectorData*)_This;
         return result;
     }
 
-    internal unsafe static std.IncludedFolderVectorData* IncludedFolderPairSecond(std.IncludedFolderVectorPair* c)
+    internal unsafe static std.IncludedFolderVectorData* IncludedFolderPairSecond(std.IncludedFolderVectorPair* _This)
     {
-        std.IncludedFolderVectorData* result = (std.IncludedFolderVectorData*)c;
+        std.IncludedFolderVectorData* result = (std.IncludedFolderVectorData*)_This;
         return result;
     }
 
-    internal unsafe static std.StringVectorData* StringPairSecondConst(std.StringVectorPair* c)
+    internal unsafe static std.StringVectorData* StringPairSecondConst(std.StringVectorPair* _This)
     {
-        std.StringVectorData* result = (std.StringVectorData*)c;
+        std.StringVectorData* result = (std.StringVectorData*)_This;
         return result;
     }
 
-    internal unsafe static void VerifyStringOffset(std.StringConstIterator* c, long _Off)
+    internal unsafe static void VerifyStringOffset(std.StringConstIterator* _This, long _Off)
     {
     }
 
-    internal unsafe static ulong StringAllocatorMaxSize(std.StringAllocator* A_0)
+    internal unsafe static ulong StringAllocatorMaxSize(std.StringAllocator* _Allocator)
     {
-        ulong result = checked(576460752303423487uL);
+        ulong result = 576460752303423487uL;
         return result;
     }
 
@@ -493,7 +488,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void DestroyFolderParams(std.FolderParamsAllocator* __unnamed000, FolderParams* _Ptr)
+    internal unsafe static void DestroyFolderParams(std.FolderParamsAllocator* _Allocator, FolderParams* _Ptr)
     {
         DeleteFolderParams(_Ptr, 0u);
     }
@@ -504,9 +499,9 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void ConstructFolderParamsCopy(std.FolderParamsAllocator* __unnamed000, FolderParams* _Ptr, FolderParams* __unnamed002)
+    internal unsafe static void ConstructFolderParamsCopy(std.FolderParamsAllocator* _Allocator, FolderParams* _Ptr, FolderParams* _Val)
     {
-        CopyConstructFolderParams((FolderParams*)@new(64uL, (void*)_Ptr), ForwardConstFolderParams(__unnamed002));
+        CopyConstructFolderParams((FolderParams*)@new(64uL, _Ptr), ForwardConstFolderParams(_Val));
     }
 
     internal unsafe static ExcludedFolder* ForwardConstExcludedFolder(ExcludedFolder* _Arg)
@@ -521,9 +516,9 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void ConstructExcludedFolderCopy(std.ExcludedFolderAllocator* __unnamed000, ExcludedFolder* _Ptr, ExcludedFolder* __unnamed002)
+    internal unsafe static void ConstructExcludedFolderCopy(std.ExcludedFolderAllocator* _Allocator, ExcludedFolder* _Ptr, ExcludedFolder* _Val)
     {
-        CopyConstructExcludedFolder((ExcludedFolder*)@new(72uL, (void*)_Ptr), ForwardConstExcludedFolder(__unnamed002));
+        CopyConstructExcludedFolder((ExcludedFolder*)@new(72uL, _Ptr), ForwardConstExcludedFolder(_Val));
     }
 
     internal unsafe static IncludedFolder* ForwardConstIncludedFolder(IncludedFolder* _Arg)
@@ -538,9 +533,9 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void ConstructIncludedFolderCopy(std.IncludedFolderAllocator* __unnamed000, IncludedFolder* _Ptr, IncludedFolder* __unnamed002)
+    internal unsafe static void ConstructIncludedFolderCopy(std.IncludedFolderAllocator* _Allocator, IncludedFolder* _Ptr, IncludedFolder* _Val)
     {
-        CopyConstructIncludedFolder((IncludedFolder*)@new(80uL, (void*)_Ptr), ForwardConstIncludedFolder(__unnamed002));
+        CopyConstructIncludedFolder((IncludedFolder*)@new(80uL, _Ptr), ForwardConstIncludedFolder(_Val));
     }
 
     internal unsafe static std.StringVectorData* AddressOfStringVectorData(std.StringVectorData* _Val)
@@ -555,7 +550,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void DestroyString(std.StringAllocator* __unnamed000, std.wstring* _Ptr)
+    internal unsafe static void DestroyString(std.StringAllocator* _Allocator, std.wstring* _Ptr)
     {
         DeleteString(_Ptr, 0u);
     }
@@ -572,318 +567,314 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void ConstructStringFromRvalue(std.StringAllocator* __unnamed000, std.wstring* _Ptr, std.wstring* __unnamed002)
+    internal unsafe static void ConstructStringFromRvalue(std.StringAllocator* _Allocator, std.wstring* _Ptr, std.wstring* _Val)
     {
-        MoveConstructString((std.wstring*)@new(32uL, (void*)_Ptr), ForwardStringRvalue(__unnamed002));
+        MoveConstructString((std.wstring*)@new(32uL, _Ptr), ForwardStringRvalue(_Val));
     }
 
-    internal unsafe static std.StringVectorAlloc* InitStringVectorVal(std.StringVectorAlloc* c, std.StringAllocator* _Al)
+    internal unsafe static std.StringVectorAlloc* InitStringVectorVal(std.StringVectorAlloc* _This, std.StringAllocator* _Al)
     {
-        std._One_then_variadic_args_t __unnamed000 = default(std._One_then_variadic_args_t);
-        InitStringPair((std.StringVectorPair*)c, __unnamed000, ForwardStringAllocator(_Al));
-        return c;
+        InitStringPair((std.StringVectorPair*)_This, default(std._One_then_variadic_args_t), ForwardStringAllocator(_Al));
+        return _This;
     }
 
-    internal unsafe static std.wstring* UCopyStrings(std.StringVector* c, std.wstring* _First, std.wstring* _Last, std.wstring* _Dest)
+    internal unsafe static std.wstring* UCopyStrings(std.StringVector* _This, std.wstring* _First, std.wstring* _Last, std.wstring* _Dest)
     {
-        std.wstring* result = UninitializedCopyStrings(_First, _Last, _Dest, StringAllocator((std.StringVectorAlloc*)c));
+        std.wstring* result = UninitializedCopyStrings(_First, _Last, _Dest, StringAllocator((std.StringVectorAlloc*)_This));
         return result;
     }
 
-    internal unsafe static std.FolderParamsVectorPair* InitFolderParamsPair(std.FolderParamsVectorPair* c, std._Zero_then_variadic_args_t A_1)
+    internal unsafe static std.FolderParamsVectorPair* InitFolderParamsPair(std.FolderParamsVectorPair* _This, std._Zero_then_variadic_args_t _Tag)
     {
-        InitFolderParamsAllocator((std.FolderParamsAllocator*)c);
-        InitFolderParamsVectorData((std.FolderParamsVectorData*)c);
-        return c;
+        InitFolderParamsAllocator((std.FolderParamsAllocator*)_This);
+        InitFolderParamsVectorData((std.FolderParamsVectorData*)_This);
+        return _This;
     }
 
-    internal unsafe static std.ExcludedFolderVectorPair* InitExcludedFolderPair(std.ExcludedFolderVectorPair* c, std._Zero_then_variadic_args_t A_1)
+    internal unsafe static std.ExcludedFolderVectorPair* InitExcludedFolderPair(std.ExcludedFolderVectorPair* _This, std._Zero_then_variadic_args_t _Tag)
     {
-        InitExcludedFolderAllocator((std.ExcludedFolderAllocator*)c);
-        InitExcludedFolderVectorData((std.ExcludedFolderVectorData*)c);
-        return c;
+        InitExcludedFolderAllocator((std.ExcludedFolderAllocator*)_This);
+        InitExcludedFolderVectorData((std.ExcludedFolderVectorData*)_This);
+        return _This;
     }
 
-    internal unsafe static std.IncludedFolderVectorPair* InitIncludedFolderPair(std.IncludedFolderVectorPair* c, std._Zero_then_variadic_args_t A_1)
+    internal unsafe static std.IncludedFolderVectorPair* InitIncludedFolderPair(std.IncludedFolderVectorPair* _This, std._Zero_then_variadic_args_t _Tag)
     {
-        InitIncludedFolderAllocator((std.IncludedFolderAllocator*)c);
-        InitIncludedFolderVectorData((std.IncludedFolderVectorData*)c);
-        return c;
+        InitIncludedFolderAllocator((std.IncludedFolderAllocator*)_This);
+        InitIncludedFolderVectorData((std.IncludedFolderVectorData*)_This);
+        return _This;
     }
 
     internal unsafe static void PropagateStringAllocatorOnCopy(std.StringAllocator* _Left, std.StringAllocator* _Right)
     {
-        std.false_type __unnamed002 = default(std.false_type);
-        PropagateStringAllocatorOnCopy(_Left, _Right, __unnamed002);
+        PropagateStringAllocatorOnCopy(_Left, _Right, default(std.false_type));
     }
 
-    internal unsafe static std.StringVectorPair* InitStringPair(std.StringVectorPair* c, std._Zero_then_variadic_args_t A_1)
+    internal unsafe static std.StringVectorPair* InitStringPair(std.StringVectorPair* _This, std._Zero_then_variadic_args_t _Tag)
     {
-        InitStringAllocator((std.StringAllocator*)c);
-        InitStringVectorData((std.StringVectorData*)c);
-        return c;
+        InitStringAllocator((std.StringAllocator*)_This);
+        InitStringVectorData((std.StringVectorData*)_This);
+        return _This;
     }
 
     internal static ulong StringBytes(ulong _Count)
     {
-        ulong num;
-        ulong result = checked(576460752303423487uL);
-        num = _Count * 32uL;
+        ulong result;
+        result = _Count * 32uL;
         if (576460752303423487uL < _Count)
         {
-            num = ulong.MaxValue;
+            result = ulong.MaxValue;
         }
-        result = num;
         return result;
     }
 
-    internal unsafe static void* DeleteFolderParams(FolderParams* c, uint A_1)
+    internal unsafe static void* DeleteFolderParams(FolderParams* _This, uint _Flags)
     {
-        DestructFolderParams(c);
-        if ((A_1 & 1u) != 0u)
+        DestructFolderParams(_This);
+        if ((_Flags & 1u) != 0u)
         {
-            delete((void*)c, 64uL);
+            delete(_This, 64uL);
         }
-        void* result = (void*)c;
+        void* result = _This;
         return result;
     }
 
-    internal unsafe static void* DeleteString(std.wstring* c, uint A_1)
+    internal unsafe static void* DeleteString(std.wstring* _This, uint _Flags)
     {
-        DestructString(c);
-        if ((A_1 & 1u) != 0u)
+        DestructString(_This);
+        if ((_Flags & 1u) != 0u)
         {
-            delete((void*)c, 32uL);
+            delete(_This, 32uL);
         }
-        void* result = (void*)c;
+        void* result = _This;
         return result;
     }
 
-    internal unsafe static ulong CalculateFolderParamsGrowth(std.FolderParamsVector* c, ulong _Newsize)
+    internal unsafe static ulong CalculateFolderParamsGrowth(std.FolderParamsVector* _This, ulong _Newsize)
     {
-        ulong result2;
-        ulong num = FolderParamsCapacity(c);
-        if (num > FolderParamsMaxSize(c) - num / 2uL)
+        ulong result;
+        ulong _Oldcapacity = FolderParamsCapacity(_This);
+        if (_Oldcapacity > FolderParamsMaxSize(_This) - _Oldcapacity / 2uL)
         {
-            result2 = _Newsize;
+            result = _Newsize;
         }
         else
         {
-            ulong result = num + num / 2uL;
-            if (result < _Newsize)
+            ulong _Grown = _Oldcapacity + _Oldcapacity / 2uL;
+            if (_Grown < _Newsize)
             {
-                result2 = _Newsize;
+                result = _Newsize;
             }
             else
             {
-                result2 = result;
+                result = _Grown;
             }
         }
-        return result2;
-    }
-
-    internal unsafe static FolderParams* UMoveFolderParams(std.FolderParamsVector* c, FolderParams* _First, FolderParams* _Last, FolderParams* _Dest)
-    {
-        FolderParams* result = UninitializedMoveFolderParams(_First, _Last, _Dest, FolderParamsAllocator((std.FolderParamsVectorAlloc*)c));
         return result;
     }
 
-    internal unsafe static FolderParams* AllocateFolderParams(std.FolderParamsAllocator* c, ulong _Count)
+    internal unsafe static FolderParams* UMoveFolderParams(std.FolderParamsVector* _This, FolderParams* _First, FolderParams* _Last, FolderParams* _Dest)
+    {
+        FolderParams* result = UninitializedMoveFolderParams(_First, _Last, _Dest, FolderParamsAllocator((std.FolderParamsVectorAlloc*)_This));
+        return result;
+    }
+
+    internal unsafe static FolderParams* AllocateFolderParams(std.FolderParamsAllocator* _This, ulong _Count)
     {
         FolderParams* result = (FolderParams*)AllocateBytes(FolderParamsBytes(_Count));
         return result;
     }
 
-    internal unsafe static std.FolderParamsAllocator* InitFolderParamsAllocator(std.FolderParamsAllocator* c)
+    internal unsafe static std.FolderParamsAllocator* InitFolderParamsAllocator(std.FolderParamsAllocator* _This)
     {
-        return c;
+        return _This;
     }
 
-    internal unsafe static ulong CalculateExcludedFolderGrowth(std.ExcludedFolderVector* c, ulong _Newsize)
+    internal unsafe static ulong CalculateExcludedFolderGrowth(std.ExcludedFolderVector* _This, ulong _Newsize)
     {
-        ulong result2;
-        ulong num = ExcludedFolderCapacity(c);
-        if (num > ExcludedFolderMaxSize(c) - num / 2uL)
+        ulong result;
+        ulong _Oldcapacity = ExcludedFolderCapacity(_This);
+        if (_Oldcapacity > ExcludedFolderMaxSize(_This) - _Oldcapacity / 2uL)
         {
-            result2 = _Newsize;
+            result = _Newsize;
         }
         else
         {
-            ulong result = num + num / 2uL;
-            if (result < _Newsize)
+            ulong _Grown = _Oldcapacity + _Oldcapacity / 2uL;
+            if (_Grown < _Newsize)
             {
-                result2 = _Newsize;
+                result = _Newsize;
             }
             else
             {
-                result2 = result;
+                result = _Grown;
             }
         }
-        return result2;
-    }
-
-    internal unsafe static ExcludedFolder* UMoveExcludedFolders(std.ExcludedFolderVector* c, ExcludedFolder* _First, ExcludedFolder* _Last, ExcludedFolder* _Dest)
-    {
-        ExcludedFolder* result = UninitializedMoveExcludedFolders(_First, _Last, _Dest, ExcludedFolderAllocator((std.ExcludedFolderVectorAlloc*)c));
         return result;
     }
 
-    internal unsafe static ExcludedFolder* AllocateExcludedFolders(std.ExcludedFolderAllocator* c, ulong _Count)
+    internal unsafe static ExcludedFolder* UMoveExcludedFolders(std.ExcludedFolderVector* _This, ExcludedFolder* _First, ExcludedFolder* _Last, ExcludedFolder* _Dest)
+    {
+        ExcludedFolder* result = UninitializedMoveExcludedFolders(_First, _Last, _Dest, ExcludedFolderAllocator((std.ExcludedFolderVectorAlloc*)_This));
+        return result;
+    }
+
+    internal unsafe static ExcludedFolder* AllocateExcludedFolders(std.ExcludedFolderAllocator* _This, ulong _Count)
     {
         ExcludedFolder* result = (ExcludedFolder*)AllocateBytes(ExcludedFolderBytes(_Count));
         return result;
     }
 
-    internal unsafe static std.ExcludedFolderAllocator* InitExcludedFolderAllocator(std.ExcludedFolderAllocator* c)
+    internal unsafe static std.ExcludedFolderAllocator* InitExcludedFolderAllocator(std.ExcludedFolderAllocator* _This)
     {
-        return c;
+        return _This;
     }
 
-    internal unsafe static ulong CalculateIncludedFolderGrowth(std.IncludedFolderVector* c, ulong _Newsize)
+    internal unsafe static ulong CalculateIncludedFolderGrowth(std.IncludedFolderVector* _This, ulong _Newsize)
     {
-        ulong result2;
-        ulong num = IncludedFolderCapacity(c);
-        if (num > IncludedFolderMaxSize(c) - num / 2uL)
+        ulong result;
+        ulong _Oldcapacity = IncludedFolderCapacity(_This);
+        if (_Oldcapacity > IncludedFolderMaxSize(_This) - _Oldcapacity / 2uL)
         {
-            result2 = _Newsize;
+            result = _Newsize;
         }
         else
         {
-            ulong result = num + num / 2uL;
-            if (result < _Newsize)
+            ulong _Grown = _Oldcapacity + _Oldcapacity / 2uL;
+            if (_Grown < _Newsize)
             {
-                result2 = _Newsize;
+                result = _Newsize;
             }
             else
             {
-                result2 = result;
+                result = _Grown;
             }
         }
-        return result2;
-    }
-
-    internal unsafe static IncludedFolder* UMoveIncludedFolders(std.IncludedFolderVector* c, IncludedFolder* _First, IncludedFolder* _Last, IncludedFolder* _Dest)
-    {
-        IncludedFolder* result = UninitializedMoveIncludedFolders(_First, _Last, _Dest, IncludedFolderAllocator((std.IncludedFolderVectorAlloc*)c));
         return result;
     }
 
-    internal unsafe static IncludedFolder* AllocateIncludedFolders(std.IncludedFolderAllocator* c, ulong _Count)
+    internal unsafe static IncludedFolder* UMoveIncludedFolders(std.IncludedFolderVector* _This, IncludedFolder* _First, IncludedFolder* _Last, IncludedFolder* _Dest)
+    {
+        IncludedFolder* result = UninitializedMoveIncludedFolders(_First, _Last, _Dest, IncludedFolderAllocator((std.IncludedFolderVectorAlloc*)_This));
+        return result;
+    }
+
+    internal unsafe static IncludedFolder* AllocateIncludedFolders(std.IncludedFolderAllocator* _This, ulong _Count)
     {
         IncludedFolder* result = (IncludedFolder*)AllocateBytes(IncludedFolderBytes(_Count));
         return result;
     }
 
-    internal unsafe static std.IncludedFolderAllocator* InitIncludedFolderAllocator(std.IncludedFolderAllocator* c)
+    internal unsafe static std.IncludedFolderAllocator* InitIncludedFolderAllocator(std.IncludedFolderAllocator* _This)
     {
-        return c;
+        return _This;
     }
 
-    internal unsafe static ulong CalculateStringGrowth(std.StringVector* c, ulong _Newsize)
+    internal unsafe static ulong CalculateStringGrowth(std.StringVector* _This, ulong _Newsize)
     {
-        ulong result2;
-        ulong num = StringCapacity(c);
-        if (num > StringMaxSize(c) - num / 2uL)
+        ulong result;
+        ulong _Oldcapacity = StringCapacity(_This);
+        if (_Oldcapacity > StringMaxSize(_This) - _Oldcapacity / 2uL)
         {
-            result2 = _Newsize;
+            result = _Newsize;
         }
         else
         {
-            ulong result = num + num / 2uL;
-            if (result < _Newsize)
+            ulong _Grown = _Oldcapacity + _Oldcapacity / 2uL;
+            if (_Grown < _Newsize)
             {
-                result2 = _Newsize;
+                result = _Newsize;
             }
             else
             {
-                result2 = result;
+                result = _Grown;
             }
         }
-        return result2;
-    }
-
-    internal unsafe static std.wstring* UMoveStrings(std.StringVector* c, std.wstring* _First, std.wstring* _Last, std.wstring* _Dest)
-    {
-        std.wstring* result = UninitializedMoveStrings(_First, _Last, _Dest, StringAllocator((std.StringVectorAlloc*)c));
         return result;
     }
 
-    internal unsafe static std.StringAllocator* InitStringAllocator(std.StringAllocator* c)
+    internal unsafe static std.wstring* UMoveStrings(std.StringVector* _This, std.wstring* _First, std.wstring* _Last, std.wstring* _Dest)
     {
-        return c;
-    }
-
-    internal unsafe static ulong FolderParamsAllocatorMaxSize(std.FolderParamsAllocator* A_0)
-    {
-        ulong result = checked(288230376151711743uL);
+        std.wstring* result = UninitializedMoveStrings(_First, _Last, _Dest, StringAllocator((std.StringVectorAlloc*)_This));
         return result;
     }
 
-    internal unsafe static std.FolderParamsAllocator* FolderParamsAllocatorConst(std.FolderParamsVectorAlloc* c)
+    internal unsafe static std.StringAllocator* InitStringAllocator(std.StringAllocator* _This)
     {
-        std.FolderParamsAllocator* result = FolderParamsPairAllocatorConst((std.FolderParamsVectorPair*)c);
+        return _This;
+    }
+
+    internal unsafe static ulong FolderParamsAllocatorMaxSize(std.FolderParamsAllocator* _Allocator)
+    {
+        ulong result = 288230376151711743uL;
         return result;
     }
 
-    internal unsafe static void UMoveFolderParamsIfNoexcept(std.FolderParamsVector* c, FolderParams* _First, FolderParams* _Last, FolderParams* _Dest, std.true_type __unnamed003)
+    internal unsafe static std.FolderParamsAllocator* FolderParamsAllocatorConst(std.FolderParamsVectorAlloc* _This)
     {
-        UninitializedMoveFolderParams(_First, _Last, _Dest, FolderParamsAllocator((std.FolderParamsVectorAlloc*)c));
-    }
-
-    internal unsafe static ulong ExcludedFolderAllocatorMaxSize(std.ExcludedFolderAllocator* A_0)
-    {
-        ulong result = checked(256204778801521550uL);
+        std.FolderParamsAllocator* result = FolderParamsPairAllocatorConst((std.FolderParamsVectorPair*)_This);
         return result;
     }
 
-    internal unsafe static std.ExcludedFolderAllocator* ExcludedFolderAllocatorConst(std.ExcludedFolderVectorAlloc* c)
+    internal unsafe static void UMoveFolderParamsIfNoexcept(std.FolderParamsVector* _This, FolderParams* _First, FolderParams* _Last, FolderParams* _Dest, std.true_type _Tag)
     {
-        std.ExcludedFolderAllocator* result = ExcludedFolderPairAllocatorConst((std.ExcludedFolderVectorPair*)c);
+        UninitializedMoveFolderParams(_First, _Last, _Dest, FolderParamsAllocator((std.FolderParamsVectorAlloc*)_This));
+    }
+
+    internal unsafe static ulong ExcludedFolderAllocatorMaxSize(std.ExcludedFolderAllocator* _Allocator)
+    {
+        ulong result = 256204778801521550uL;
         return result;
     }
 
-    internal unsafe static void UMoveExcludedFoldersIfNoexcept(std.ExcludedFolderVector* c, ExcludedFolder* _First, ExcludedFolder* _Last, ExcludedFolder* _Dest, std.true_type __unnamed003)
+    internal unsafe static std.ExcludedFolderAllocator* ExcludedFolderAllocatorConst(std.ExcludedFolderVectorAlloc* _This)
     {
-        UninitializedMoveExcludedFolders(_First, _Last, _Dest, ExcludedFolderAllocator((std.ExcludedFolderVectorAlloc*)c));
-    }
-
-    internal unsafe static ulong IncludedFolderAllocatorMaxSize(std.IncludedFolderAllocator* A_0)
-    {
-        ulong result = checked(230584300921369395uL);
+        std.ExcludedFolderAllocator* result = ExcludedFolderPairAllocatorConst((std.ExcludedFolderVectorPair*)_This);
         return result;
     }
 
-    internal unsafe static std.IncludedFolderAllocator* IncludedFolderAllocatorConst(std.IncludedFolderVectorAlloc* c)
+    internal unsafe static void UMoveExcludedFoldersIfNoexcept(std.ExcludedFolderVector* _This, ExcludedFolder* _First, ExcludedFolder* _Last, ExcludedFolder* _Dest, std.true_type _Tag)
     {
-        std.IncludedFolderAllocator* result = IncludedFolderPairAllocatorConst((std.IncludedFolderVectorPair*)c);
+        UninitializedMoveExcludedFolders(_First, _Last, _Dest, ExcludedFolderAllocator((std.ExcludedFolderVectorAlloc*)_This));
+    }
+
+    internal unsafe static ulong IncludedFolderAllocatorMaxSize(std.IncludedFolderAllocator* _Allocator)
+    {
+        ulong result = 230584300921369395uL;
         return result;
     }
 
-    internal unsafe static void UMoveIncludedFoldersIfNoexcept(std.IncludedFolderVector* c, IncludedFolder* _First, IncludedFolder* _Last, IncludedFolder* _Dest, std.true_type __unnamed003)
+    internal unsafe static std.IncludedFolderAllocator* IncludedFolderAllocatorConst(std.IncludedFolderVectorAlloc* _This)
     {
-        UninitializedMoveIncludedFolders(_First, _Last, _Dest, IncludedFolderAllocator((std.IncludedFolderVectorAlloc*)c));
-    }
-
-    internal unsafe static void UMoveStringsIfNoexcept(std.StringVector* c, std.wstring* _First, std.wstring* _Last, std.wstring* _Dest, std.true_type __unnamed003)
-    {
-        UninitializedMoveStrings(_First, _Last, _Dest, StringAllocator((std.StringVectorAlloc*)c));
-    }
-
-    internal unsafe static std.FolderParamsAllocator* FolderParamsPairAllocatorConst(std.FolderParamsVectorPair* c)
-    {
-        std.FolderParamsAllocator* result = (std.FolderParamsAllocator*)c;
+        std.IncludedFolderAllocator* result = IncludedFolderPairAllocatorConst((std.IncludedFolderVectorPair*)_This);
         return result;
     }
 
-    internal unsafe static std.ExcludedFolderAllocator* ExcludedFolderPairAllocatorConst(std.ExcludedFolderVectorPair* c)
+    internal unsafe static void UMoveIncludedFoldersIfNoexcept(std.IncludedFolderVector* _This, IncludedFolder* _First, IncludedFolder* _Last, IncludedFolder* _Dest, std.true_type _Tag)
     {
-        std.ExcludedFolderAllocator* result = (std.ExcludedFolderAllocator*)c;
+        UninitializedMoveIncludedFolders(_First, _Last, _Dest, IncludedFolderAllocator((std.IncludedFolderVectorAlloc*)_This));
+    }
+
+    internal unsafe static void UMoveStringsIfNoexcept(std.StringVector* _This, std.wstring* _First, std.wstring* _Last, std.wstring* _Dest, std.true_type _Tag)
+    {
+        UninitializedMoveStrings(_First, _Last, _Dest, StringAllocator((std.StringVectorAlloc*)_This));
+    }
+
+    internal unsafe static std.FolderParamsAllocator* FolderParamsPairAllocatorConst(std.FolderParamsVectorPair* _This)
+    {
+        std.FolderParamsAllocator* result = (std.FolderParamsAllocator*)_This;
         return result;
     }
 
-    internal unsafe static std.IncludedFolderAllocator* IncludedFolderPairAllocatorConst(std.IncludedFolderVectorPair* c)
+    internal unsafe static std.ExcludedFolderAllocator* ExcludedFolderPairAllocatorConst(std.ExcludedFolderVectorPair* _This)
     {
-        std.IncludedFolderAllocator* result = (std.IncludedFolderAllocator*)c;
+        std.ExcludedFolderAllocator* result = (std.ExcludedFolderAllocator*)_This;
+        return result;
+    }
+
+    internal unsafe static std.IncludedFolderAllocator* IncludedFolderPairAllocatorConst(std.IncludedFolderVectorPair* _This)
+    {
+        std.IncludedFolderAllocator* result = (std.IncludedFolderAllocator*)_This;
         return result;
     }
 
@@ -893,41 +884,41 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void AssignStringRange(std.StringVector* c, std.wstring* _First, std.wstring* _Last, std.forward_iterator_tag __unnamed002)
+    internal unsafe static void AssignStringRange(std.StringVector* _This, std.wstring* _First, std.wstring* _Last, std.forward_iterator_tag _Tag)
     {
-        ulong num = ConvertSize((ulong)StringDistance(_First, _Last));
-        OrphanStringIterators((std.StringVectorAlloc*)c);
-        ulong num2 = StringSize(c);
-        ulong num3 = StringCapacity(c);
-        std.wstring* ptr;
-        if (num > num3)
+        ulong _Newsize = ConvertSize((ulong)StringDistance(_First, _Last));
+        OrphanStringIterators((std.StringVectorAlloc*)_This);
+        ulong _Oldsize = StringSize(_This);
+        ulong _Oldcapacity = StringCapacity(_This);
+        std.wstring* _Newlast;
+        if (_Newsize > _Oldcapacity)
         {
-            if (num > StringMaxSize(c))
+            if (_Newsize > StringMaxSize(_This))
             {
                 ThrowVectorTooLong();
             }
-            ulong result = CalculateStringGrowth(c, num);
-            if (*(long*)StringFirst((std.StringVectorAlloc*)c) != 0L)
+            ulong _Newcapacity = CalculateStringGrowth(_This, _Newsize);
+            if (*(long*)StringFirst((std.StringVectorAlloc*)_This) != 0L)
             {
-                DestroyStringRange(c, *(std.wstring**)StringFirst((std.StringVectorAlloc*)c), *(std.wstring**)StringLast((std.StringVectorAlloc*)c));
-                DeallocateStrings(StringAllocator((std.StringVectorAlloc*)c), *(std.wstring**)StringFirst((std.StringVectorAlloc*)c), num3);
+                DestroyStringRange(_This, *StringFirst((std.StringVectorAlloc*)_This), *StringLast((std.StringVectorAlloc*)_This));
+                DeallocateStrings(StringAllocator((std.StringVectorAlloc*)_This), *StringFirst((std.StringVectorAlloc*)_This), _Oldcapacity);
             }
-            BuyStringCapacity(c, result);
-            *(std.wstring**)StringLast((std.StringVectorAlloc*)c) = UCopyStrings(c, _First, _Last, *(std.wstring**)StringFirst((std.StringVectorAlloc*)c));
+            BuyStringCapacity(_This, _Newcapacity);
+            *StringLast((std.StringVectorAlloc*)_This) = UCopyStrings(_This, _First, _Last, *StringFirst((std.StringVectorAlloc*)_This));
         }
-        else if (num > num2)
+        else if (_Newsize > _Oldsize)
         {
             std.wstring* cursor;
-            cursor = NextString(_First, (long)num2);
-            CopyStrings(_First, cursor, *(std.wstring**)StringFirst((std.StringVectorAlloc*)c));
-            *(std.wstring**)StringLast((std.StringVectorAlloc*)c) = UCopyStrings(c, cursor, _Last, *(std.wstring**)StringLast((std.StringVectorAlloc*)c));
+            cursor = NextString(_First, (long)_Oldsize);
+            CopyStrings(_First, cursor, *StringFirst((std.StringVectorAlloc*)_This));
+            *StringLast((std.StringVectorAlloc*)_This) = UCopyStrings(_This, cursor, _Last, *StringLast((std.StringVectorAlloc*)_This));
         }
         else
         {
-            ptr = (std.wstring*)(*(long*)StringFirst((std.StringVectorAlloc*)c) + (long)(num * 32uL));
-            CopyStrings(_First, _Last, *(std.wstring**)StringFirst((std.StringVectorAlloc*)c));
-            DestroyStringRange(c, ptr, *(std.wstring**)StringLast((std.StringVectorAlloc*)c));
-            *(std.wstring**)StringLast((std.StringVectorAlloc*)c) = ptr;
+            _Newlast = (std.wstring*)(*(long*)StringFirst((std.StringVectorAlloc*)_This) + (long)(_Newsize * 32uL));
+            CopyStrings(_First, _Last, *StringFirst((std.StringVectorAlloc*)_This));
+            DestroyStringRange(_This, _Newlast, *StringLast((std.StringVectorAlloc*)_This));
+            *StringLast((std.StringVectorAlloc*)_This) = _Newlast;
         }
     }
 
@@ -937,101 +928,90 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static std.StringVectorPair* InitStringPair(std.StringVectorPair* c, std._One_then_variadic_args_t __unnamed001, std.StringAllocator* _Val1)
+    internal unsafe static std.StringVectorPair* InitStringPair(std.StringVectorPair* _This, std._One_then_variadic_args_t _Tag, std.StringAllocator* _Val1)
     {
         ForwardStringAllocator(_Val1);
-        InitStringVectorData((std.StringVectorData*)c);
-        return c;
+        InitStringVectorData((std.StringVectorData*)_This);
+        return _This;
     }
 
     internal unsafe static long StringPointerDistance(std.wstring** _First, std.wstring** _Last)
     {
         long result;
-        std.random_access_iterator_tag __unnamed002 = default(std.random_access_iterator_tag);
-        result = StringPointerDistanceRandom(_First, _Last, __unnamed002);
+        result = StringPointerDistanceRandom(_First, _Last, default(std.random_access_iterator_tag));
         return result;
     }
 
-    internal unsafe static void PropagateStringAllocatorOnCopy(std.StringAllocator* A_0, std.StringAllocator* A_1, std.false_type A_2)
+    internal unsafe static void PropagateStringAllocatorOnCopy(std.StringAllocator* _Left, std.StringAllocator* _Right, std.false_type _Tag)
     {
     }
 
     internal unsafe static long FolderParamsPointerDistance(FolderParams** _First, FolderParams** _Last)
     {
         long result;
-        std.random_access_iterator_tag __unnamed002 = default(std.random_access_iterator_tag);
-        result = FolderParamsPointerDistanceRandom(_First, _Last, __unnamed002);
+        result = FolderParamsPointerDistanceRandom(_First, _Last, default(std.random_access_iterator_tag));
         return result;
     }
 
     internal static ulong FolderParamsBytes(ulong _Count)
     {
-        ulong num;
-        ulong result = checked(288230376151711743uL);
-        num = _Count * 64uL;
+        ulong result;
+        result = _Count * 64uL;
         if (288230376151711743uL < _Count)
         {
-            num = ulong.MaxValue;
+            result = ulong.MaxValue;
         }
-        result = num;
         return result;
     }
 
     internal unsafe static long ExcludedFolderPointerDistance(ExcludedFolder** _First, ExcludedFolder** _Last)
     {
         long result;
-        std.random_access_iterator_tag __unnamed002 = default(std.random_access_iterator_tag);
-        result = ExcludedFolderPointerDistanceRandom(_First, _Last, __unnamed002);
+        result = ExcludedFolderPointerDistanceRandom(_First, _Last, default(std.random_access_iterator_tag));
         return result;
     }
 
     internal static ulong ExcludedFolderBytes(ulong _Count)
     {
-        ulong num;
-        ulong result = checked(256204778801521550uL);
-        num = _Count * 72uL;
+        ulong result;
+        result = _Count * 72uL;
         if (256204778801521550uL < _Count)
         {
-            num = ulong.MaxValue;
+            result = ulong.MaxValue;
         }
-        result = num;
         return result;
     }
 
     internal unsafe static long IncludedFolderPointerDistance(IncludedFolder** _First, IncludedFolder** _Last)
     {
         long result;
-        std.random_access_iterator_tag __unnamed002 = default(std.random_access_iterator_tag);
-        result = IncludedFolderPointerDistanceRandom(_First, _Last, __unnamed002);
+        result = IncludedFolderPointerDistanceRandom(_First, _Last, default(std.random_access_iterator_tag));
         return result;
     }
 
     internal static ulong IncludedFolderBytes(ulong _Count)
     {
-        ulong num;
-        ulong result = checked(230584300921369395uL);
-        num = _Count * 80uL;
+        ulong result;
+        result = _Count * 80uL;
         if (230584300921369395uL < _Count)
         {
-            num = ulong.MaxValue;
+            result = ulong.MaxValue;
         }
-        result = num;
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool TraitsEqual(char* _Left, ulong _Left_size, char* _Right, ulong _Right_size)
     {
-        int num;
+        bool result;
         if (_Left_size == _Right_size && CompareChars(_Left, _Right, _Left_size) == 0)
         {
-            num = 1;
+            result = true;
         }
         else
         {
-            num = 0;
+            result = false;
         }
-        bool result = num != 0;
         return result;
     }
 
@@ -1041,25 +1021,25 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void MoveStringAllocator(std.StringVectorAlloc* c, std.StringAllocator* _Al)
+    internal unsafe static void MoveStringAllocator(std.StringVectorAlloc* _This, std.StringAllocator* _Al)
     {
-        PropagateStringAllocatorOnMove(StringAllocator(c), _Al);
+        PropagateStringAllocatorOnMove(StringAllocator(_This), _Al);
     }
 
-    internal unsafe static void MoveFromStringVector(std.StringVector* c, std.StringVector* _Right, std.true_type __unnamed001)
+    internal unsafe static void MoveFromStringVector(std.StringVector* _This, std.StringVector* _Right, std.true_type _Tag)
     {
-        SwapStringIterators((std.StringVectorAlloc*)c, (std.StringVectorAlloc*)_Right);
-        *(long*)StringFirst((std.StringVectorAlloc*)c) = *(long*)StringFirst((std.StringVectorAlloc*)_Right);
-        *(long*)StringLast((std.StringVectorAlloc*)c) = *(long*)StringLast((std.StringVectorAlloc*)_Right);
-        *(long*)StringEnd((std.StringVectorAlloc*)c) = *(long*)StringEnd((std.StringVectorAlloc*)_Right);
+        SwapStringIterators((std.StringVectorAlloc*)_This, (std.StringVectorAlloc*)_Right);
+        *(long*)StringFirst((std.StringVectorAlloc*)_This) = *(long*)StringFirst((std.StringVectorAlloc*)_Right);
+        *(long*)StringLast((std.StringVectorAlloc*)_This) = *(long*)StringLast((std.StringVectorAlloc*)_Right);
+        *(long*)StringEnd((std.StringVectorAlloc*)_This) = *(long*)StringEnd((std.StringVectorAlloc*)_Right);
         *(long*)StringFirst((std.StringVectorAlloc*)_Right) = 0L;
         *(long*)StringLast((std.StringVectorAlloc*)_Right) = 0L;
         *(long*)StringEnd((std.StringVectorAlloc*)_Right) = 0L;
     }
 
-    internal unsafe static void SwapStringIterators(std.StringVectorAlloc* c, std.StringVectorAlloc* _Right)
+    internal unsafe static void SwapStringIterators(std.StringVectorAlloc* _This, std.StringVectorAlloc* _Right)
     {
-        SwapAll((std._Container_base0*)StringVectorData(c), (std._Container_base0*)StringVectorData(_Right));
+        SwapAll((std._Container_base0*)StringVectorData(_This), (std._Container_base0*)StringVectorData(_Right));
     }
 
     internal unsafe static FolderParams* MoveFolderParams(FolderParams* _Arg)
@@ -1068,33 +1048,32 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void VerifyStringRange(std.wstring** A_0, std.wstring** A_1, std.false_type A_2)
+    internal unsafe static void VerifyStringRange(std.wstring** _First, std.wstring** _Last, std.false_type _Tag)
     {
     }
 
     internal unsafe static long StringDistance(std.wstring* _First, std.wstring* _Last)
     {
         long result;
-        std.random_access_iterator_tag __unnamed002 = default(std.random_access_iterator_tag);
-        result = StringDistanceRandom(_First, _Last, __unnamed002);
+        result = StringDistanceRandom(_First, _Last, default(std.random_access_iterator_tag));
         return result;
     }
 
-    internal unsafe static long StringPointerDistanceRandom(std.wstring** _First, std.wstring** _Last, std.random_access_iterator_tag __unnamed002)
+    internal unsafe static long StringPointerDistanceRandom(std.wstring** _First, std.wstring** _Last, std.random_access_iterator_tag _Tag)
     {
         long result = *(long*)_Last - *(long*)_First >> 5;
         return result;
     }
 
-    internal unsafe static std.wstring* UncheckedString(std.wstring* _Src, long __unnamed001)
+    internal unsafe static std.wstring* UncheckedString(std.wstring* _Src, long _Count)
     {
         std.wstring* result = _Src;
         return result;
     }
 
-    internal unsafe static std._Unused_parameter* InitUnusedParameter(std._Unused_parameter* c, std.true_type* A_1)
+    internal unsafe static std._Unused_parameter* InitUnusedParameter(std._Unused_parameter* _This, std.true_type* _Arg)
     {
-        return c;
+        return _This;
     }
 
     internal unsafe static void SeekStringIterator(std.wstring** _It, std.wstring* _UIt)
@@ -1102,12 +1081,12 @@ internal partial class Module1
         *(long*)_It = (long)_UIt;
     }
 
-    internal unsafe static void DestroyExcludedFolder(std.ExcludedFolderAllocator* __unnamed000, ExcludedFolder* _Ptr)
+    internal unsafe static void DestroyExcludedFolder(std.ExcludedFolderAllocator* _Allocator, ExcludedFolder* _Ptr)
     {
         DeleteExcludedFolder(_Ptr, 0u);
     }
 
-    internal unsafe static void DestroyIncludedFolder(std.IncludedFolderAllocator* __unnamed000, IncludedFolder* _Ptr)
+    internal unsafe static void DestroyIncludedFolder(std.IncludedFolderAllocator* _Allocator, IncludedFolder* _Ptr)
     {
         DeleteIncludedFolder(_Ptr, 0u);
     }
@@ -1118,13 +1097,13 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static long FolderParamsPointerDistanceRandom(FolderParams** _First, FolderParams** _Last, std.random_access_iterator_tag __unnamed002)
+    internal unsafe static long FolderParamsPointerDistanceRandom(FolderParams** _First, FolderParams** _Last, std.random_access_iterator_tag _Tag)
     {
         long result = *(long*)_Last - *(long*)_First >> 6;
         return result;
     }
 
-    internal unsafe static FolderParams* UncheckedFolderParams(FolderParams* _Src, long __unnamed001)
+    internal unsafe static FolderParams* UncheckedFolderParams(FolderParams* _Src, long _Count)
     {
         FolderParams* result = _Src;
         return result;
@@ -1141,13 +1120,13 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static long ExcludedFolderPointerDistanceRandom(ExcludedFolder** _First, ExcludedFolder** _Last, std.random_access_iterator_tag __unnamed002)
+    internal unsafe static long ExcludedFolderPointerDistanceRandom(ExcludedFolder** _First, ExcludedFolder** _Last, std.random_access_iterator_tag _Tag)
     {
         long result = (*(long*)_Last - *(long*)_First) / 72L;
         return result;
     }
 
-    internal unsafe static ExcludedFolder* UncheckedExcludedFolder(ExcludedFolder* _Src, long __unnamed001)
+    internal unsafe static ExcludedFolder* UncheckedExcludedFolder(ExcludedFolder* _Src, long _Count)
     {
         ExcludedFolder* result = _Src;
         return result;
@@ -1164,13 +1143,13 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static long IncludedFolderPointerDistanceRandom(IncludedFolder** _First, IncludedFolder** _Last, std.random_access_iterator_tag __unnamed002)
+    internal unsafe static long IncludedFolderPointerDistanceRandom(IncludedFolder** _First, IncludedFolder** _Last, std.random_access_iterator_tag _Tag)
     {
         long result = (*(long*)_Last - *(long*)_First) / 80L;
         return result;
     }
 
-    internal unsafe static IncludedFolder* UncheckedIncludedFolder(IncludedFolder* _Src, long __unnamed001)
+    internal unsafe static IncludedFolder* UncheckedIncludedFolder(IncludedFolder* _Src, long _Count)
     {
         IncludedFolder* result = _Src;
         return result;
@@ -1195,29 +1174,28 @@ internal partial class Module1
 
     internal unsafe static void PropagateStringAllocatorOnMove(std.StringAllocator* _Left, std.StringAllocator* _Right)
     {
-        std.true_type __unnamed002 = default(std.true_type);
-        SeekWrapped(_Left, _Right, __unnamed002);
+        SeekWrapped(_Left, _Right, default(std.true_type));
     }
 
-    internal unsafe static void* DeleteExcludedFolder(ExcludedFolder* c, uint A_1)
+    internal unsafe static void* DeleteExcludedFolder(ExcludedFolder* _This, uint _Flags)
     {
-        DestructExcludedFolder(c);
-        if ((A_1 & 1u) != 0u)
+        DestructExcludedFolder(_This);
+        if ((_Flags & 1u) != 0u)
         {
-            delete((void*)c, 72uL);
+            delete(_This, 72uL);
         }
-        void* result = (void*)c;
+        void* result = _This;
         return result;
     }
 
-    internal unsafe static void* DeleteIncludedFolder(IncludedFolder* c, uint A_1)
+    internal unsafe static void* DeleteIncludedFolder(IncludedFolder* _This, uint _Flags)
     {
-        DestructIncludedFolder(c);
-        if ((A_1 & 1u) != 0u)
+        DestructIncludedFolder(_This);
+        if ((_Flags & 1u) != 0u)
         {
-            delete((void*)c, 80uL);
+            delete(_This, 80uL);
         }
-        void* result = (void*)c;
+        void* result = _This;
         return result;
     }
 
