@@ -8,63 +8,63 @@ partial class Module1
 {
     static readonly unsafe ulong* printfOptions = (ulong*)NativeMemory.AllocZeroed(8);
 
-    internal unsafe static int wcsncpy_s(char* d, ulong size, char* s, ulong count)
+    internal unsafe static int wcsncpy_s(char* strDest, ulong size, char* strSource, ulong count)
     {
         int result = 0;
-        if (d == null && size == 0 && count == 0)
+        if (strDest == null && size == 0 && count == 0)
             result = 0;
-        else if (d == null || size == 0)
+        else if (strDest == null || size == 0)
             result = 22;
         else if (count == 0)
-            d[0] = '\0';
-        else if (s == null)
+            strDest[0] = '\0';
+        else if (strSource == null)
         {
-            d[0] = '\0';
+            strDest[0] = '\0';
             result = 22;
         }
         else
         {
             ulong n = 0;
-            while (n < count && s[n] != 0)
+            while (n < count && strSource[n] != 0)
                 n++;
             if (n < size || count == ulong.MaxValue)
             {
                 result = n < size ? 0 : 80;
                 n = Math.Min(n, size - 1);
-                Buffer.MemoryCopy(s, d, n * 2, n * 2);
-                d[n] = '\0';
+                Buffer.MemoryCopy(strSource, strDest, n * 2, n * 2);
+                strDest[n] = '\0';
             }
             else
             {
-                d[0] = '\0';
+                strDest[0] = '\0';
                 result = 34;
             }
         }
         return result;
     }
 
-    internal unsafe static int wmemcpy_s(char* d, ulong dSize, char* s, ulong n)
+    internal unsafe static int wmemcpy_s(char* dest, ulong destSize, char* src, ulong n)
     {
         int result = 0;
         if (n == 0)
             result = 0;
-        else if (d == null)
+        else if (dest == null)
             result = 22;
-        else if (s == null || dSize < n)
+        else if (src == null || destSize < n)
         {
-            NativeMemory.Clear(d, (nuint)(dSize * 2));
-            result = s == null ? 22 : 34;
+            NativeMemory.Clear(dest, (nuint)(destSize * 2));
+            result = src == null ? 22 : 34;
         }
         else
-            Buffer.MemoryCopy(s, d, n * 2, n * 2);
+            Buffer.MemoryCopy(src, dest, n * 2, n * 2);
         return result;
     }
 
-    internal unsafe static int wmemcmp(char* a, char* b, ulong n)
+    internal unsafe static int wmemcmp(char* buffer1, char* buffer2, ulong n)
     {
         int result = 0;
         for (ulong i = 0; result == 0 && i < n; i++)
-            result = a[i] < b[i] ? -1 : a[i] > b[i] ? 1 : 0;
+            result = buffer1[i] < buffer2[i] ? -1 : buffer1[i] > buffer2[i] ? 1 : 0;
         return result;
     }
 

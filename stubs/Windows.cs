@@ -29,7 +29,7 @@ partial class Module1
         internal static ConcurrentDictionary<long, object> Locks = new();
     }
 
-    internal unsafe static HWND__* CreateWindowExW(uint exStyle, char* cls, char* text, uint style, int x, int y, int w, int h, HWND__* parent, HMENU__* hMenu, HINSTANCE__* inst, void* param)
+    internal unsafe static HWND__* CreateWindowExW(uint exStyle, char* cls, char* text, uint style, int x, int y, int nWidth, int nHeight, HWND__* parent, HMENU__* hMenu, HINSTANCE__* inst, void* param)
     {
         HWND__* result = null;
         if (cls != null && (parent == null || StandIn.Windows.ContainsKey((long)parent)))
@@ -38,7 +38,7 @@ partial class Module1
             StandIn.Windows[(long)result] = new StandInWindow
             {
                 Kind = new string(cls).ToLowerInvariant() switch { "msctls_progress32" => "progress", "syslistview32" => "listview", "listbox" => "listbox", "button" => "button", "tooltips_class32" => "tooltip", "edit" => "edit", _ => "dialog" },
-                Text = new string(text), Parent = (long)parent, Id = (style & 0x40000000) != 0 ? (int)(long)hMenu : 0, Style = style, Width = w, Height = h
+                Text = new string(text), Parent = (long)parent, Id = (style & 0x40000000) != 0 ? (int)(long)hMenu : 0, Style = style, Width = nWidth, Height = nHeight
             };
         }
         return result;
@@ -226,15 +226,15 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static void* SetCursor(void* h)
+    internal unsafe static void* SetCursor(void* hCursor)
     {
-        void* result = (void*)Interlocked.Exchange(ref StandIn.Cursor, (long)h);
+        void* result = (void*)Interlocked.Exchange(ref StandIn.Cursor, (long)hCursor);
         return result;
     }
 
-    internal unsafe static char* CharNextW(char* p)
+    internal unsafe static char* CharNextW(char* lpsz)
     {
-        char* result = *p == 0 ? p : p + 1;
+        char* result = *lpsz == 0 ? lpsz : lpsz + 1;
         return result;
     }
 
@@ -255,9 +255,9 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static int DeleteObject(void* h)
+    internal unsafe static int DeleteObject(void* ho)
     {
-        int result = StandIn.Fonts.Remove((long)h) ? 1 : 0;
+        int result = StandIn.Fonts.Remove((long)ho) ? 1 : 0;
         return result;
     }
 
@@ -293,13 +293,13 @@ partial class Module1
         return result;
     }
 
-    internal static int MulDiv(int a, int b, int c)
+    internal static int MulDiv(int nNumber, int nNumerator, int nDenominator)
     {
         int result = -1;
-        if (c != 0)
+        if (nDenominator != 0)
         {
-            long p = (long)a * b, q = p / c;
-            if (2 * Math.Abs(p % c) >= Math.Abs((long)c)) q += (p < 0) == (c < 0) ? 1 : -1;
+            long p = (long)nNumber * nNumerator, q = p / nDenominator;
+            if (2 * Math.Abs(p % nDenominator) >= Math.Abs((long)nDenominator)) q += (p < 0) == (nDenominator < 0) ? 1 : -1;
             if (q == (int)q) result = (int)q;
         }
         return result;
@@ -328,37 +328,37 @@ partial class Module1
         lock (StandIn.Resources) StandIn.Resources.Add(((long)module, type, name, language, (long)data, size));
     }
 
-    internal unsafe static HRSRC__* FindResourceW(HINSTANCE__* h, ulong name, long type)
+    internal unsafe static HRSRC__* FindResourceW(HINSTANCE__* hModule, ulong name, long type)
     {
-        HRSRC__* result = FindResourceExW(h, type, name, 0);
+        HRSRC__* result = FindResourceExW(hModule, type, name, 0);
         return result;
     }
 
-    internal unsafe static HRSRC__* FindResourceExW(HINSTANCE__* h, long type, ulong name, ushort lang)
+    internal unsafe static HRSRC__* FindResourceExW(HINSTANCE__* hModule, long type, ulong name, ushort lang)
     {
-        long module = (long)h;
+        long module = (long)hModule;
         HRSRC__* result;
         lock (StandIn.Resources) result = (HRSRC__*)(StandIn.Resources.FindIndex(e => e.Module == module && e.Type == type && e.Name == name && (lang == 0 || e.Language == lang)) + 1);
         return result;
     }
 
-    internal unsafe static void* LoadResource(HINSTANCE__* h, HRSRC__* r)
+    internal unsafe static void* LoadResource(HINSTANCE__* hModule, HRSRC__* hResInfo)
     {
         void* result;
-        lock (StandIn.Resources) result = r == null ? null : (void*)StandIn.Resources[(int)r - 1].Data;
+        lock (StandIn.Resources) result = hResInfo == null ? null : (void*)StandIn.Resources[(int)hResInfo - 1].Data;
         return result;
     }
 
-    internal unsafe static void* LockResource(void* g)
+    internal unsafe static void* LockResource(void* hResData)
     {
-        void* result = g;
+        void* result = hResData;
         return result;
     }
 
-    internal unsafe static uint SizeofResource(HINSTANCE__* h, HRSRC__* r)
+    internal unsafe static uint SizeofResource(HINSTANCE__* hModule, HRSRC__* hResInfo)
     {
         uint result;
-        lock (StandIn.Resources) result = r == null ? 0 : StandIn.Resources[(int)r - 1].Size;
+        lock (StandIn.Resources) result = hResInfo == null ? 0 : StandIn.Resources[(int)hResInfo - 1].Size;
         return result;
     }
 }

@@ -37,24 +37,24 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static byte* AllocateTempBufferByteBytes(ATL.CTempBufferByte* c, ulong nBytes)
+    internal unsafe static byte* AllocateTempBufferByteBytes(ATL.CTempBufferByte* _This, ulong nBytes)
     {
-        AllocateTempBufferByteOnHeap(c, nBytes);
-        byte* result = *(byte**)c;
+        AllocateTempBufferByteOnHeap(_This, nBytes);
+        byte* result = *(byte**)_This;
         return result;
     }
 
-    internal unsafe static char* AllocateTempBufferCharBytes(ATL.CTempBufferChar* c, ulong nBytes)
+    internal unsafe static char* AllocateTempBufferCharBytes(ATL.CTempBufferChar* _This, ulong nBytes)
     {
-        AllocateTempBufferCharOnHeap(c, nBytes);
-        char* result = *(char**)c;
+        AllocateTempBufferCharOnHeap(_This, nBytes);
+        char* result = *(char**)_This;
         return result;
     }
 
-    internal unsafe static char* AllocateTempBufferChar2Bytes(ATL.CTempBufferChar2* c, ulong nBytes)
+    internal unsafe static char* AllocateTempBufferChar2Bytes(ATL.CTempBufferChar2* _This, ulong nBytes)
     {
-        AllocateTempBufferChar2OnHeap(c, nBytes);
-        char* result = *(char**)c;
+        AllocateTempBufferChar2OnHeap(_This, nBytes);
+        char* result = *(char**)_This;
         return result;
     }
 
@@ -70,60 +70,60 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static ATL.CSimpleMap* InitSimpleMap(ATL.CSimpleMap* c)
+    internal unsafe static ATL.CSimpleMap* InitSimpleMap(ATL.CSimpleMap* _This)
     {
-        NativeMemory.Clear(c, 24);
-        ATL.CSimpleMap* result = c;
+        NativeMemory.Clear(_This, 24);
+        ATL.CSimpleMap* result = _This;
         return result;
     }
 
-    internal unsafe static void ClearSimpleMap(ATL.CSimpleMap* c)
+    internal unsafe static void ClearSimpleMap(ATL.CSimpleMap* _This)
     {
-        CrtFree(*(char***)c);
-        CrtFree(*(char***)((byte*)c + 8));
-        InitSimpleMap(c);
+        CrtFree(*(char***)_This);
+        CrtFree(*(char***)((byte*)_This + 8));
+        InitSimpleMap(_This);
     }
 
-    internal unsafe static int FindSimpleMapKey(ATL.CSimpleMap* c, char** key)
+    internal unsafe static int FindSimpleMapKey(ATL.CSimpleMap* _This, char** key)
     {
         int result = -1;
-        for (int i = 0; result == -1 && i < *(int*)((byte*)c + 16); i++)
-            if (string.Equals(new string((*(char***)c)[i]), new string(*key), StringComparison.OrdinalIgnoreCase))
+        for (int i = 0; result == -1 && i < *(int*)((byte*)_This + 16); i++)
+            if (string.Equals(new string((*(char***)_This)[i]), new string(*key), StringComparison.OrdinalIgnoreCase))
                 result = i;
         return result;
     }
 
-    internal unsafe static char** SimpleMapValueAt(ATL.CSimpleMap* c, int n)
+    internal unsafe static char** SimpleMapValueAt(ATL.CSimpleMap* _This, int n)
     {
-        char** result = *(char***)((byte*)c + 8) + n;
+        char** result = *(char***)((byte*)_This + 8) + n;
         return result;
     }
 
-    internal unsafe static ATL.CComSafeDeleteCriticalSection* InitSafeDeleteCriticalSection(ATL.CComSafeDeleteCriticalSection* c)
+    internal unsafe static ATL.CComSafeDeleteCriticalSection* InitSafeDeleteCriticalSection(ATL.CComSafeDeleteCriticalSection* _This)
     {
-        NativeMemory.Clear(c, 48);
-        ATL.CComSafeDeleteCriticalSection* result = c;
+        NativeMemory.Clear(_This, 48);
+        ATL.CComSafeDeleteCriticalSection* result = _This;
         return result;
     }
 
-    internal unsafe static int LockCritSec(ATL.CComCritSecLock* c)
+    internal unsafe static int LockCritSec(ATL.CComCritSecLock* _This)
     {
-        EnterCriticalSection(*(void**)c);
-        *((byte*)c + 8) = 1;
+        EnterCriticalSection(*(void**)_This);
+        *((byte*)_This + 8) = 1;
         int result = 0;
         return result;
     }
 
-    internal unsafe static void UnlockCritSec(ATL.CComCritSecLock* c)
+    internal unsafe static void UnlockCritSec(ATL.CComCritSecLock* _This)
     {
-        LeaveCriticalSection(*(void**)c);
-        *((byte*)c + 8) = 0;
+        LeaveCriticalSection(*(void**)_This);
+        *((byte*)_This + 8) = 0;
     }
 
-    internal unsafe static void DestroyCritSecLock(ATL.CComCritSecLock* c)
+    internal unsafe static void DestroyCritSecLock(ATL.CComCritSecLock* _This)
     {
-        if (*((byte*)c + 8) != 0)
-            UnlockCritSec(c);
+        if (*((byte*)_This + 8) != 0)
+            UnlockCritSec(_This);
     }
 
     internal unsafe static char* CrtWcsrchr(char* s, char ch)
@@ -145,11 +145,11 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static char* GetBuffer(ATL.CSimpleString* c, int nMinBufferLength)
+    internal unsafe static char* GetBuffer(ATL.CSimpleString* _This, int nMinBufferLength)
     {
         if (nMinBufferLength < 0)
             AtlThrow(unchecked((int)0x80070057));
-        char* data = *(char**)c;
+        char* data = *(char**)_This;
         int length = data == null ? 0 : *(int*)((byte*)data - 8);
         int capacity = Math.Max(nMinBufferLength, length);
         if (data == null || *(int*)((byte*)data - 4) < capacity)
@@ -165,15 +165,15 @@ partial class Module1
                 Buffer.MemoryCopy(data, block + 8, (length + 1) * 2L, (length + 1) * 2L);
                 CrtFree((byte*)data - 8);
             }
-            *(char**)c = (char*)(block + 8);
+            *(char**)_This = (char*)(block + 8);
         }
-        char* result = *(char**)c;
+        char* result = *(char**)_This;
         return result;
     }
 
-    internal unsafe static void ReleaseBuffer(ATL.CSimpleString* c, int nNewLength)
+    internal unsafe static void ReleaseBuffer(ATL.CSimpleString* _This, int nNewLength)
     {
-        char* data = *(char**)c;
+        char* data = *(char**)_This;
         int capacity = data == null ? 0 : *(int*)((byte*)data - 4);
         if (nNewLength == -1)
             for (nNewLength = 0; nNewLength < capacity && data[nNewLength] != 0; nNewLength++) { }
@@ -186,20 +186,20 @@ partial class Module1
         }
     }
 
-    internal unsafe static int Compare(ATL.CString* c, char* psz)
+    internal unsafe static int Compare(ATL.CString* _This, char* psz)
     {
-        int result = string.CompareOrdinal(new string(*(char**)c), new string(psz));
+        int result = string.CompareOrdinal(new string(*(char**)_This), new string(psz));
         return result;
     }
 
-    internal unsafe static ATL.ATLSTRINGRESOURCEIMAGE* GetStringResourceImage(HINSTANCE__* h, HRSRC__* r, uint id)
+    internal unsafe static ATL.ATLSTRINGRESOURCEIMAGE* GetStringResourceImage(HINSTANCE__* hInstance, HRSRC__* hResource, uint id)
     {
         ATL.ATLSTRINGRESOURCEIMAGE* result = null;
-        void* g = LoadResource(h, r);
-        byte* p = g == null ? null : (byte*)LockResource(g);
+        void* hGlobal = LoadResource(hInstance, hResource);
+        byte* p = hGlobal == null ? null : (byte*)LockResource(hGlobal);
         if (p != null)
         {
-            byte* end = p + SizeofResource(h, r);
+            byte* end = p + SizeofResource(hInstance, hResource);
             for (uint i = 0; i < (id & 15) && p < end; i++)
                 p += 2 + 2 * *(ushort*)p;
             if (p < end && *(ushort*)p != 0)
@@ -208,19 +208,19 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static void DestroyAtlObject24Base(ATL.dp* c)
+    internal unsafe static void DestroyAtlObject24Base(ATL.dp* _This)
     {
     }
 
-    internal unsafe static void DestroyAtlObject16Base(ATL.dq* c)
+    internal unsafe static void DestroyAtlObject16Base(ATL.dq* _This)
     {
     }
 
-    internal unsafe static void DestroyComModule(ATL.CComModule* c)
+    internal unsafe static void DestroyComModule(ATL.CComModule* _This)
     {
     }
 
-    internal unsafe static void DestroyWizardInfo(CWizardInfo* c)
+    internal unsafe static void DestroyWizardInfo(CWizardInfo* _This)
     {
     }
 }

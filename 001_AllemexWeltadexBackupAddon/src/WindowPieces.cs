@@ -14,9 +14,9 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static void CToolInfoInit(WTL.CToolInfo* c, uint nFlags, HWND__* hWnd, uint nIDTool, tagRECT* lpRect, char* lpstrText, long lUserParam)
+    internal unsafe static void CToolInfoInit(WTL.CToolInfo* _This, uint nFlags, HWND__* hWnd, uint nIDTool, tagRECT* lpRect, char* lpstrText, long lUserParam)
     {
-        tagTOOLINFOW* ti = (tagTOOLINFOW*)c;
+        tagTOOLINFOW* ti = (tagTOOLINFOW*)_This;
         *ti = default;
         ti->cbSize = (uint)SizeOfToolInfo();
         ti->uFlags = nFlags;
@@ -37,33 +37,33 @@ partial class Module1
         ti->lParam = lUserParam;
     }
 
-    internal unsafe static int RestoreWaitCursor(WTL.CWaitCursor* c)
+    internal unsafe static int RestoreWaitCursor(WTL.CWaitCursor* _This)
     {
         int result = 0;
-        if (*((byte*)c + 16) != 0)
+        if (*((byte*)_This + 16) != 0)
         {
-            SetCursor(*(void**)((byte*)c + 8));
-            *((byte*)c + 16) = 0;
+            SetCursor(*(void**)((byte*)_This + 8));
+            *((byte*)_This + 16) = 0;
             result = 1;
         }
         return result;
     }
 
-    internal unsafe static WTL.CFolderDialogImpl* InitFolderDialogImpl(WTL.CFolderDialogImpl* c, HWND__* hWndParent, char* lpstrTitle, uint uFlags)
+    internal unsafe static WTL.CFolderDialogImpl* InitFolderDialogImpl(WTL.CFolderDialogImpl* _This, HWND__* hWndParent, char* lpstrTitle, uint uFlags)
     {
-        *c = default;
-        *(HWND__**)c = hWndParent;
-        *(char**)((byte*)c + 16) = (char*)((byte*)c + 82);
-        *(char**)((byte*)c + 24) = lpstrTitle;
-        *(uint*)((byte*)c + 32) = uFlags;
-        *(WTL.CFolderDialogImpl**)((byte*)c + 48) = c;
-        WTL.CFolderDialogImpl* result = c;
+        *_This = default;
+        *(HWND__**)_This = hWndParent;
+        *(char**)((byte*)_This + 16) = (char*)((byte*)_This + 82);
+        *(char**)((byte*)_This + 24) = lpstrTitle;
+        *(uint*)((byte*)_This + 32) = uFlags;
+        *(WTL.CFolderDialogImpl**)((byte*)_This + 48) = _This;
+        WTL.CFolderDialogImpl* result = _This;
         return result;
     }
 
-    internal unsafe static void DestroyFolderDialogImpl(WTL.CFolderDialogImpl* c)
+    internal unsafe static void DestroyFolderDialogImpl(WTL.CFolderDialogImpl* _This)
     {
-        void** pidl = (void**)((byte*)c + 1128);
+        void** pidl = (void**)((byte*)_This + 1128);
         if (*pidl != null)
         {
             Marshal.FreeCoTaskMem((nint)(*pidl));
@@ -80,66 +80,66 @@ partial class Module1
         }
     }
 
-    internal unsafe static int InsertItem(WTL.CListViewCtrl* c, uint nMask, int nItem, char* lpszItem, uint nState, uint nStateMask, int nImage, long lParam)
+    internal unsafe static int InsertItem(WTL.CListViewCtrl* _This, uint nMask, int nItem, char* lpszItem, uint nState, uint nStateMask, int nImage, long lParam)
     {
         tagLVITEMW item = new tagLVITEMW { mask = nMask, iItem = nItem, state = nState, stateMask = nStateMask, pszText = lpszItem, iImage = nImage, lParam = lParam };
-        int result = InsertItem(c, &item);
+        int result = InsertItem(_This, &item);
         return result;
     }
 
-    internal unsafe static long CWindowImplBaseDefWindowProc(ATL.CWindowImplBase* c)
+    internal unsafe static long CWindowImplBaseDefWindowProc(ATL.CWindowImplBase* _This)
     {
-        long result = DefWindowProcW(*(HWND__**)c, 1, 0, 0);
+        long result = DefWindowProcW(*(HWND__**)_This, 1, 0, 0);
         return result;
     }
 
-    internal unsafe static int SubclassWindow(ATL.CWindowImplBase* c, HWND__* hWnd)
+    internal unsafe static int SubclassWindow(ATL.CWindowImplBase* _This, HWND__* hWnd)
     {
         int result = 0;
-        if (*(HWND__**)c == null && IsWindow(hWnd) != 0)
+        if (*(HWND__**)_This == null && IsWindow(hWnd) != 0)
         {
-            *(HWND__**)c = hWnd;
+            *(HWND__**)_This = hWnd;
             result = 1;
         }
         return result;
     }
 
-    internal unsafe static HWND__* UnsubclassWindow(ATL.CWindowImplBase* c, int bForce)
+    internal unsafe static HWND__* UnsubclassWindow(ATL.CWindowImplBase* _This, int bForce)
     {
-        HWND__* result = *(HWND__**)c;
-        *(HWND__**)c = null;
+        HWND__* result = *(HWND__**)_This;
+        *(HWND__**)_This = null;
         return result;
     }
 
-    internal unsafe static void HandleROPageCommand(CWizardFileROPage* c)
+    internal unsafe static void HandleROPageCommand(CWizardFileROPage* pThis)
     {
     }
 
-    internal unsafe static void InitCompletionPage(CWizardCompletionPage* c)
+    internal unsafe static void InitCompletionPage(CWizardCompletionPage* pThis)
     {
     }
 
-    internal unsafe static void HandleBOPageCommand1(CWizardFileBOPage* c)
+    internal unsafe static void HandleBOPageCommand1(CWizardFileBOPage* pThis)
     {
     }
 
-    internal unsafe static void HandleBOPageCommand2(CWizardFileBOPage* c)
+    internal unsafe static void HandleBOPageCommand2(CWizardFileBOPage* pThis)
     {
     }
 
-    internal unsafe static void HandleBOPageCommand3(CWizardFileBOPage* c)
+    internal unsafe static void HandleBOPageCommand3(CWizardFileBOPage* pThis)
     {
     }
 
-    internal unsafe static void HandleROPage2Message(CWizardFileROPage2* c)
+    internal unsafe static void HandleROPage2Message(CWizardFileROPage2* pThis)
     {
     }
 
-    internal unsafe static void InitListView(CFileRestoreListViewCtrl* c)
+    internal unsafe static void InitListView(CFileRestoreListViewCtrl* pThis)
     {
     }
 
-    internal unsafe static void TermListView(CFileRestoreListViewCtrl* c)
+    internal unsafe static void TermListView(CFileRestoreListViewCtrl* pThis)
     {
     }
 }

@@ -16,8 +16,8 @@ static partial class Module1
     }
     internal static unsafe std.wstring* ForwardString(std.wstring* _Arg)
     {
-        std.wstring* _Ptr = _Arg;
-        return _Ptr;
+        std.wstring* result = _Arg;
+        return result;
     }
     internal static unsafe void ConstructString(std.StringAllocator* _Allocator, std.wstring* _Ptr, std.wstring* _Val)
     {
@@ -25,8 +25,8 @@ static partial class Module1
     }
     internal static unsafe FolderParams* ForwardFolderParams(FolderParams* _Arg)
     {
-        FolderParams* _Ptr = _Arg;
-        return _Ptr;
+        FolderParams* result = _Arg;
+        return result;
     }
     internal static unsafe void ConstructFolderParams(std.FolderParamsAllocator* _Allocator, FolderParams* _Ptr, FolderParams* _Val)
     {
@@ -34,8 +34,8 @@ static partial class Module1
     }
     internal static unsafe ExcludedFolder* ForwardExcludedFolder(ExcludedFolder* _Arg)
     {
-        ExcludedFolder* _Ptr = _Arg;
-        return _Ptr;
+        ExcludedFolder* result = _Arg;
+        return result;
     }
     internal static unsafe void ConstructExcludedFolder(std.ExcludedFolderAllocator* _Allocator, ExcludedFolder* _Ptr, ExcludedFolder* _Val)
     {
@@ -43,8 +43,8 @@ static partial class Module1
     }
     internal static unsafe IncludedFolder* ForwardIncludedFolder(IncludedFolder* _Arg)
     {
-        IncludedFolder* _Ptr = _Arg;
-        return _Ptr;
+        IncludedFolder* result = _Arg;
+        return result;
     }
     internal static unsafe void ConstructIncludedFolder(std.IncludedFolderAllocator* _Allocator, IncludedFolder* _Ptr, IncludedFolder* _Val)
     {
@@ -52,8 +52,8 @@ static partial class Module1
     }
     internal static unsafe std.StringAllocator* UnwrapIterator(std.StringAllocator* _Arg)
     {
-        std.StringAllocator* _Ptr = _Arg;
-        return _Ptr;
+        std.StringAllocator* result = _Arg;
+        return result;
     }
     internal static unsafe long OnRestorePageMessage(CWizardFileRestorePage* pThis, uint uMsg, ulong wParam, long lParam, int* bHandled)
     {
@@ -109,13 +109,13 @@ static partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool StringEqual(std.wstring* _Left, char* _Right)
     {
-        bool _Result = StringEqualTo(_Left, _Right);
-        return _Result;
+        bool result = StringEqualTo(_Left, _Right);
+        return result;
     }
     internal static int abs(int _X)
     {
-        int _Result = System.Math.Abs(_X);
-        return _Result;
+        int result = System.Math.Abs(_X);
+        return result;
     }
     internal static unsafe int CheckedStringCopyN(char* _Dest, ulong _SizeInChars, char* _Source, ulong _Count)
     {
@@ -176,7 +176,7 @@ static partial class Module1
     }
     internal static unsafe void* GetThunkCodeAddress(ATL.CDynamicStdCallThunk2* _This)
     {
-        void* result = (void*)AtlThunk_DataToCode(*(long*)_This);
+        void* result = AtlThunk_DataToCode(*(long*)_This);
         return result;
     }
     internal static unsafe int GetWindowClientRect(ATL.CWindow* _This, tagRECT* lpRect)
@@ -205,10 +205,9 @@ static partial class Module1
     }
     internal static unsafe int SubclassListView(CFileRestoreListViewCtrl* pThis, HWND__* hWnd)
     {
-        int _Length = SubclassWindow((ATL.CWindowImplBase*)pThis, hWnd);
-        if (_Length != 0)
+        int result = SubclassWindow((ATL.CWindowImplBase*)pThis, hWnd);
+        if (result != 0)
             InitListView(pThis);
-        int result = _Length;
         return result;
     }
     internal static unsafe HWND__* UnsubclassListView(CFileRestoreListViewCtrl* pThis, int bForce)
@@ -445,7 +444,7 @@ static partial class Module1
     }
     internal static unsafe void DeallocateFileInfos(std.FileInfoAllocator* _This, FileInfoForRestore2* _Ptr, ulong _Count)
     {
-        DeallocateBytes((void*)_Ptr, _Count * 40);
+        DeallocateBytes(_Ptr, _Count * 40);
     }
     internal static unsafe std.ULongAllocator* ULongPairAllocator(std.ULongVectorPair* _This)
     {
@@ -529,18 +528,18 @@ static partial class Module1
     }
     internal static unsafe ulong* MoveULong(ulong* _Arg)
     {
-        ulong* _Ptr = _Arg;
-        return _Ptr;
+        ulong* result = _Arg;
+        return result;
     }
     internal static unsafe ulong* ForwardULong(ulong* _Arg)
     {
-        ulong* _Ptr = _Arg;
-        return _Ptr;
+        ulong* result = _Arg;
+        return result;
     }
     internal static unsafe ulong* UnfancyULong(ulong* _Ptr)
     {
-        ulong* _Val = _Ptr;
-        return _Val;
+        ulong* result = _Ptr;
+        return result;
     }
     internal static unsafe void ConstructULong(std.ULongAllocator* _Allocator, ulong* _Ptr, ulong* _Val)
     {
@@ -548,18 +547,18 @@ static partial class Module1
     }
     internal static unsafe uint* MoveUInt(uint* _Arg)
     {
-        uint* _Ptr = _Arg;
-        return _Ptr;
+        uint* result = _Arg;
+        return result;
     }
     internal static unsafe uint* ForwardUInt(uint* _Arg)
     {
-        uint* _Ptr = _Arg;
-        return _Ptr;
+        uint* result = _Arg;
+        return result;
     }
     internal static unsafe uint* UnfancyUInt(uint* _Ptr)
     {
-        uint* _Val = _Ptr;
-        return _Val;
+        uint* result = _Ptr;
+        return result;
     }
     internal static unsafe void ConstructUInt(std.UIntAllocator* _Allocator, uint* _Ptr, uint* _Val)
     {
@@ -608,7 +607,7 @@ static partial class Module1
     }
     internal static unsafe void DeallocateULongs(std.ULongAllocator* _This, ulong* _Ptr, ulong _Count)
     {
-        DeallocateBytes((void*)_Ptr, _Count * 8);
+        DeallocateBytes(_Ptr, _Count * 8);
     }
     internal static unsafe ulong CalculateUIntGrowth(std.UIntVector* _This, ulong _Newsize)
     {
@@ -643,7 +642,7 @@ static partial class Module1
     }
     internal static unsafe void DeallocateUInts(std.UIntAllocator* _This, uint* _Ptr, ulong _Count)
     {
-        DeallocateBytes((void*)_Ptr, _Count * 4);
+        DeallocateBytes(_Ptr, _Count * 4);
     }
     internal static unsafe ulong ULongAllocatorMaxSize(std.ULongAllocator* _Allocator)
     {
@@ -716,11 +715,11 @@ static partial class Module1
     }
     internal static ulong ULongBytes(ulong _Count)
     {
-        ulong _Result = _Count * 8;
+        ulong result = _Count * 8;
         if (2305843009213693951 < _Count) {
-            _Result = ulong.MaxValue;
+            result = ulong.MaxValue;
         }
-        return _Result;
+        return result;
     }
     internal static unsafe long UIntPointerDistance(uint** _First, uint** _Last)
     {
@@ -729,16 +728,16 @@ static partial class Module1
     }
     internal static ulong UIntBytes(ulong _Count)
     {
-        ulong _Result = _Count * 4;
+        ulong result = _Count * 4;
         if (4611686018427387903 < _Count) {
-            _Result = ulong.MaxValue;
+            result = ulong.MaxValue;
         }
-        return _Result;
+        return result;
     }
     internal static unsafe FileInfoForRestore2* UnfancyFileInfo(FileInfoForRestore2* _Ptr)
     {
-        FileInfoForRestore2* _Result = _Ptr;
-        return _Result;
+        FileInfoForRestore2* result = _Ptr;
+        return result;
     }
     internal static unsafe void DestroyFileInfo(std.FileInfoAllocator* _Allocator, FileInfoForRestore2* _Ptr)
     {
@@ -746,28 +745,28 @@ static partial class Module1
     }
     internal static unsafe ulong* UnwrapULongPointer(ulong* _Ptr)
     {
-        ulong* _Result = _Ptr;
-        return _Result;
+        ulong* result = _Ptr;
+        return result;
     }
     internal static unsafe long ULongPointerDistanceRandom(ulong** _First, ulong** _Last, std.random_access_iterator_tag _Tag)
     {
-        long _Diff = (long)*_Last - (long)*_First >> 3;
-        return _Diff;
+        long result = (long)*_Last - (long)*_First >> 3;
+        return result;
     }
     internal static unsafe ulong* UncheckedULong(ulong* _Src, long _Count)
     {
-        ulong* _Result = _Src;
-        return _Result;
+        ulong* result = _Src;
+        return result;
     }
     internal static unsafe std._Really_trivial_ptr_iterator_tag* ULongMoveCategory(std._Really_trivial_ptr_iterator_tag* _This, ulong** _First, ulong** _Dest)
     {
-        std._Really_trivial_ptr_iterator_tag* _Result = _This;
-        return _Result;
+        std._Really_trivial_ptr_iterator_tag* result = _This;
+        return result;
     }
     internal static unsafe ulong* UninitializedMoveULongs(ulong* _First, ulong* _Last, ulong* _Dest, std.ULongAllocator* _Allocator, std._Really_trivial_ptr_iterator_tag _Category, std.true_type _Tag)
     {
-        ulong* _Result = CopyMemmoveULongs(_First, _Last, _Dest);
-        return _Result;
+        ulong* result = CopyMemmoveULongs(_First, _Last, _Dest);
+        return result;
     }
     internal static unsafe void SeekULongIterator(ulong** _It, ulong* _UIt)
     {
@@ -775,28 +774,28 @@ static partial class Module1
     }
     internal static unsafe uint* UnwrapUIntPointer(uint* _Ptr)
     {
-        uint* _Result = _Ptr;
-        return _Result;
+        uint* result = _Ptr;
+        return result;
     }
     internal static unsafe long UIntPointerDistanceRandom(uint** _First, uint** _Last, std.random_access_iterator_tag _Tag)
     {
-        long _Diff = (long)*_Last - (long)*_First >> 2;
-        return _Diff;
+        long result = (long)*_Last - (long)*_First >> 2;
+        return result;
     }
     internal static unsafe uint* UncheckedUInt(uint* _Src, long _Count)
     {
-        uint* _Result = _Src;
-        return _Result;
+        uint* result = _Src;
+        return result;
     }
     internal static unsafe std._Really_trivial_ptr_iterator_tag* UIntMoveCategory(std._Really_trivial_ptr_iterator_tag* _This, uint** _First, uint** _Dest)
     {
-        std._Really_trivial_ptr_iterator_tag* _Result = _This;
-        return _Result;
+        std._Really_trivial_ptr_iterator_tag* result = _This;
+        return result;
     }
     internal static unsafe uint* UninitializedMoveUInts(uint* _First, uint* _Last, uint* _Dest, std.UIntAllocator* _Allocator, std._Really_trivial_ptr_iterator_tag _Category, std.true_type _Tag)
     {
-        uint* _Result = CopyMemmoveUInts(_First, _Last, _Dest);
-        return _Result;
+        uint* result = CopyMemmoveUInts(_First, _Last, _Dest);
+        return result;
     }
     internal static unsafe void SeekUIntIterator(uint** _It, uint* _UIt)
     {
@@ -806,9 +805,9 @@ static partial class Module1
     {
         DestructFileInfo(_This);
         if ((_Flags & 1u) != 0u) {
-            delete((void*)_This, 40);
+            delete(_This, 40);
         }
-        void* result = (void*)_This;
+        void* result = _This;
         return result;
     }
     internal static unsafe void CopyChars(char* _S1, ulong _N1, char* _S2, ulong _N)
@@ -827,7 +826,7 @@ static partial class Module1
     internal static unsafe ATL.ATLSTRINGRESOURCEIMAGE* GetStringResourceImage(HINSTANCE__* hInstance, uint id)
     {
         ATL.ATLSTRINGRESOURCEIMAGE* result;
-        HRSRC__* hResource = FindResourceW(hInstance, (ulong)(uint)(ushort)((id >> 4) + 1u & 65535u), 6L);
+        HRSRC__* hResource = FindResourceW(hInstance, (ushort)((id >> 4) + 1u & 65535u), 6L);
         if (hResource == null)
             result = null;
         else
@@ -837,7 +836,7 @@ static partial class Module1
     internal static unsafe ATL.ATLSTRINGRESOURCEIMAGE* GetStringResourceImage(HINSTANCE__* hInstance, uint id, ushort wLanguage)
     {
         ATL.ATLSTRINGRESOURCEIMAGE* result;
-        HRSRC__* hResource = FindResourceExW(hInstance, 6L, (ulong)(uint)(ushort)((id >> 4) + 1u & 65535u), wLanguage);
+        HRSRC__* hResource = FindResourceExW(hInstance, 6L, (ushort)((id >> 4) + 1u & 65535u), wLanguage);
         if (hResource == null)
             result = null;
         else
