@@ -135,7 +135,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void CopyStringAllocator(std.StringVectorAlloc* _This, std.StringAllocator* _Al)
+    internal unsafe static void CopyStringVectorAllocator(std.StringVectorAlloc* _This, std.StringAllocator* _Al)
     {
         PropagateStringAllocatorOnCopy(StringAllocator(_This), _Al);
     }
@@ -1021,7 +1021,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void MoveStringAllocator(std.StringVectorAlloc* _This, std.StringAllocator* _Al)
+    internal unsafe static void MoveStringVectorAllocator(std.StringVectorAlloc* _This, std.StringAllocator* _Al)
     {
         PropagateStringAllocatorOnMove(StringAllocator(_This), _Al);
     }
@@ -1174,7 +1174,7 @@ internal partial class Module1
 
     internal unsafe static void PropagateStringAllocatorOnMove(std.StringAllocator* _Left, std.StringAllocator* _Right)
     {
-        SeekWrapped(_Left, _Right, default(std.true_type));
+        PropagateStringAllocatorOnMove(_Left, _Right, default(std.true_type));
     }
 
     internal unsafe static void* DeleteExcludedFolder(ExcludedFolder* _This, uint _Flags)

@@ -1376,7 +1376,7 @@ partial class Module1
         if (_This != AddressOfConstStringVector(_Right))
         {
 
-            CopyStringAllocator((std.StringVectorAlloc*)(_This), StringAllocatorConst((std.StringVectorAlloc*)(_Right)));
+            CopyStringVectorAllocator((std.StringVectorAlloc*)(_This), StringAllocatorConst((std.StringVectorAlloc*)(_Right)));
 
 
             AssignStrings(_This, *StringFirstConst((std.StringVectorAlloc*)(_Right)), *StringLastConst((std.StringVectorAlloc*)(_Right)));

@@ -6,9 +6,9 @@ static partial class Module1
     {
         AdvanceRandomAccess(_Where, _Off, default(std.random_access_iterator_tag));
     }
-    internal static unsafe void SeekWrapped(std.StringAllocator* _Left, std.StringAllocator* _Right, std.true_type _Tag)
+    internal static unsafe void PropagateStringAllocatorOnMove(std.StringAllocator* _Left, std.StringAllocator* _Right, std.true_type _Tag)
     {
-        UnwrapIterator(_Right);
+        MoveStringAllocator(_Right);
     }
     internal static unsafe void AdvanceRandomAccess(std.wstring** _Where, long _Off, std.random_access_iterator_tag _Tag)
     {
@@ -50,7 +50,7 @@ static partial class Module1
     {
         CopyConstructIncludedFolder((IncludedFolder*)@new(80, _Ptr), ForwardIncludedFolder(_Val));
     }
-    internal static unsafe std.StringAllocator* UnwrapIterator(std.StringAllocator* _Arg)
+    internal static unsafe std.StringAllocator* MoveStringAllocator(std.StringAllocator* _Arg)
     {
         std.StringAllocator* result = _Arg;
         return result;
